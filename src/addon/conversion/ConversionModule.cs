@@ -1,0 +1,15 @@
+namespace evviria.addon.conversion {
+/**
+ * This class represents the collapsed conversion module.
+ */
+public class ConversionModule {
+
+  /**
+   * <summary>Constructor.</summary>
+   */
+  public ConversionModule() {
+  }
+
+}
+
+}

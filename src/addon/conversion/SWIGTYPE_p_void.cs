@@ -1,0 +1,28 @@
+namespace evviria.addon.conversion {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps an opaque native pointer with no ownership flag and no finalizer.
+/// </summary>
+public class SWIGTYPE_p_void {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// futureUse is accepted but not stored.
+  /// </summary>
+  internal SWIGTYPE_p_void(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_void() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_void obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

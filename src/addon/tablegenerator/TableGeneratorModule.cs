@@ -1,0 +1,10 @@
+namespace evviria.addon.tablegenerator {
+/// <summary> 
+/// 
+/// This class represents a TableGeneratorModule object. 
+/// 
+/// </summary> 
+public class TableGeneratorModule {
+}
+
+}

@@ -1,0 +1,6 @@
+namespace evviria.common {
+public class CommonModule {
+  public CommonModule() {
+  }
+}
+}

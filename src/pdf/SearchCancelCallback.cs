@@ -1,0 +1,35 @@
+namespace evviria.pdf {
+using System;
+using System.Runtime.InteropServices;
+
+public partial class SearchCancelCallback : IDisposable {
+  internal static HandleRef getCPtr(SearchCancelCallback obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  /// <summary>
+  /// cMemoryOwn decides whether disposal frees the native object.
+  /// </summary>
+  internal SearchCancelCallback(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  ~SearchCancelCallback() {
+    Dispose();
+  }
+
+  /// <summary>
+  /// Virtual so a subclass can decide when a running search should stop. The base asks the native
+  /// implementation.
+  /// </summary>
+  public virtual bool NeedToCancelNow() {
+    bool ret = PDFModulePINVOKE.SearchCancelCallback_NeedToCancelNow(swigCPtr);
+    return ret;
+  }
+
+  private HandleRef swigCPtr;
+protected bool swigCMemOwn;
+}
+
+}
