@@ -194,4 +194,39 @@ namespace evviria.common
         /// <summary> Winding fill mode.</summary>
         e_FillModeWinding = 2,
     }
+    /// <summary>
+    /// This enumeration defines the error codes that the engine reports, through return values and
+    /// through PDFException.
+    /// </summary>
+    public enum ErrorCode
+    {
+        /// <summary> Success, and no error occurs.</summary>
+        e_ErrSuccess = 0,
+        /// <summary> File cannot be found or could not be opened.</summary>
+        e_ErrFile = 1,
+        /// <summary> Format is invalid.</summary>
+        e_ErrFormat = 2,
+        /// <summary> Any handle or object is invalid.</summary>
+        e_ErrHandle = 3,
+        /// <summary> Any unknown error occurs.</summary>
+        e_ErrUnknown = 4,
+        /// <summary> Parameter error: value of any input parameter for a function is invalid.</summary>
+        e_ErrParam = 5,
+        /// <summary> Any parameter of the function is invalid.</summary>
+        e_ErrInvalidParam = 6,
+        /// <summary> Some types are not supported.</summary>
+        e_ErrUnsupported = 7,
+        /// <summary> Out-of-memory error occurs.</summary>
+        e_ErrOutOfMemory = 8,
+        /// <summary> The state is invalid for the operation.</summary>
+        e_ErrInvalidState = 9,
+        /// <summary> The operation is not permitted.</summary>
+        e_ErrNoPermission = 10,
+        /// <summary> The license is invalid.</summary>
+        e_ErrInvalidLicense = 11,
+        /// <summary> The file is linearized, and this is not supported for it.</summary>
+        e_ErrFileLinearizedUnsupported = 12,
+        /// <summary> The annotation is invalid for the tab order manager.</summary>
+        e_ErrTabOrderMgrInvalidAnnot = 13,
+    };
 }

@@ -29,6 +29,15 @@ public partial class FileWriterCallback : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      FXCRTModulePINVOKE.delete_FileWriterCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public virtual void Release() {
     FXCRTModulePINVOKE.FileWriterCallback_Release(swigCPtr);
   }

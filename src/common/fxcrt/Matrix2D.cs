@@ -36,6 +36,15 @@ public partial class Matrix2D : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      FXCRTModulePINVOKE.delete_Matrix2D(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public Matrix2D() : this(FXCRTModulePINVOKE.new_Matrix2D__SWIG_0(), true) {
   }
 

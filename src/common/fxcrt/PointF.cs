@@ -32,6 +32,15 @@ public partial class PointF : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      FXCRTModulePINVOKE.delete_PointF(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PointF() : this(FXCRTModulePINVOKE.new_PointF__SWIG_0(), true) {
   }
 

@@ -27,6 +27,15 @@ public partial class RectF : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      FXCRTModulePINVOKE.delete_RectF(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public RectF() : this(FXCRTModulePINVOKE.new_RectF__SWIG_0(), true) {
   }
 

@@ -31,6 +31,15 @@ public partial class RectI : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      FXCRTModulePINVOKE.delete_RectI(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Each get and set reads or writes native memory directly. No managed copy of the coordinates
   /// exists.

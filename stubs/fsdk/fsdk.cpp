@@ -1,0 +1,714 @@
+// A stand-in for the native Evviria PDF engine, which these machines lack. It keeps what the
+// wrappers hand it and hands it back, and does not parse, render or convert anything.
+//
+// Every object it hands out is one record (Rec): its class name, its fields, its named values, its
+// named lists and its connected director callbacks. Records live until the process ends. Calls are
+// answered by the SWIG name of the managed method (<Class>_<Member>), as shared/DESIGN.md describes;
+// the few hand-written answers are in the table `handlers` below. The licence stays in force.
+#include "fsdk.h"
+#include <algorithm>
+#include <cmath>
+#include <cstdlib>
+#include <cstring>
+#include <functional>
+#include <map>
+#include <mutex>
+#include <sys/stat.h>
+#include <unordered_map>
+#include <unordered_set>
+#include <vector>
+
+namespace {
+
+enum Err { kSuccess = 0, kFile = 1, kHandle = 3, kParam = 5, kInvalidLicense = 11 };
+enum State { kToBeContinued = 1, kFinished = 2 };
+
+struct Entry {
+  std::vector<Val> keys;
+  Val v;
+};
+
+struct Rec {
+  // Read as a byte array (length first, then the data pointer) by wrappers that expect one.
+  int32_t len = 0;
+  const void* data = nullptr;
+  std::string cls;
+  std::map<std::string, Val> fields;
+  std::vector<Val> ctor;
+  std::map<std::string, std::vector<Entry>> named;
+  std::map<std::string, std::vector<Val>> lists;
+  std::vector<void*> dir;
+  std::string bytes;  // the content a document was loaded from or saved with
+  int paused = 0;
+};
+
+std::recursive_mutex mu;
+std::unordered_set<void*> recs;
+std::map<std::string, Rec*> statics;                        // per class, for static Set/Get
+std::map<std::string, void (*)(int, const char*)> pdf_errors;  // per module
+std::map<std::string, std::vector<std::string>> fields_of;  // per class, in declaration order
+std::unordered_set<std::string> names;                      // every <Class>_<Member> declared
+
+Rec* mk(const std::string& cls) {
+  Rec* r = new Rec;
+  r->cls = cls;
+  recs.insert(r);
+  return r;
+}
+
+Rec* rec(const Val& v) { return v.k == 'p' && recs.count(v.p) ? static_cast<Rec*>(v.p) : nullptr; }
+
+Val none() { return Val(); }
+bool starts(const std::string& s, const char* p) { return s.rfind(p, 0) == 0; }
+bool ends(const std::string& s, const char* p) {
+  size_t n = strlen(p);
+  return s.size() >= n && s.compare(s.size() - n, n, p) == 0;
+}
+
+bool same(const Val& a, const Val& b);
+bool same_fields(const Rec* a, const Rec* b) {
+  if (a->fields.empty() || a->fields.size() != b->fields.size()) return false;
+  for (auto& f : a->fields) {
+    auto o = b->fields.find(f.first);
+    if (o == b->fields.end() || !same(f.second, o->second)) return false;
+  }
+  return true;
+}
+bool same(const Val& a, const Val& b) {
+  if (a.k == 'p' && b.k == 'p') {
+    if (a.p == b.p) return true;
+    Rec *x = rec(a), *y = rec(b);
+    return x && y && same_fields(x, y);
+  }
+  if ((a.k == 'i' || a.k == 'd') && (b.k == 'i' || b.k == 'd')) return rd(a) == rd(b);
+  return a.k == b.k && a.s == b.s;
+}
+
+struct Call {
+  const Export* e;
+  Val* v;
+  int n;
+  Rec* self;
+  std::string cls, member;
+};
+
+void raise(const Call& c, int code, const std::string& msg) {
+  auto cb = pdf_errors.find(c.e->module);
+  if (cb != pdf_errors.end() && cb->second) cb->second(code, msg.c_str());
+}
+
+Val ok(const Call& c) { return c.e->ret == 'b' ? vi(1) : none(); }
+
+// ---- geometry: computed for real ----
+float F(Rec* r, const char* f) { return (float)rd(r->fields[f]); }
+void SF(Rec* r, const char* f, double x) { r->fields[f] = vd(x); }
+Rec* arg(const Call& c, int i) { return i < c.n ? rec(c.v[i]) : nullptr; }
+float fa(const Call& c, int i) { return (float)rd(c.v[i]); }
+
+struct M { double a, b, c, d, e, f; };
+M getm(Rec* r) { return {F(r, "a"), F(r, "b"), F(r, "c"), F(r, "d"), F(r, "e"), F(r, "f")}; }
+void setm(Rec* r, const M& m) {
+  SF(r, "a", m.a); SF(r, "b", m.b); SF(r, "c", m.c); SF(r, "d", m.d); SF(r, "e", m.e); SF(r, "f", m.f);
+}
+// x then y: the matrix that applies x first, then y.
+M mul(const M& x, const M& y) {
+  return {x.a * y.a + x.b * y.c, x.a * y.b + x.b * y.d, x.c * y.a + x.d * y.c, x.c * y.b + x.d * y.d,
+          x.e * y.a + x.f * y.c + y.e, x.e * y.b + x.f * y.d + y.f};
+}
+M inv(const M& m) {
+  double det = m.a * m.d - m.b * m.c;
+  if (det == 0) return {1, 0, 0, 1, 0, 0};
+  M r{m.d / det, -m.b / det, -m.c / det, m.a / det, 0, 0};
+  r.e = -(m.e * r.a + m.f * r.c);
+  r.f = -(m.e * r.b + m.f * r.d);
+  return r;
+}
+void concat(Rec* r, const M& m, bool prepended) { setm(r, prepended ? mul(m, getm(r)) : mul(getm(r), m)); }
+void point(const M& m, double& x, double& y) {
+  double nx = m.a * x + m.c * y + m.e, ny = m.b * x + m.d * y + m.f;
+  x = nx;
+  y = ny;
+}
+double xunit(const M& m) { return m.b == 0 ? std::fabs(m.a) : m.a == 0 ? std::fabs(m.b) : std::sqrt(m.a * m.a + m.b * m.b); }
+double yunit(const M& m) { return m.c == 0 ? std::fabs(m.d) : m.d == 0 ? std::fabs(m.c) : std::sqrt(m.c * m.c + m.d * m.d); }
+
+// RectF keeps left < right and bottom < top; RectI keeps left < right and top < bottom.
+struct R { double l, b, r, t; };
+R getr(Rec* x) { return {F(x, "left"), F(x, "bottom"), F(x, "right"), F(x, "top")}; }
+void setr(Rec* x, const R& r) { SF(x, "left", r.l); SF(x, "bottom", r.b); SF(x, "right", r.r); SF(x, "top", r.t); }
+R transform(const M& m, const R& r) {
+  double xs[4] = {r.l, r.r, r.l, r.r}, ys[4] = {r.b, r.b, r.t, r.t};
+  R o{1e300, 1e300, -1e300, -1e300};
+  for (int i = 0; i < 4; i++) {
+    point(m, xs[i], ys[i]);
+    o.l = std::fmin(o.l, xs[i]); o.r = std::fmax(o.r, xs[i]);
+    o.b = std::fmin(o.b, ys[i]); o.t = std::fmax(o.t, ys[i]);
+  }
+  return o;
+}
+// lo/hi name the two vertical fields in ascending order: bottom/top for RectF, top/bottom for RectI.
+R unite(R x, R y) { return {std::fmin(x.l, y.l), std::fmin(x.b, y.b), std::fmax(x.r, y.r), std::fmax(x.t, y.t)}; }
+R meet(R x, R y) {
+  R o{std::fmax(x.l, y.l), std::fmax(x.b, y.b), std::fmin(x.r, y.r), std::fmin(x.t, y.t)};
+  if (o.l > o.r || o.b > o.t) o = {0, 0, 0, 0};
+  return o;
+}
+bool inside(R outer, R in) { return in.l >= outer.l && in.r <= outer.r && in.b >= outer.b && in.t <= outer.t; }
+R recti(Rec* x) { return {F(x, "left"), F(x, "top"), F(x, "right"), F(x, "bottom")}; }
+void setri(Rec* x, const R& r) {
+  x->fields["left"] = vi((int64_t)r.l); x->fields["top"] = vi((int64_t)r.b);
+  x->fields["right"] = vi((int64_t)r.r); x->fields["bottom"] = vi((int64_t)r.t);
+}
+Val newri(const R& r) {
+  Rec* x = mk("RectI");
+  setri(x, r);
+  return vp(x);
+}
+R norm(R r) { return {std::fmin(r.l, r.r), std::fmin(r.b, r.t), std::fmax(r.l, r.r), std::fmax(r.b, r.t)}; }
+
+// ---- callbacks handed in by callers ----
+// A director's connected callback at slot i of the first argument that is a record of class cls.
+void* director(const Call& c, const char* cls, size_t slot) {
+  std::vector<Rec*> seen;
+  std::function<void*(Rec*)> look = [&](Rec* r) -> void* {
+    if (!r || std::find(seen.begin(), seen.end(), r) != seen.end()) return nullptr;
+    seen.push_back(r);
+    if (r->cls == cls) return slot < r->dir.size() ? r->dir[slot] : nullptr;
+    for (auto& a : r->ctor)
+      if (void* p = look(rec(a))) return p;
+    return nullptr;
+  };
+  for (int i = 0; i < c.n; i++)
+    if (void* p = look(rec(c.v[i]))) return p;
+  return nullptr;
+}
+
+bool pause_now(const Call& c) {
+  auto need = (int32_t(*)())director(c, "PauseCallback", 0);
+  return need && need();
+}
+
+using Handler = std::function<Val(Call&)>;
+std::unordered_map<std::string, Handler> handlers;
+
+Val refuse(Call& c) { return c.e->ret == 'b' ? vi(0) : vi(kInvalidLicense); }
+
+void init_handlers() {
+  auto& h = handlers;
+  // The licence stays in force: initializing is refused, and no module has a licence right.
+  for (const char* n : {"Library_Initialize", "Library_Reinitialize", "Library_HasModuleLicenseRight"}) h[n] = refuse;
+
+  // Progressive work finishes. A PauseCallback handed to the work is asked whether to pause, and
+  // one pause is granted before the work ends.
+  h["Progressive_Continue"] = [](Call& c) {
+    if (!c.self) return vi(0);
+    Call inner = c;
+    inner.v = c.self->ctor.data();
+    inner.n = (int)c.self->ctor.size();
+    if (c.self->paused == 0 && pause_now(inner)) {
+      c.self->paused = 1;
+      return vi(kToBeContinued);
+    }
+    c.self->paused = 2;
+    return vi(kFinished);
+  };
+  h["Progressive_GetRateOfProgress"] = [](Call& c) { return vi(c.self && c.self->paused == 1 ? 50 : 100); };
+
+  // Matrix2D
+  h["Matrix2D_new"] = [](Call& c) {
+    Rec* r = mk("Matrix2D");
+    if (c.n == 6) setm(r, {rd(c.v[0]), rd(c.v[1]), rd(c.v[2]), rd(c.v[3]), rd(c.v[4]), rd(c.v[5])});
+    else setm(r, {1, 0, 0, 1, 0, 0});
+    return vp(r);
+  };
+  h["Matrix2D_Set"] = [](Call& c) {
+    if (c.n == 7) setm(c.self, {rd(c.v[1]), rd(c.v[2]), rd(c.v[3]), rd(c.v[4]), rd(c.v[5]), rd(c.v[6])});
+    else if (c.v[1].p) { float* f = (float*)c.v[1].p; setm(c.self, {f[0], f[1], f[2], f[3], f[4], f[5]}); }
+    return none();
+  };
+  auto identity = [](Call& c) { setm(c.self, {1, 0, 0, 1, 0, 0}); return none(); };
+  h["Matrix2D_SetIdentity"] = identity;
+  h["Matrix2D_Reset"] = identity;
+  h["Matrix2D_SetReverse"] = [](Call& c) {
+    if (Rec* m = arg(c, 1)) setm(c.self, inv(getm(m)));
+    else raise(c, kHandle, "null matrix");
+    return none();
+  };
+  h["Matrix2D_Copy"] = [](Call& c) { if (Rec* m = arg(c, 1)) setm(c.self, getm(m)); return none(); };
+  h["Matrix2D_Concat"] = [](Call& c) {
+    if (c.n == 8) concat(c.self, {rd(c.v[1]), rd(c.v[2]), rd(c.v[3]), rd(c.v[4]), rd(c.v[5]), rd(c.v[6])}, rb(c.v[7]));
+    else if (Rec* m = arg(c, 1)) concat(c.self, getm(m), rb(c.v[2]));
+    else raise(c, kHandle, "null matrix");
+    return none();
+  };
+  h["Matrix2D_ConcatInverse"] = [](Call& c) {
+    if (Rec* m = arg(c, 1)) concat(c.self, inv(getm(m)), rb(c.v[2]));
+    else raise(c, kHandle, "null matrix");
+    return none();
+  };
+  h["Matrix2D_IsIdentity"] = [](Call& c) { M m = getm(c.self); return vi(m.a == 1 && m.b == 0 && m.c == 0 && m.d == 1 && m.e == 0 && m.f == 0); };
+  h["Matrix2D_IsInvertible"] = [](Call& c) { M m = getm(c.self); return vi(m.a * m.d - m.b * m.c != 0); };
+  h["Matrix2D_Is90Rotated"] = [](Call& c) { M m = getm(c.self); return vi(std::fabs(m.a * 1000) < std::fabs(m.b) && std::fabs(m.d * 1000) < std::fabs(m.c)); };
+  h["Matrix2D_IsScaled"] = [](Call& c) { M m = getm(c.self); return vi(std::fabs(m.b * 1000) < std::fabs(m.a) && std::fabs(m.c * 1000) < std::fabs(m.d)); };
+  h["Matrix2D_Translate"] = [](Call& c) { concat(c.self, {1, 0, 0, 1, rd(c.v[1]), rd(c.v[2])}, rb(c.v[3])); return none(); };
+  h["Matrix2D_TranslateI"] = h["Matrix2D_Translate"];
+  h["Matrix2D_Scale"] = [](Call& c) { concat(c.self, {rd(c.v[1]), 0, 0, rd(c.v[2]), 0, 0}, rb(c.v[3])); return none(); };
+  h["Matrix2D_Rotate"] = [](Call& c) {
+    double a = rd(c.v[1]);
+    concat(c.self, {std::cos(a), std::sin(a), -std::sin(a), std::cos(a), 0, 0}, rb(c.v[2]));
+    return none();
+  };
+  h["Matrix2D_RotateAt"] = [](Call& c) {
+    double a = rd(c.v[1]), x = rd(c.v[2]), y = rd(c.v[3]);
+    M m = mul(mul({1, 0, 0, 1, -x, -y}, {std::cos(a), std::sin(a), -std::sin(a), std::cos(a), 0, 0}), {1, 0, 0, 1, x, y});
+    concat(c.self, m, rb(c.v[4]));
+    return none();
+  };
+  h["Matrix2D_Shear"] = [](Call& c) { concat(c.self, {1, std::tan(rd(c.v[1])), std::tan(rd(c.v[2])), 1, 0, 0}, rb(c.v[3])); return none(); };
+  h["Matrix2D_MatchRect"] = [](Call& c) {
+    Rec *d = arg(c, 1), *s = arg(c, 2);
+    if (!d || !s) { raise(c, kHandle, "null rectangle"); return none(); }
+    R dr = getr(d), sr = getr(s);
+    double sx = (dr.r - dr.l) / (sr.r - sr.l), sy = (dr.t - dr.b) / (sr.t - sr.b);
+    setm(c.self, {sx, 0, 0, sy, dr.l - sr.l * sx, dr.b - sr.b * sy});
+    return none();
+  };
+  h["Matrix2D_GetXUnit"] = [](Call& c) { return vd(xunit(getm(c.self))); };
+  h["Matrix2D_GetYUnit"] = [](Call& c) { return vd(yunit(getm(c.self))); };
+  h["Matrix2D_GetUnitRect"] = [](Call& c) {
+    Rec* r = mk("RectF");
+    setr(r, transform(getm(c.self), {0, 0, 1, 1}));
+    return vp(r);
+  };
+  h["Matrix2D_GetUnitArea"] = [](Call& c) { M m = getm(c.self); return vd(std::fabs(m.a * m.d - m.b * m.c)); };
+  auto distance = [](double x, double y) { return std::sqrt(x * x + y * y); };
+  auto asint = [](const Call& c, double d) { return c.e->ret == 'i' ? vi((int64_t)std::lround(d)) : vd(d); };
+  h["Matrix2D_TransformXDistance"] = [=](Call& c) { M m = getm(c.self); double x = rd(c.v[1]); return asint(c, distance(m.a * x, m.b * x)); };
+  h["Matrix2D_TransformYDistance"] = [=](Call& c) { M m = getm(c.self); double y = rd(c.v[1]); return asint(c, distance(m.c * y, m.d * y)); };
+  h["Matrix2D_TransformDistance"] = [=](Call& c) {
+    M m = getm(c.self);
+    if (c.n == 2) return asint(c, rd(c.v[1]) * (xunit(m) + yunit(m)) / 2);
+    double x = rd(c.v[1]), y = rd(c.v[2]);
+    return asint(c, distance(m.a * x + m.c * y, m.b * x + m.d * y));
+  };
+  h["Matrix2D_TransformPoint"] = [](Call& c) {
+    M m = getm(c.self);
+    bool ints = strcmp(c.e->name, "Matrix2D_TransformPoint__SWIG_1") == 0;
+    double x = ints ? *(int32_t*)c.v[1].p : *(float*)c.v[1].p, y = ints ? *(int32_t*)c.v[2].p : *(float*)c.v[2].p;
+    point(m, x, y);
+    if (ints) { *(int32_t*)c.v[1].p = (int32_t)std::lround(x); *(int32_t*)c.v[2].p = (int32_t)std::lround(y); }
+    else { *(float*)c.v[1].p = (float)x; *(float*)c.v[2].p = (float)y; }
+    return none();
+  };
+  h["Matrix2D_TransformRect"] = [](Call& c) {
+    Rec* r = arg(c, 1);
+    if (!r) { raise(c, kHandle, "null rectangle"); return none(); }
+    if (r->cls == "RectI") { R o = transform(getm(c.self), recti(r)); setri(r, {std::round(o.l), std::round(o.b), std::round(o.r), std::round(o.t)}); }
+    else setr(r, transform(getm(c.self), getr(r)));
+    return none();
+  };
+
+  // RectF: left, bottom, right, top.
+  h["RectF_new"] = [](Call& c) {
+    Rec* r = mk("RectF");
+    if (c.n == 4) setr(r, {rd(c.v[0]), rd(c.v[1]), rd(c.v[2]), rd(c.v[3])});
+    else if (Rec* o = arg(c, 0)) setr(r, o->cls == "RectI" ? R{F(o, "left"), F(o, "bottom"), F(o, "right"), F(o, "top")} : getr(o));
+    else setr(r, {0, 0, 0, 0});
+    return vp(r);
+  };
+  h["RectF_IsEmpty"] = [](Call& c) { R r = getr(c.self); return vi(r.l >= r.r || r.b >= r.t); };
+  h["RectF_Normalize"] = [](Call& c) { setr(c.self, norm(getr(c.self))); return none(); };
+  h["RectF_Reset"] = [](Call& c) { setr(c.self, {0, 0, 0, 0}); return none(); };
+  h["RectF_Contains"] = [](Call& c) {
+    R r = getr(c.self);
+    if (c.n == 3) { double x = rd(c.v[1]), y = rd(c.v[2]); return vi(x >= r.l && x <= r.r && y >= r.b && y <= r.t); }
+    Rec* o = arg(c, 1);
+    if (!o) { raise(c, kHandle, "null rectangle"); return vi(0); }
+    return vi(inside(r, getr(o)));
+  };
+  h["RectF_Transform"] = [](Call& c) { if (Rec* m = arg(c, 1)) setr(c.self, transform(getm(m), getr(c.self))); return none(); };
+  h["RectF_Intersect"] = [](Call& c) {
+    if (Rec* o = arg(c, 1)) setr(c.self, meet(getr(c.self), getr(o)));
+    else raise(c, kHandle, "null rectangle");
+    return none();
+  };
+  h["RectF_Union"] = [](Call& c) {
+    if (Rec* o = arg(c, 1)) setr(c.self, unite(getr(c.self), getr(o)));
+    else raise(c, kHandle, "null rectangle");
+    return none();
+  };
+  h["RectF_GetInnerRect"] = [](Call& c) { R r = getr(c.self); return newri({std::ceil(r.l), std::ceil(r.b), std::floor(r.r), std::floor(r.t)}); };
+  h["RectF_GetOutterRect"] = [](Call& c) { R r = getr(c.self); return newri({std::floor(r.l), std::floor(r.b), std::ceil(r.r), std::ceil(r.t)}); };
+  h["RectF_GetClosestRect"] = [](Call& c) { R r = getr(c.self); return newri({std::round(r.l), std::round(r.b), std::round(r.r), std::round(r.t)}); };
+  h["RectF_InitRect"] = [](Call& c) { double x = rd(c.v[1]), y = rd(c.v[2]); setr(c.self, {x, y, x, y}); return none(); };
+  h["RectF_UpdateRect"] = [](Call& c) { double x = rd(c.v[1]), y = rd(c.v[2]); setr(c.self, unite(getr(c.self), {x, y, x, y})); return none(); };
+  h["RectF_Width"] = [](Call& c) { R r = getr(c.self); return vd(r.r - r.l); };
+  h["RectF_Height"] = [](Call& c) { R r = getr(c.self); return vd(r.t - r.b); };
+  auto grow = [](Call& c, double s) {
+    R r = getr(c.self), d;
+    if (c.n == 3) d = {rd(c.v[1]), rd(c.v[2]), rd(c.v[1]), rd(c.v[2])};
+    else if (c.n == 5) d = {rd(c.v[1]), rd(c.v[2]), rd(c.v[3]), rd(c.v[4])};
+    else if (Rec* o = arg(c, 1)) d = getr(o);
+    else { raise(c, kHandle, "null rectangle"); return none(); }
+    setr(c.self, {r.l - s * d.l, r.b - s * d.b, r.r + s * d.r, r.t + s * d.t});
+    return none();
+  };
+  h["RectF_Inflate"] = [=](Call& c) { return grow(c, 1); };
+  h["RectF_Deflate"] = [=](Call& c) { return grow(c, -1); };
+  h["RectF_Translate"] = [](Call& c) {
+    R r = getr(c.self);
+    double x = rd(c.v[1]), y = rd(c.v[2]);
+    setr(c.self, {r.l + x, r.b + y, r.r + x, r.t + y});
+    return none();
+  };
+  h["RectF_GetBBox"] = [](Call& c) {
+    Rec* r = mk("RectF");
+    Rec* p = arg(c, 0);
+    if (p) setr(r, {F(p, "x"), F(p, "y"), F(p, "x"), F(p, "y")});
+    return vp(r);
+  };
+  h["RectF_IsRectAdjacent"] = [](Call& c) {
+    Rec *x = arg(c, 0), *y = arg(c, 1);
+    if (!x || !y) { raise(c, kHandle, "null rectangle"); return vi(0); }
+    R a = getr(x), b = getr(y);
+    double align = rd(c.v[2]), dist = rd(c.v[3]);
+    bool rows = std::fabs(a.b - b.b) <= align && std::fabs(a.t - b.t) <= align && (std::fabs(b.l - a.r) <= dist || std::fabs(a.l - b.r) <= dist);
+    bool cols = std::fabs(a.l - b.l) <= align && std::fabs(a.r - b.r) <= align && (std::fabs(b.t - a.b) <= dist || std::fabs(a.t - b.b) <= dist);
+    return vi(rows || cols);
+  };
+
+  // RectI: left, top, right, bottom, with top above bottom in device space (top < bottom).
+  h["RectI_Width"] = [](Call& c) { R r = recti(c.self); return vi((int64_t)(r.r - r.l)); };
+  h["RectI_Height"] = [](Call& c) { R r = recti(c.self); return vi((int64_t)(r.t - r.b)); };
+  h["RectI_IsEmpty"] = [](Call& c) { R r = recti(c.self); return vi(r.l >= r.r || r.b >= r.t); };
+  h["RectI_Valid"] = [](Call& c) { R r = recti(c.self); return vi(r.l <= r.r && r.b <= r.t); };
+  h["RectI_Normalize"] = [](Call& c) { setri(c.self, norm(recti(c.self))); return none(); };
+  h["RectI_Intersect"] = [](Call& c) {
+    R o;
+    if (c.n == 5) o = {rd(c.v[1]), rd(c.v[2]), rd(c.v[3]), rd(c.v[4])};
+    else if (Rec* x = arg(c, 1)) o = recti(x);
+    else { raise(c, kHandle, "null rectangle"); return none(); }
+    setri(c.self, meet(recti(c.self), o));
+    return none();
+  };
+  h["RectI_Union"] = [](Call& c) {
+    if (Rec* x = arg(c, 1)) setri(c.self, unite(recti(c.self), recti(x)));
+    else raise(c, kHandle, "null rectangle");
+    return none();
+  };
+  h["RectI_Offset"] = [](Call& c) {
+    R r = recti(c.self);
+    double x = rd(c.v[1]), y = rd(c.v[2]);
+    setri(c.self, {r.l + x, r.b + y, r.r + x, r.t + y});
+    return none();
+  };
+  h["RectI_Contains"] = [](Call& c) {
+    R r = recti(c.self);
+    if (c.n == 3) { double x = rd(c.v[1]), y = rd(c.v[2]); return vi(x >= r.l && x < r.r && y >= r.b && y < r.t); }
+    Rec* o = arg(c, 1);
+    if (!o) { raise(c, kHandle, "null rectangle"); return vi(0); }
+    return vi(inside(r, recti(o)));
+  };
+
+  // PointF and Point
+  for (std::string p : {"PointF", "Point"}) {
+    h[p + "_Add"] = [](Call& c) { SF(c.self, "x", F(c.self, "x") + rd(c.v[1])); SF(c.self, "y", F(c.self, "y") + rd(c.v[2])); return none(); };
+    h[p + "_Subtract"] = [](Call& c) { SF(c.self, "x", F(c.self, "x") - rd(c.v[1])); SF(c.self, "y", F(c.self, "y") - rd(c.v[2])); return none(); };
+    h[p + "_Reset"] = [](Call& c) { SF(c.self, "x", 0); SF(c.self, "y", 0); return none(); };
+    h[p + "_Set"] = [](Call& c) {
+      if (c.n == 3) { c.self->fields["x"] = c.v[1]; c.self->fields["y"] = c.v[2]; }
+      else if (Rec* o = arg(c, 1)) { c.self->fields["x"] = o->fields["x"]; c.self->fields["y"] = o->fields["y"]; }
+      else raise(c, kHandle, "null point");
+      return none();
+    };
+  }
+}
+
+// ---- generic answers ----
+Val copy_of(Rec* src) {
+  Rec* r = mk(src->cls);
+  std::string cls = r->cls;
+  *r = *src;
+  r->cls = cls;
+  return vp(r);
+}
+
+Val make(Call& c) {
+  if (c.n == 1) {
+    Rec* o = rec(c.v[0]);
+    if (o && (o->cls == c.cls || o->cls.empty())) return copy_of(o);
+  }
+  Rec* r = mk(c.cls);
+  auto& fs = fields_of[c.cls];
+  if (c.n > 0 && (size_t)c.n == fs.size())
+    for (int i = 0; i < c.n; i++) r->fields[fs[i]] = c.v[i];
+  else
+    r->ctor.assign(c.v, c.v + c.n);
+  return vp(r);
+}
+
+Val answer_index(const Call& c, const std::vector<Val>& l, size_t i) {
+  switch (c.e->ret) {
+    case 'b': return vi(1);
+    case 'i': case 'u': case 'l': case 'L': return vi((int64_t)i);
+    case 'p': return l[i];
+    default: return none();
+  }
+}
+
+bool out_of(const Call& c, int64_t i, size_t size) {
+  if (i >= 0 && (size_t)i < size) return false;
+  raise(c, kParam, "index out of range");
+  return true;
+}
+
+Val array_op(Call& c) {
+  auto& l = c.self->lists[""];
+  const std::string& m = c.member;
+  if (m == "GetSize") return vi((int64_t)l.size());
+  if (m == "GetUpperBound") return vi((int64_t)l.size() - 1);
+  if (m == "RemoveAll") { l.clear(); return ok(c); }
+  if (m == "SetSize") { l.resize(std::max<int64_t>(0, ri(c.v[1]))); return ok(c); }
+  if (m == "Add") { l.push_back(c.v[1]); return answer_index(c, l, l.size() - 1); }
+  if (m == "GetAt") {
+    if (out_of(c, ri(c.v[1]), l.size())) return none();
+    return l[ri(c.v[1])];
+  }
+  if (m == "SetAt" || m == "SetAtGrow") {
+    int64_t i = ri(c.v[1]);
+    if (m == "SetAtGrow" && i >= 0 && (size_t)i >= l.size()) l.resize(i + 1);
+    if (out_of(c, i, l.size())) return vi(0);
+    l[i] = c.v[2];
+    return ok(c);
+  }
+  if (m == "InsertAt") {
+    int64_t i = ri(c.v[1]);
+    if (i < 0 || (size_t)i > l.size()) { raise(c, kParam, "index out of range"); return vi(0); }
+    Rec* other = c.n == 3 ? rec(c.v[2]) : nullptr;
+    if (other && other->lists.count("")) {
+      std::vector<Val> add = other->lists[""];
+      l.insert(l.begin() + i, add.begin(), add.end());
+    } else {
+      int64_t count = c.n > 3 ? ri(c.v[3]) : 1;
+      l.insert(l.begin() + i, std::max<int64_t>(0, count), c.v[2]);
+    }
+    return answer_index(c, l, i);
+  }
+  if (m == "RemoveAt") {
+    int64_t i = ri(c.v[1]);
+    if (out_of(c, i, l.size())) return vi(0);
+    int64_t count = c.n > 2 ? ri(c.v[2]) : 1;
+    l.erase(l.begin() + i, l.begin() + std::min<int64_t>(l.size(), i + std::max<int64_t>(1, count)));
+    return ok(c);
+  }
+  if (m == "Find") {
+    for (size_t i = c.n > 2 ? std::max<int64_t>(0, ri(c.v[2])) : 0; i < l.size(); i++)
+      if (same(l[i], c.v[1])) return vi((int64_t)i);
+    return vi(-1);
+  }
+  return Val{'x'};
+}
+
+bool has_list(const std::string& cls, const std::string& x) {
+  return names.count(cls + "_Get" + x + "Count") || names.count(cls + "_Add" + x) || names.count(cls + "_Insert" + x);
+}
+
+Val container_op(Call& c) {
+  const std::string& m = c.member;
+  for (const char* verb : {"Add", "Insert"}) {
+    if (!starts(m, verb) || m.size() == strlen(verb)) continue;
+    std::string x = m.substr(strlen(verb));
+    auto& l = c.self->lists[x];
+    int first = 1;
+    size_t at = l.size();
+    if (verb[0] == 'I' && c.n > 1 && c.v[1].k == 'i') {
+      int64_t i = ri(c.v[1]);
+      if (i >= 0 && (size_t)i <= l.size()) at = i;
+      first = 2;
+    }
+    Val el;
+    Rec* taken = nullptr;
+    for (int i = first; i < c.n && !taken; i++) taken = rec(c.v[i]);
+    if (c.e->ret != 'p' && taken) el = vp(taken);
+    else {
+      Rec* r = mk("");
+      r->ctor.assign(c.v + first, c.v + c.n);
+      el = vp(r);
+    }
+    l.insert(l.begin() + at, el);
+    return answer_index(c, l, at);
+  }
+  if (starts(m, "Get") && ends(m, "Count") && m.size() > 8) {
+    std::string x = m.substr(3, m.size() - 8);
+    if (!c.self->named.count(m.substr(3))) return vi((int64_t)c.self->lists[x].size());
+  }
+  if (starts(m, "Get") && c.n == 2 && c.v[1].k == 'i' && has_list(c.cls, m.substr(3))) {
+    auto& l = c.self->lists[m.substr(3)];
+    if (out_of(c, ri(c.v[1]), l.size())) return none();
+    return l[ri(c.v[1])];
+  }
+  if (starts(m, "Remove") && m.size() > 6 && c.n == 2 && has_list(c.cls, m.substr(6))) {
+    auto& l = c.self->lists[m.substr(6)];
+    if (c.v[1].k == 'i') {
+      if (out_of(c, ri(c.v[1]), l.size())) return vi(0);
+      l.erase(l.begin() + ri(c.v[1]));
+      return ok(c);
+    }
+    Rec* o = rec(c.v[1]);
+    for (size_t i = 0; i < l.size(); i++)
+      if (l[i].p == c.v[1].p || (o && o->ctor.size() == 1 && o->ctor[0].p == l[i].p)) {
+        l.erase(l.begin() + i);
+        return ok(c);
+      }
+    return vi(0);
+  }
+  return Val{'x'};
+}
+
+Val named_op(Call& c) {
+  const std::string& m = c.member;
+  std::string x;
+  bool set = false;
+  if (starts(m, "Set") && m.size() > 3) { x = m.substr(3); set = true; }
+  else if ((starts(m, "Get") || starts(m, "Has")) && m.size() > 3) x = m.substr(3);
+  else if (starts(m, "Is") && m.size() > 2) x = m.substr(2);
+  else return Val{'x'};
+  auto& entries = c.self->named[x];
+  int first = c.e->self ? 1 : 0;
+  int nkeys = set ? c.n - first - 1 : c.n - first;
+  std::vector<Val> keys(c.v + first, c.v + first + std::max(0, nkeys));
+  Entry* found = nullptr;
+  for (auto& en : entries) {
+    bool eq = en.keys.size() == keys.size();
+    for (size_t i = 0; eq && i < keys.size(); i++) eq = same(en.keys[i], keys[i]);
+    if (eq) { found = &en; break; }
+  }
+  if (set) {
+    Val v = c.n > first ? c.v[c.n - 1] : vi(1);
+    if (found) found->v = v;
+    else entries.push_back({keys, v});
+    return ok(c);
+  }
+  if (found) return found->v;
+  if (c.e->ret == 'p') {
+    Val v = vp(mk(""));
+    entries.push_back({keys, v});
+    return v;
+  }
+  return none();
+}
+
+Val dispatch(Call& c) {
+  const std::string& m = c.member;
+  const std::string full = c.cls + "_" + m;
+  auto h = handlers.find(full);
+  if (h == handlers.end()) h = handlers.find(c.e->name);
+  if (h != handlers.end() && (c.self || !c.e->self)) return h->second(c);
+  if (m == "new") return make(c);
+  if (m == "delete") return none();
+  if (m == "SWIGUpcast") return c.v[0];
+  if (m == "director_connect") {
+    if (Rec* r = rec(c.v[0]))
+      for (int i = 1; i < c.n; i++) r->dir.push_back(c.v[i].p);
+    return none();
+  }
+  if (!c.self) return none();
+  if (ends(m, "_get") || ends(m, "_set")) {
+    std::string f = m.substr(0, m.size() - 4);
+    if (ends(m, "_set")) { c.self->fields[f] = c.v[1]; return none(); }
+    auto it = c.self->fields.find(f);
+    return it == c.self->fields.end() ? none() : it->second;
+  }
+  if (m == "Set" && c.e->self) {
+    auto& fs = fields_of[c.cls];
+    if ((size_t)c.n - 1 == fs.size())
+      for (int i = 1; i < c.n; i++) c.self->fields[fs[i - 1]] = c.v[i];
+    else
+      c.self->ctor.assign(c.v + 1, c.v + c.n);
+    return none();
+  }
+  Val r{'x'};
+  if (ends(c.cls, "Array") && c.e->self) r = array_op(c);
+  if (r.k == 'x' && c.e->self) r = container_op(c);
+  if (r.k == 'x') r = named_op(c);
+  return r.k == 'x' ? none() : r;
+}
+
+void init() {
+  static bool done = false;
+  if (done) return;
+  done = true;
+  for (int i = 0; i < fsdk_export_count; i++) {
+    const Export& e = fsdk_exports[i];
+    std::string m = e.member;
+    names.insert(std::string(e.cls) + "_" + m);
+    if (ends(m, "_set")) fields_of[e.cls].push_back(m.substr(0, m.size() - 4));
+  }
+  init_handlers();
+}
+
+}  // namespace
+
+Val fsdk_call(const Export* e, Val* v) {
+  std::lock_guard<std::recursive_mutex> lock(mu);
+  init();
+  Call c{e, v, (int)strlen(e->args), nullptr, e->cls, e->member};
+  std::string name = e->name;
+  if (starts(name, "PDFExceptionRegisterCallback")) {
+    pdf_errors[e->module] = (void (*)(int, const char*))v[0].p;
+    return none();
+  }
+  if (starts(name, "SWIGRegister")) return none();
+  if (e->self) {
+    c.self = rec(v[0]);
+    if (!v[0].p) {
+      raise(c, kHandle, std::string(e->name) + ": the object is empty");
+    } else if (c.self && c.self->cls.empty()) {
+      c.self->cls = c.cls;
+    }
+  } else if (strcmp(e->member, "new") && strcmp(e->member, "delete")) {
+    Rec*& s = statics[c.cls];
+    if (!s) s = mk(c.cls);
+    c.self = s;
+  }
+  Val r = (e->self && !c.self) ? none() : dispatch(c);
+  if (e->ret == 'p' && r.k != 'p') {
+    // A new record for a returned object; it keeps the call's arguments (a Progressive, say,
+    // keeps the PauseCallback its work was handed).
+    Rec* n = mk("");
+    n->ctor.assign(v, v + c.n);
+    r = vp(n);
+  }
+  return r;
+}
+
+Val vi(int64_t i) { Val v; v.k = 'i'; v.i = i; return v; }
+Val vd(double d) { Val v; v.k = 'd'; v.d = d; return v; }
+Val vs(const char* s) { Val v; v.k = 's'; v.s = s ? s : ""; return v; }
+Val vw(const char16_t* s) {
+  Val v;
+  v.k = 's';
+  for (; s && *s; s++) {
+    uint32_t u = *s;
+    if (u >= 0xD800 && u < 0xDC00 && s[1] >= 0xDC00 && s[1] < 0xE000) { u = 0x10000 + ((u - 0xD800) << 10) + (s[1] - 0xDC00); s++; }
+    if (u < 0x80) v.s += (char)u;
+    else if (u < 0x800) { v.s += (char)(0xC0 | u >> 6); v.s += (char)(0x80 | (u & 0x3F)); }
+    else if (u < 0x10000) { v.s += (char)(0xE0 | u >> 12); v.s += (char)(0x80 | ((u >> 6) & 0x3F)); v.s += (char)(0x80 | (u & 0x3F)); }
+    else { v.s += (char)(0xF0 | u >> 18); v.s += (char)(0x80 | ((u >> 12) & 0x3F)); v.s += (char)(0x80 | ((u >> 6) & 0x3F)); v.s += (char)(0x80 | (u & 0x3F)); }
+  }
+  return v;
+}
+Val vp(void* p) { Val v; v.k = 'p'; v.p = p; return v; }
+int64_t ri(const Val& v) { return v.k == 'i' ? v.i : v.k == 'd' ? (int64_t)v.d : 0; }
+double rd(const Val& v) { return v.k == 'd' ? v.d : v.k == 'i' ? (double)v.i : 0; }
+int32_t rb(const Val& v) {
+  switch (v.k) {
+    case 'i': return v.i != 0;
+    case 'd': return v.d != 0;
+    case 'p': return v.p != nullptr;
+    case 's': return !v.s.empty();
+  }
+  return 0;
+}
+char* rs(const Val& v) { return strdup(v.k == 's' ? v.s.c_str() : ""); }
+void* rp(const Val& v) { return v.p; }
