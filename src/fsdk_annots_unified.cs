@@ -428,6 +428,15 @@ public partial class QuadPoints : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      AnnotsModulePINVOKE.delete_QuadPoints(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
   /// <summary>The coordinate of left-top point in PDF coordinate system with origin at the left bottom.</summary>
   public evviria.common.fxcrt.PointF first { set {
       // The point is passed by handle, so a null value reaches the native setter as a null
@@ -523,6 +532,15 @@ public partial class QuadPointsArray : global::System.IDisposable {
 
   ~QuadPointsArray() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      AnnotsModulePINVOKE.delete_QuadPointsArray(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
   }
 
   /// <summary>
@@ -885,6 +903,15 @@ public partial class RichTextStyle : global::System.IDisposable {
 
   ~RichTextStyle() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      AnnotsModulePINVOKE.delete_RichTextStyle(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
   }
 
   /// <summary>

@@ -1,6 +1,9 @@
+using System;
+using System.Runtime.InteropServices;
 using evviria;
 using evviria.common;
 using evviria.common.fxcrt;
+using evviria.pdf;
 using Xunit;
 
 namespace evviria.tests {
@@ -68,6 +71,63 @@ public class FXCRTTests {
     Assert.Equal(1, rects.GetAt(0).right);
     var e = Assert.Throws<PDFException>(() => rects.SetAt(3, new RectF()));
     Assert.Equal(ErrorCode.e_ErrParam, e.GetErrorCode());
+    var disposed = new RectF(0, 0, 1, 1);
+    disposed.Dispose();
+    e = Assert.Throws<PDFException>(() => disposed.Contains(new RectF()));
+    Assert.Equal(ErrorCode.e_ErrHandle, e.GetErrorCode());
+  }
+
+  class Reader : FileReaderCallback {
+    readonly byte[] data;
+    public int reads;
+    public Reader(byte[] data) { this.data = data; }
+    public override int GetSize() { return data.Length; }
+    public override bool ReadBlock(IntPtr buffer, int offset, uint size) {
+      reads++;
+      Marshal.Copy(data, offset, buffer, (int)size);
+      return true;
+    }
+  }
+
+  class Writer : FileWriterCallback {
+    public byte[] written = new byte[0];
+    public override bool WriteBlock(IntPtr data, int offset, uint size) {
+      written = new byte[size];
+      Marshal.Copy(data, written, 0, (int)size);
+      return true;
+    }
+  }
+
+  class Pause : PauseCallback {
+    public int asked;
+    public override bool NeedToPauseNow() { asked++; return true; }
+  }
+
+  class Log : StreamCallback {
+    public bool flushed;
+    public override bool Flush() { flushed = true; return true; }
+  }
+
+  [Fact]
+  public void CallerCallbacksAreCalledBack() {
+    var bytes = System.Text.Encoding.ASCII.GetBytes("%PDF-1.7 stand-in bytes");
+    var reader = new Reader(bytes);
+    var doc = new PDFDoc(reader, false);
+    var pause = new Pause();
+    var progress = doc.StartLoadW("", false, pause);
+    Assert.Equal(1, reader.reads);
+    Assert.Equal(Progressive.State.e_ToBeContinued, progress.Continue());
+    Assert.Equal(Progressive.State.e_Finished, progress.Continue());
+    Assert.Equal(1, pause.asked);
+
+    var writer = new Writer();
+    Assert.Equal(Progressive.State.e_Finished, doc.StartSaveAs(writer, 0, null).Continue());
+    Assert.Equal(bytes, writer.written);
+
+    var log = new Log();
+    Library.SetLogFile(log);
+    Assert.Equal(ErrorCode.e_ErrSuccess, Library.FlushLog());
+    Assert.True(log.flushed);
   }
 }
 

@@ -25,6 +25,15 @@ namespace evviria.common {
       Dispose();
     }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      BasicTypesModulePINVOKE.delete_DateTime(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
     public static DateTime GetUTCTime() {
       DateTime ret = new DateTime(BasicTypesModulePINVOKE.DateTime_GetUTCTime(), true);
       return ret;

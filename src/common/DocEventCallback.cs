@@ -16,6 +16,15 @@ namespace evviria.common {
       return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
     }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      CommonModulePINVOKE.delete_DocEventCallback(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
     public virtual void Release() {
       CommonModulePINVOKE.DocEventCallback_Release(swigCPtr);
     }

@@ -19,6 +19,15 @@ namespace evviria.common {
       Dispose();
     }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      CommonModulePINVOKE.delete_FontMapResult(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
     public FontMapResult() : this(CommonModulePINVOKE.new_FontMapResult__SWIG_0(), true) {
     }
 

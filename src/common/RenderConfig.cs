@@ -21,6 +21,15 @@ public partial class RenderConfig : System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      CommonModulePINVOKE.delete_RenderConfig(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Stores the given count on a new native object owned by this wrapper. Set and the property
   /// below can change it later.

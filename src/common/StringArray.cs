@@ -29,6 +29,15 @@ public partial class StringArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      BasicTypesModulePINVOKE.delete_StringArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public StringArray() : this(BasicTypesModulePINVOKE.new_StringArray__SWIG_0(), true) {
   }
 

@@ -25,6 +25,15 @@ public partial class WStringArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      BasicTypesModulePINVOKE.delete_WStringArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public WStringArray() : this(BasicTypesModulePINVOKE.new_WStringArray__SWIG_0(), true) {
   }
 

@@ -229,4 +229,16 @@ namespace evviria.common
         /// <summary> The annotation is invalid for the tab order manager.</summary>
         e_ErrTabOrderMgrInvalidAnnot = 13,
     };
+    /// <summary>
+    /// This enumeration defines the alignment of text.
+    /// </summary>
+    public enum Alignment
+    {
+        /// <summary> Left alignment.</summary>
+        e_Left = 0,
+        /// <summary> Center alignment.</summary>
+        e_Center = 1,
+        /// <summary> Right alignment.</summary>
+        e_Right = 2,
+    };
 }

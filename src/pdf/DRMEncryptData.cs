@@ -23,6 +23,15 @@ public partial class DRMEncryptData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SecurityModulePINVOKE.delete_DRMEncryptData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// The cipher enum is passed to native code as an int.
   /// </summary>

@@ -23,6 +23,15 @@ public partial class EmbeddedFontData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDFModulePINVOKE.delete_EmbeddedFontData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public EmbeddedFontData() : this(PDFModulePINVOKE.new_EmbeddedFontData__SWIG_0(), true) {
   }
 

@@ -2,6 +2,7 @@ namespace evviria.pdf {
 
 using System;
 using System.Runtime.InteropServices;
+using evviria.pdf.security;
 
 /** 
  * This class defines operations on a PDF document.

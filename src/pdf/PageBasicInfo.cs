@@ -33,6 +33,15 @@ public partial class PageBasicInfo : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDFModulePINVOKE.delete_PageBasicInfo(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PageBasicInfo(float width, float height, evviria.common.Rotation rotation) : this(PDFModulePINVOKE.new_PageBasicInfo__SWIG_0(width, height, (int)rotation), true) {
   }
 

@@ -23,6 +23,15 @@ public partial class PageBasicInfoArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDFModulePINVOKE.delete_PageBasicInfoArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PageBasicInfoArray() : this(PDFModulePINVOKE.new_PageBasicInfoArray__SWIG_0(), true) {
   }
 

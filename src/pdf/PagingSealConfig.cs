@@ -32,6 +32,15 @@ public partial class PagingSealConfig : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SignatureModulePINVOKE.delete_PagingSealConfig(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Calls go through SignatureModulePINVOKE, not PDFModulePINVOKE. Enum arguments are sent as
   /// ints.

@@ -29,6 +29,15 @@ namespace evviria.pdf
 		  Dispose();
 	  }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDFModulePINVOKE.delete_PayLoadData(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
 	  /// <summary>
 	  /// Unlike the other constructors, no pending native exception is checked after creation.
 	  /// </summary>

@@ -24,6 +24,15 @@ public partial class RMSEncryptData : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SecurityModulePINVOKE.delete_RMSEncryptData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// The string array is passed by native handle; a null list becomes a zero handle. Native-side
   /// argument errors surface as exceptions after construction.

@@ -17,6 +17,15 @@ public partial class Response : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      LTVVerifierModulePINVOKE.delete_Response(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// The byte wrapper must stay alive until the native call returns. It is disposed in finally, so
   /// it is released even when construction throws. A static helper lets the chained constructor use

@@ -16,6 +16,19 @@ public partial class SecurityCallback : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SecurityModulePINVOKE.delete_SecurityCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
+  public virtual void Release() {
+    SecurityModulePINVOKE.SecurityCallback_Release(swigCPtr);
+  }
+
   public virtual PDFDoc.EncryptType GetSecurityType() {
     // When a derived class overrides this method, the non-virtual native call is used. Calling the
     // virtual one would route back to the override and recurse.

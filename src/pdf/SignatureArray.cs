@@ -27,6 +27,15 @@ public partial class SignatureArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SignatureModulePINVOKE.delete_SignatureArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public SignatureArray() : this(SignatureModulePINVOKE.new_SignatureArray__SWIG_0(), true) {
   }
 

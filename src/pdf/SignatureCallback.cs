@@ -35,6 +35,15 @@ public partial class SignatureCallback : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SignatureModulePINVOKE.delete_SignatureCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Converts a managed result into a pointer for native code. A null array becomes IntPtr.Zero, so
   /// an override returning null gives native code a null pointer.

@@ -37,6 +37,15 @@ public partial class StdEncryptData : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SecurityModulePINVOKE.delete_StdEncryptData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /**
    * <summary>Constructor.</summary>
    * <param name="is_encrypt_metadata">Specify whether to encrypt metadata.</param>

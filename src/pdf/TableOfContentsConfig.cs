@@ -35,6 +35,15 @@ public partial class TableOfContentsConfig : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDFModulePINVOKE.delete_TableOfContentsConfig(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /**
    * <summary>Constructor</summary>
    * <param name="title">Specify the title of the table of contents.</param>

@@ -28,6 +28,15 @@ public partial class TiledWatermarkSettings : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDFModulePINVOKE.delete_TiledWatermarkSettings(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// e_FlagAsPageContents is zero, the value when no bit is set. The other values are distinct bits
   /// combined in the int flags, so e_FlagAsAnnot | e_FlagNoPrint is 5.

@@ -27,6 +27,15 @@ public partial class WatermarkTextProperties : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      WatermarkModulePINVOKE.delete_WatermarkTextProperties(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// e_FontStyleNormal is zero, so e_FontStyleNormal | e_FontStyleUnderline is still 0x01.
   /// </summary>

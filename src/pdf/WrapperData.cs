@@ -20,6 +20,15 @@ public partial class WrapperData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDFModulePINVOKE.delete_WrapperData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public WrapperData() : this(PDFModulePINVOKE.new_WrapperData__SWIG_0(), true) {
   }
 

@@ -48,6 +48,7 @@ std::map<std::string, Rec*> statics;                        // per class, for st
 std::map<std::string, void (*)(int, const char*)> pdf_errors;  // per module
 std::map<std::string, std::vector<std::string>> fields_of;  // per class, in declaration order
 std::unordered_set<std::string> names;                      // every <Class>_<Member> declared
+std::unordered_map<std::string, const Export*> exports;     // by <Class>_<Member>
 
 Rec* mk(const std::string& cls) {
   Rec* r = new Rec;
@@ -81,7 +82,8 @@ bool same(const Val& a, const Val& b) {
     return x && y && same_fields(x, y);
   }
   if ((a.k == 'i' || a.k == 'd') && (b.k == 'i' || b.k == 'd')) return rd(a) == rd(b);
-  return a.k == b.k && a.s == b.s;
+  bool text = (a.k == 's' || a.k == 'y') && (b.k == 's' || b.k == 'y');
+  return (text || a.k == b.k) && a.s == b.s;
 }
 
 struct Call {
@@ -98,6 +100,27 @@ void raise(const Call& c, int code, const std::string& msg) {
 }
 
 Val ok(const Call& c) { return c.e->ret == 'b' ? vi(1) : none(); }
+
+bool is_int(char k) { return k == 'i' || k == 'u' || k == 'l' || k == 'L'; }
+
+// The arguments from index `from` on, as they are kept: a buffer that is not a record, followed by
+// its length, is copied into one byte string ('y'), since the caller frees the buffer afterwards.
+std::vector<Val> kept(const Call& c, int from) {
+  std::vector<Val> out;
+  for (int i = from; i < c.n; i++) {
+    const Val& v = c.v[i];
+    if (v.k == 'p' && v.p && !recs.count(v.p) && i + 1 < c.n && is_int(c.e->args[i + 1])) {
+      Val y;
+      y.k = 'y';
+      y.s.assign((const char*)v.p, std::max<int64_t>(0, ri(c.v[i + 1])));
+      out.push_back(y);
+      i++;
+    } else {
+      out.push_back(v);
+    }
+  }
+  return out;
+}
 
 // ---- geometry: computed for real ----
 float F(Rec* r, const char* f) { return (float)rd(r->fields[f]); }
@@ -188,6 +211,82 @@ bool pause_now(const Call& c) {
   return need && need();
 }
 
+// ---- documents: loading reads the source a document was made from, saving writes what it holds ----
+bool read_file(const std::string& path, std::string& out) {
+  struct stat st;
+  if (stat(path.c_str(), &st) != 0 || !S_ISREG(st.st_mode)) return false;
+  FILE* f = fopen(path.c_str(), "rb");
+  if (!f) return false;
+  out.assign(st.st_size, '\0');
+  size_t n = fread(&out[0], 1, out.size(), f);
+  fclose(f);
+  out.resize(n);
+  return true;
+}
+
+bool write_file(const std::string& path, const std::string& bytes) {
+  FILE* f = fopen(path.c_str(), "wb");
+  if (!f) return false;
+  bool ok = fwrite(bytes.data(), 1, bytes.size(), f) == bytes.size();
+  return fclose(f) == 0 && ok;
+}
+
+// Reads a document's source (a path, a memory buffer and its size, or a FileReaderCallback, as it
+// was constructed) into its bytes; answers an error code.
+int load(Call& c) {
+  Rec* s = c.self;
+  auto& a = s->ctor;
+  if (!a.empty() && a[0].k == 's') return read_file(a[0].s, s->bytes) ? kSuccess : kFile;
+  if (!a.empty() && a[0].k == 'y') {
+    s->bytes = a[0].s;
+    return kSuccess;
+  }
+  auto size = (int32_t(*)())director(c, "FileReaderCallback", 1);
+  auto read = (int32_t(*)(void*, int32_t, uint32_t))director(c, "FileReaderCallback", 2);
+  if (size && read) {
+    std::string buf(std::max(0, size()), '\0');
+    if (!buf.empty() && !read(&buf[0], 0, (uint32_t)buf.size())) return kFile;
+    s->bytes = buf;
+  }
+  return kSuccess;
+}
+
+// Writes a document's bytes to the path, or through the FileWriterCallback, the call names.
+bool save(Call& c) {
+  for (int i = 1; i < c.n; i++)
+    if (c.v[i].k == 's') return write_file(c.v[i].s, c.self->bytes);
+  auto write = (int32_t(*)(const void*, int32_t, uint32_t))director(c, "FileWriterCallback", 3);
+  auto flush = (int32_t(*)())director(c, "FileWriterCallback", 2);
+  if (write && !write(c.self->bytes.data(), 0, (uint32_t)c.self->bytes.size())) return false;
+  if (flush) flush();
+  return true;
+}
+
+Val progressive(Call& c) {
+  Rec* p = mk("Progressive");
+  p->ctor.assign(c.v, c.v + c.n);
+  return vp(p);
+}
+
+Val make(Call& c);
+
+// A record made by a constructor or by Add<X>/Insert<X> also keeps each argument from `from` on as
+// the named value of its parameter: InsertPage(index, width, height) makes a page whose GetWidth
+// answers width.
+void name_args(Rec* r, const Call& c, int from) {
+  std::vector<std::string> names;
+  std::string cur;
+  for (const char* p = c.e->params; ; p++) {
+    if (*p == ',' || !*p) { names.push_back(cur); cur.clear(); if (!*p) break; }
+    else cur += *p;
+  }
+  for (int i = from; i < c.n && i < (int)names.size(); i++) {
+    const Val& v = c.v[i];
+    if (names[i].empty() || (v.k == 'p' && !rec(v))) continue;
+    r->named[names[i]].push_back({{}, v});
+  }
+}
+
 using Handler = std::function<Val(Call&)>;
 std::unordered_map<std::string, Handler> handlers;
 
@@ -213,6 +312,35 @@ void init_handlers() {
     return vi(kFinished);
   };
   h["Progressive_GetRateOfProgress"] = [](Call& c) { return vi(c.self && c.self->paused == 1 ? 50 : 100); };
+
+  // Documents load from their source and save what they hold; progressive forms finish on Continue.
+  h["PDFDoc_LoadW"] = [](Call& c) { return vi(load(c)); };
+  h["PDFDoc_StartLoadW"] = [](Call& c) {
+    int code = load(c);
+    if (code != kSuccess) raise(c, code, "the document's source cannot be read");
+    return progressive(c);
+  };
+  h["PDFDoc_SaveAs"] = [](Call& c) { return vi(save(c)); };
+  h["FDFDoc_SaveAs"] = h["PDFDoc_SaveAs"];
+  h["PDFDoc_StartSaveAs"] = [](Call& c) {
+    if (!save(c)) raise(c, kFile, "the document cannot be written");
+    return progressive(c);
+  };
+  h["FDFDoc_new"] = [](Call& c) {
+    Val r = make(c);
+    if (c.n == 1 && c.v[0].k == 's' && !read_file(c.v[0].s, rec(r)->bytes)) raise(c, kFile, "cannot open " + c.v[0].s);
+    return r;
+  };
+
+  // The log goes to the file or StreamCallback last set; flushing it flushes that stream
+  // (0: flushed, -1: no log set, -2: the stream could not be written).
+  h["Library_FlushLog"] = [](Call& c) {
+    auto& log = c.self->named["LogFile"];
+    if (log.empty()) return vi(-1);
+    Rec* stream = rec(log.back().v);
+    auto flush = stream && stream->dir.size() > 8 ? (int32_t(*)())stream->dir[8] : nullptr;
+    return vi(!flush || flush() ? 0 : -2);
+  };
 
   // Matrix2D
   h["Matrix2D_new"] = [](Call& c) {
@@ -434,16 +562,18 @@ Val copy_of(Rec* src) {
 }
 
 Val make(Call& c) {
-  if (c.n == 1) {
-    Rec* o = rec(c.v[0]);
+  std::vector<Val> a = kept(c, 0);
+  if (a.size() == 1) {
+    Rec* o = rec(a[0]);
     if (o && (o->cls == c.cls || o->cls.empty())) return copy_of(o);
   }
   Rec* r = mk(c.cls);
+  name_args(r, c, 0);
   auto& fs = fields_of[c.cls];
-  if (c.n > 0 && (size_t)c.n == fs.size())
-    for (int i = 0; i < c.n; i++) r->fields[fs[i]] = c.v[i];
+  if (!a.empty() && a.size() == fs.size())
+    for (size_t i = 0; i < a.size(); i++) r->fields[fs[i]] = a[i];
   else
-    r->ctor.assign(c.v, c.v + c.n);
+    r->ctor = a;
   return vp(r);
 }
 
@@ -464,12 +594,17 @@ bool out_of(const Call& c, int64_t i, size_t size) {
 
 Val array_op(Call& c) {
   auto& l = c.self->lists[""];
-  const std::string& m = c.member;
+  // AddBytes, InsertBytesAt, GetBytesAt and the like work on the same elements as Add, InsertAt, GetAt.
+  std::string m = c.member;
+  if (starts(m, "Add")) m = "Add";
+  for (const char* verb : {"Insert", "Get", "Set", "Remove"})
+    if (starts(m, verb) && ends(m, "At") && m != "SetAtGrow") m = std::string(verb) + "At";
+  std::vector<Val> a = kept(c, 1);
   if (m == "GetSize") return vi((int64_t)l.size());
   if (m == "GetUpperBound") return vi((int64_t)l.size() - 1);
   if (m == "RemoveAll") { l.clear(); return ok(c); }
   if (m == "SetSize") { l.resize(std::max<int64_t>(0, ri(c.v[1]))); return ok(c); }
-  if (m == "Add") { l.push_back(c.v[1]); return answer_index(c, l, l.size() - 1); }
+  if (m == "Add") { l.push_back(a[0]); return answer_index(c, l, l.size() - 1); }
   if (m == "GetAt") {
     if (out_of(c, ri(c.v[1]), l.size())) return none();
     return l[ri(c.v[1])];
@@ -478,19 +613,19 @@ Val array_op(Call& c) {
     int64_t i = ri(c.v[1]);
     if (m == "SetAtGrow" && i >= 0 && (size_t)i >= l.size()) l.resize(i + 1);
     if (out_of(c, i, l.size())) return vi(0);
-    l[i] = c.v[2];
+    l[i] = a[1];
     return ok(c);
   }
   if (m == "InsertAt") {
     int64_t i = ri(c.v[1]);
     if (i < 0 || (size_t)i > l.size()) { raise(c, kParam, "index out of range"); return vi(0); }
-    Rec* other = c.n == 3 ? rec(c.v[2]) : nullptr;
+    Rec* other = a.size() == 2 ? rec(a[1]) : nullptr;
     if (other && other->lists.count("")) {
       std::vector<Val> add = other->lists[""];
       l.insert(l.begin() + i, add.begin(), add.end());
     } else {
-      int64_t count = c.n > 3 ? ri(c.v[3]) : 1;
-      l.insert(l.begin() + i, std::max<int64_t>(0, count), c.v[2]);
+      int64_t count = a.size() > 2 ? ri(a[2]) : 1;
+      l.insert(l.begin() + i, std::max<int64_t>(0, count), a[1]);
     }
     return answer_index(c, l, i);
   }
@@ -515,6 +650,10 @@ bool has_list(const std::string& cls, const std::string& x) {
 
 Val container_op(Call& c) {
   const std::string& m = c.member;
+  if (m == "RemoveAll") {
+    c.self->lists.clear();
+    return ok(c);
+  }
   for (const char* verb : {"Add", "Insert"}) {
     if (!starts(m, verb) || m.size() == strlen(verb)) continue;
     std::string x = m.substr(strlen(verb));
@@ -528,11 +667,13 @@ Val container_op(Call& c) {
     }
     Val el;
     Rec* taken = nullptr;
-    for (int i = first; i < c.n && !taken; i++) taken = rec(c.v[i]);
+    std::vector<Val> a = kept(c, first);
+    for (size_t i = 0; i < a.size() && !taken; i++) taken = rec(a[i]);
     if (c.e->ret != 'p' && taken) el = vp(taken);
     else {
       Rec* r = mk("");
-      r->ctor.assign(c.v + first, c.v + c.n);
+      r->ctor = a;
+      name_args(r, c, first);
       el = vp(r);
     }
     l.insert(l.begin() + at, el);
@@ -569,22 +710,41 @@ Val named_op(Call& c) {
   const std::string& m = c.member;
   std::string x;
   bool set = false;
+  bool unset = starts(m, "Unregister") && m.size() > 10;
   if (starts(m, "Set") && m.size() > 3) { x = m.substr(3); set = true; }
+  else if (starts(m, "Register") && m.size() > 8) { x = m.substr(8); set = true; }
+  else if (unset) x = m.substr(10);
   else if ((starts(m, "Get") || starts(m, "Has")) && m.size() > 3) x = m.substr(3);
   else if (starts(m, "Is") && m.size() > 2) x = m.substr(2);
   else return Val{'x'};
   auto& entries = c.self->named[x];
-  int first = c.e->self ? 1 : 0;
-  int nkeys = set ? c.n - first - 1 : c.n - first;
-  std::vector<Val> keys(c.v + first, c.v + first + std::max(0, nkeys));
+  std::vector<Val> keys = kept(c, c.e->self ? 1 : 0);
+  Val v = keys.empty() ? vi(1) : keys.back();
+  if (set && !keys.empty()) keys.pop_back();
+  // The value is the last argument, unless the getter's keys match the last arguments instead:
+  // SetDateTime(date_time, is_creation_date) pairs with GetDateTime(is_creation_date).
+  auto getter = exports.find(c.cls + "_Get" + x);
+  if (set && getter != exports.end() && !keys.empty()) {
+    std::string gk = getter->second->args + (getter->second->self ? 1 : 0);
+    std::string all = c.e->args + (c.e->self ? 1 : 0);
+    if (gk.size() + 1 == all.size() && all.compare(0, gk.size(), gk) != 0 && all.compare(1, gk.size(), gk) == 0) {
+      keys.push_back(v);
+      v = keys.front();
+      keys.erase(keys.begin());
+    }
+  }
   Entry* found = nullptr;
   for (auto& en : entries) {
     bool eq = en.keys.size() == keys.size();
     for (size_t i = 0; eq && i < keys.size(); i++) eq = same(en.keys[i], keys[i]);
     if (eq) { found = &en; break; }
   }
+  if (unset) {
+    if (!found) return vi(0);
+    entries.erase(entries.begin() + (found - &entries[0]));
+    return ok(c);
+  }
   if (set) {
-    Val v = c.n > first ? c.v[c.n - 1] : vi(1);
     if (found) found->v = v;
     else entries.push_back({keys, v});
     return ok(c);
@@ -615,16 +775,17 @@ Val dispatch(Call& c) {
   if (!c.self) return none();
   if (ends(m, "_get") || ends(m, "_set")) {
     std::string f = m.substr(0, m.size() - 4);
-    if (ends(m, "_set")) { c.self->fields[f] = c.v[1]; return none(); }
+    if (ends(m, "_set")) { c.self->fields[f] = kept(c, 1)[0]; return none(); }
     auto it = c.self->fields.find(f);
     return it == c.self->fields.end() ? none() : it->second;
   }
   if (m == "Set" && c.e->self) {
     auto& fs = fields_of[c.cls];
-    if ((size_t)c.n - 1 == fs.size())
-      for (int i = 1; i < c.n; i++) c.self->fields[fs[i - 1]] = c.v[i];
+    std::vector<Val> a = kept(c, 1);
+    if (a.size() == fs.size())
+      for (size_t i = 0; i < a.size(); i++) c.self->fields[fs[i]] = a[i];
     else
-      c.self->ctor.assign(c.v + 1, c.v + c.n);
+      c.self->ctor = a;
     return none();
   }
   Val r{'x'};
@@ -642,6 +803,7 @@ void init() {
     const Export& e = fsdk_exports[i];
     std::string m = e.member;
     names.insert(std::string(e.cls) + "_" + m);
+    exports.emplace(std::string(e.cls) + "_" + m, &e);
     if (ends(m, "_set")) fields_of[e.cls].push_back(m.substr(0, m.size() - 4));
   }
   init_handlers();
@@ -672,11 +834,21 @@ Val fsdk_call(const Export* e, Val* v) {
     c.self = s;
   }
   Val r = (e->self && !c.self) ? none() : dispatch(c);
-  if (e->ret == 'p' && r.k != 'p') {
-    // A new record for a returned object; it keeps the call's arguments (a Progressive, say,
-    // keeps the PauseCallback its work was handed).
+  if (e->ret == 'p' && (r.k == 's' || r.k == 'y')) {
+    // A string or byte string handed back where the wrapper expects a native byte string: a record
+    // whose header holds its length and data.
+    Rec* n = mk("");
+    n->bytes = r.s;
+    n->len = (int32_t)n->bytes.size();
+    n->data = n->bytes.data();
+    r = vp(n);
+  } else if (e->ret == 'p' && r.k != 'p') {
+    // A new record for a returned object. It keeps the call's arguments, also under their parameter
+    // names: a Progressive keeps the PauseCallback its work was handed, Bookmark.Insert(title, ...)
+    // makes a bookmark whose GetTitle answers title.
     Rec* n = mk("");
     n->ctor.assign(v, v + c.n);
+    name_args(n, c, e->self ? 1 : 0);
     r = vp(n);
   }
   return r;
@@ -706,9 +878,9 @@ int32_t rb(const Val& v) {
     case 'i': return v.i != 0;
     case 'd': return v.d != 0;
     case 'p': return v.p != nullptr;
-    case 's': return !v.s.empty();
+    case 's': case 'y': return !v.s.empty();
   }
   return 0;
 }
-char* rs(const Val& v) { return strdup(v.k == 's' ? v.s.c_str() : ""); }
+char* rs(const Val& v) { return strdup(v.k == 's' || v.k == 'y' ? v.s.c_str() : ""); }
 void* rp(const Val& v) { return v.p; }

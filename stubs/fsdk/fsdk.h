@@ -4,7 +4,7 @@
 #include <cstdint>
 #include <string>
 
-// One argument or answer. k: 0 none, 'i' integer, 'd' real, 's' string, 'p' pointer.
+// One argument or answer. k: 0 none, 'i' integer, 'd' real, 's' string, 'y' byte string, 'p' pointer.
 struct Val {
   char k = 0;
   int64_t i = 0;
@@ -15,7 +15,8 @@ struct Val {
 
 // One DllImport declaration: its module (the PINVOKE class without the suffix), the wrapper class
 // and member its SWIG name splits into, the managed name, the argument kinds, the return kind (see
-// gen/Program.cs) and whether the first argument is the object the method is called on.
+// gen/Program.cs), whether the first argument is the object the method is called on, and the
+// parameter names of the wrapper method that makes the call, comma-separated.
 struct Export {
   const char* module;
   const char* cls;
@@ -24,6 +25,7 @@ struct Export {
   const char* args;
   char ret;
   int self;
+  const char* params;
 };
 
 extern const Export fsdk_exports[];

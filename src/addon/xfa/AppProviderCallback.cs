@@ -36,6 +36,15 @@ public partial class AppProviderCallback : IDisposable {
 	// managed null reference.
 	return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      XFAModulePINVOKE.delete_AppProviderCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
   
   public virtual void Release() {
     XFAModulePINVOKE.AppProviderCallback_Release(swigCPtr);

@@ -112,6 +112,15 @@ public partial class ActionCallback : global::System.IDisposable {
     return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_ActionCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Forwards to the native Release. The director slot for Release is connected only when a
   /// subclass overrides it.
@@ -1023,7 +1032,7 @@ public partial class ActionCallback : global::System.IDisposable {
   }
 
   private void SwigDirectorPostMessageToHtml(global::System.IntPtr message) {
-    PostMessageToHtml(new evviria.common.WStringArray(message, true));
+    PostMessageToHtml(new evviria.common.WStringArray(message, false));
   }
 
 /// <summary>

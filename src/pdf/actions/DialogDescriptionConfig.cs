@@ -26,6 +26,15 @@ public partial class DialogDescriptionConfig : global::System.IDisposable {
   ~DialogDescriptionConfig() {
     Dispose();
   }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_DialogDescriptionConfig(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
   public DialogDescriptionConfig() : this(ActionsModulePINVOKE.new_DialogDescriptionConfig__SWIG_0(), true) {
   }
 

@@ -27,6 +27,15 @@ public partial class DialogDescriptionElement : global::System.IDisposable {
   ~DialogDescriptionElement() {
     Dispose();
   }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_DialogDescriptionElement(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
   public DialogDescriptionElement() : this(ActionsModulePINVOKE.new_DialogDescriptionElement__SWIG_0(), true) {
   }
 

@@ -27,6 +27,15 @@ public partial class DialogDescriptionElementArray : global::System.IDisposable 
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_DialogDescriptionElementArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public DialogDescriptionElementArray() : this(ActionsModulePINVOKE.new_DialogDescriptionElementArray__SWIG_0(), true) {
   }
 

@@ -28,6 +28,15 @@ public partial class FloatingInfo : global::System.IDisposable {
   ~FloatingInfo() {
     Dispose();
   }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_FloatingInfo(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
   /// <summary>Constructor.</summary>
   public FloatingInfo() : this(ActionsModulePINVOKE.new_FloatingInfo__SWIG_0(), true) {
   }

@@ -26,6 +26,15 @@ public partial class IdentityProperties : global::System.IDisposable {
   ~IdentityProperties() {
     Dispose();
   }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_IdentityProperties(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
   /// <summary>Constructor.</summary>
   public IdentityProperties() : this(ActionsModulePINVOKE.new_IdentityProperties__SWIG_0(), true) {
   }

@@ -36,6 +36,15 @@ public partial class MediaSettings : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_MediaSettings(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Values are single bits and may be combined, e.g. DockedPage | Floating gives 0x03. They cross
   /// to native code as a plain int.

@@ -32,6 +32,15 @@ public partial class MenuItemConfig : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_MenuItemConfig(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public MenuItemConfig() : this(ActionsModulePINVOKE.new_MenuItemConfig__SWIG_0(), true) {
   }
 

@@ -30,6 +30,15 @@ public partial class MenuItemEx : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_MenuItemEx(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public MenuItemEx() : this(ActionsModulePINVOKE.new_MenuItemEx__SWIG_0(), true) {
   }
 

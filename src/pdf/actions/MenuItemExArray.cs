@@ -26,6 +26,15 @@ public partial class MenuItemExArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_MenuItemExArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public MenuItemExArray() : this(ActionsModulePINVOKE.new_MenuItemExArray__SWIG_0(), true) {
   }
 

@@ -26,6 +26,15 @@ public partial class MenuList : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_MenuList(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public MenuList() : this(ActionsModulePINVOKE.new_MenuList__SWIG_0(), true) {
   }
 

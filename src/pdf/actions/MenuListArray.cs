@@ -26,6 +26,15 @@ public partial class MenuListArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_MenuListArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public MenuListArray() : this(ActionsModulePINVOKE.new_MenuListArray__SWIG_0(), true) {
   }
 

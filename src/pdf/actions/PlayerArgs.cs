@@ -26,6 +26,15 @@ public partial class PlayerArgs : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_PlayerArgs(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PlayerArgs() : this(ActionsModulePINVOKE.new_PlayerArgs__SWIG_0(), true) {
   }
 

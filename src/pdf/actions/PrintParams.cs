@@ -92,6 +92,15 @@ public partial class PrintParams : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_PrintParams(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PrintParams() : this(ActionsModulePINVOKE.new_PrintParams__SWIG_0(), true) {
   }
 

@@ -26,6 +26,15 @@ public partial class SOAPRequestProperties : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_SOAPRequestProperties(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public SOAPRequestProperties() : this(ActionsModulePINVOKE.new_SOAPRequestProperties__SWIG_0(), true) {
   }
 

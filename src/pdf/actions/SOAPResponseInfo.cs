@@ -26,6 +26,15 @@ public partial class SOAPResponseInfo : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_SOAPResponseInfo(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public SOAPResponseInfo() : this(ActionsModulePINVOKE.new_SOAPResponseInfo__SWIG_0(), true) {
   }
 

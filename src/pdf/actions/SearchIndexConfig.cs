@@ -23,6 +23,15 @@ public partial class SearchIndexConfig : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_SearchIndexConfig(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public SearchIndexConfig() : this(ActionsModulePINVOKE.new_SearchIndexConfig__SWIG_0(), true) {
   }
 

@@ -33,6 +33,15 @@ public partial class SearchOption : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ActionsModulePINVOKE.delete_SearchOption(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public SearchOption() : this(ActionsModulePINVOKE.new_SearchOption__SWIG_0(), true) {
   }
 

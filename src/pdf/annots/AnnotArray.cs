@@ -24,6 +24,15 @@ public partial class AnnotArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      AnnotsModulePINVOKE.delete_AnnotArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public AnnotArray() : this(AnnotsModulePINVOKE.new_AnnotArray__SWIG_0(), true) {
   }
 

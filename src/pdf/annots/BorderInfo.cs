@@ -39,6 +39,15 @@ public partial class BorderInfo : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      AnnotsModulePINVOKE.delete_BorderInfo(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   
   /// <summary>
   /// Style is passed as its integer value and dashes as a native handle, so a null dashes array

@@ -27,6 +27,15 @@ public partial class DefaultAppearance : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      AnnotsModulePINVOKE.delete_DefaultAppearance(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   
   /// <summary>
   /// Flags select which of the font, size and color are applied; for example, 1|4 = 5 applies the

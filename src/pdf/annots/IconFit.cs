@@ -20,6 +20,15 @@ public partial class IconFit : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      AnnotsModulePINVOKE.delete_IconFit(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   
   public IconFit() : this(AnnotsModulePINVOKE.new_IconFit__SWIG_0(), true) {
   }

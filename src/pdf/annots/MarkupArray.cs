@@ -25,6 +25,15 @@ public partial class MarkupArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      AnnotsModulePINVOKE.delete_MarkupArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public MarkupArray() : this(AnnotsModulePINVOKE.new_MarkupArray__SWIG_0(), true) {
   }
 

@@ -25,6 +25,15 @@ public partial class NoteArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      AnnotsModulePINVOKE.delete_NoteArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public NoteArray() : this(AnnotsModulePINVOKE.new_NoteArray__SWIG_0(), true) {
   }
 

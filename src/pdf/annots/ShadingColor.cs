@@ -23,6 +23,15 @@ public partial class ShadingColor : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      AnnotsModulePINVOKE.delete_ShadingColor(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// The colours are raw 32-bit values handed to native code unchanged; no channel layout is
   /// applied here.

@@ -32,6 +32,15 @@ public partial class ChoiceOption : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      InterFormModulePINVOKE.delete_ChoiceOption(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public ChoiceOption() : this(InterFormModulePINVOKE.new_ChoiceOption__SWIG_0(), true) {
   }
 

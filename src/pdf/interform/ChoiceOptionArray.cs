@@ -33,6 +33,15 @@ public partial class ChoiceOptionArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      InterFormModulePINVOKE.delete_ChoiceOptionArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public ChoiceOptionArray() : this(InterFormModulePINVOKE.new_ChoiceOptionArray__SWIG_0(), true) {
   }
 

@@ -30,6 +30,15 @@ public partial class FieldArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      InterFormModulePINVOKE.delete_FieldArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public FieldArray() : this(InterFormModulePINVOKE.new_FieldArray__SWIG_0(), true) {
   }
 

@@ -29,6 +29,15 @@ public partial class PDFObject : System.IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ObjectsModulePINVOKE.delete_PDFObject(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public static PDFObject CreateFromBoolean(bool boolean_value) {
     IntPtr cPtr = ObjectsModulePINVOKE.PDFObject_CreateFromBoolean(boolean_value);
     // A zero pointer from the native side becomes null, so every Create method here may return

@@ -28,6 +28,15 @@ public partial class CertificateEncryptData : IDisposable {
 	  Dispose();
 	}
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SecurityModulePINVOKE.delete_CertificateEncryptData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
 	public CertificateEncryptData(bool is_encrypt_metadata, SecurityHandler.CipherType cipher, evviria.common.StringArray envelopes) : this(SecurityModulePINVOKE.new_CertificateEncryptData__SWIG_0(is_encrypt_metadata, (int)cipher, evviria.common.StringArray.getCPtr(envelopes)), true) {
 		if (SecurityModulePINVOKE.SWIGPendingException.Pending) throw SecurityModulePINVOKE.SWIGPendingException.Retrieve();
 	}

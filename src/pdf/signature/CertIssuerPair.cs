@@ -20,6 +20,15 @@ public partial class CertIssuerPair : IDisposable {
 	  Dispose();
 	}
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      LTVVerifierModulePINVOKE.delete_CertIssuerPair(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
 	/// <summary>
 	/// The byte wrappers are disposed in finally, so they are freed even if the native constructor
 	/// throws.

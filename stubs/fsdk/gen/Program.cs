@@ -28,7 +28,8 @@ foreach (var t in types) {
     var kinds = string.Concat(ps.Select(Kind));
     var ret = Kind(m.ReturnParameter);
     bool self = ps.Length > 0 && ps[0].ParameterType == typeof(HandleRef) && member != "new" && member != "delete" && !IsStatic(cls, member);
-    table.Append($"  {{\"{module}\", \"{cls}\", \"{member}\", \"{name}\", \"{kinds}\", '{ret}', {(self ? 1 : 0)}}},\n");
+    var pnames = ParamNames(cls, member, ps.Length - (self ? 1 : 0), self);
+    table.Append($"  {{\"{module}\", \"{cls}\", \"{member}\", \"{name}\", \"{kinds}\", '{ret}', {(self ? 1 : 0)}, \"{pnames}\"}},\n");
     var cparams = string.Join(", ", ps.Select((p, i) => CType(Kind(p)) + " a" + i));
     var vals = string.Join(", ", ps.Select((p, i) => Wrap(Kind(p), "a" + i)));
     var call = $"fsdk_call(&fsdk_exports[{id}], v)";
@@ -51,6 +52,19 @@ Console.WriteLine($"gen: {id} exports");
   if (best != null) return (best, n[(best.Length + 1)..]);
   int u = n.IndexOf('_');
   return u > 0 ? (n[..u], n[(u + 1)..]) : ("", n);
+}
+
+// The parameter names of the wrapper method (or constructor) that makes this call, in CamelCase and
+// aligned with the call's arguments ("" for the object the method is called on).
+string ParamNames(string cls, string member, int n, bool self) {
+  if (!byName.TryGetValue(cls, out var ts)) return "";
+  const BindingFlags inst = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+  MethodBase m = member == "new"
+    ? ts.SelectMany(t => t.GetConstructors(inst)).FirstOrDefault(c => c.IsPublic && c.GetParameters().Length == n)
+    : ts.SelectMany(t => t.GetMethods(inst)).FirstOrDefault(x => x.Name == member && x.GetParameters().Length == n);
+  if (m == null) return "";
+  var names = m.GetParameters().Select(p => string.Concat(p.Name.Split('_').Select(w => w.Length == 0 ? "" : char.ToUpperInvariant(w[0]) + w[1..])));
+  return (self ? "," : "") + string.Join(",", names);
 }
 
 bool IsStatic(string cls, string member) {

@@ -1,0 +1,316 @@
+namespace evviria.pdf {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Native entry points of the LTVVerifierModule wrappers, and the channel that carries native errors back
+/// as managed exceptions.
+/// </summary>
+class LTVVerifierModulePINVOKE {
+
+  /// <summary>
+  /// Native code reports standard errors through these delegates; the exception waits in
+  /// SWIGPendingException until the wrapper that made the call throws it.
+  /// </summary>
+  protected class SWIGExceptionHelper {
+    public delegate void ExceptionDelegate(string message);
+    public delegate void ExceptionArgumentDelegate(string message, string paramName);
+
+    static ExceptionDelegate applicationDelegate = new ExceptionDelegate(SetPendingApplicationException);
+    static ExceptionDelegate arithmeticDelegate = new ExceptionDelegate(SetPendingArithmeticException);
+    static ExceptionDelegate divideByZeroDelegate = new ExceptionDelegate(SetPendingDivideByZeroException);
+    static ExceptionDelegate indexOutOfRangeDelegate = new ExceptionDelegate(SetPendingIndexOutOfRangeException);
+    static ExceptionDelegate invalidCastDelegate = new ExceptionDelegate(SetPendingInvalidCastException);
+    static ExceptionDelegate invalidOperationDelegate = new ExceptionDelegate(SetPendingInvalidOperationException);
+    static ExceptionDelegate ioDelegate = new ExceptionDelegate(SetPendingIOException);
+    static ExceptionDelegate nullReferenceDelegate = new ExceptionDelegate(SetPendingNullReferenceException);
+    static ExceptionDelegate outOfMemoryDelegate = new ExceptionDelegate(SetPendingOutOfMemoryException);
+    static ExceptionDelegate overflowDelegate = new ExceptionDelegate(SetPendingOverflowException);
+    static ExceptionDelegate systemDelegate = new ExceptionDelegate(SetPendingSystemException);
+    static ExceptionArgumentDelegate argumentDelegate = new ExceptionArgumentDelegate(SetPendingArgumentException);
+    static ExceptionArgumentDelegate argumentNullDelegate = new ExceptionArgumentDelegate(SetPendingArgumentNullException);
+    static ExceptionArgumentDelegate argumentOutOfRangeDelegate = new ExceptionArgumentDelegate(SetPendingArgumentOutOfRangeException);
+
+    [DllImport("fsdk", EntryPoint="SWIGRegisterExceptionCallbacks_LTVVerifierModule")]
+    public static extern void SWIGRegisterExceptionCallbacks_LTVVerifierModule(ExceptionDelegate applicationDelegate, ExceptionDelegate arithmeticDelegate, ExceptionDelegate divideByZeroDelegate, ExceptionDelegate indexOutOfRangeDelegate, ExceptionDelegate invalidCastDelegate, ExceptionDelegate invalidOperationDelegate, ExceptionDelegate ioDelegate, ExceptionDelegate nullReferenceDelegate, ExceptionDelegate outOfMemoryDelegate, ExceptionDelegate overflowDelegate, ExceptionDelegate systemExceptionDelegate);
+
+    [DllImport("fsdk", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_LTVVerifierModule")]
+    public static extern void SWIGRegisterExceptionCallbacksArgument_LTVVerifierModule(ExceptionArgumentDelegate argumentDelegate, ExceptionArgumentDelegate argumentNullDelegate, ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+
+    static void SetPendingApplicationException(string message) {
+      SWIGPendingException.Set(new ApplicationException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingArithmeticException(string message) {
+      SWIGPendingException.Set(new ArithmeticException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingDivideByZeroException(string message) {
+      SWIGPendingException.Set(new DivideByZeroException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingIndexOutOfRangeException(string message) {
+      SWIGPendingException.Set(new IndexOutOfRangeException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingInvalidCastException(string message) {
+      SWIGPendingException.Set(new InvalidCastException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingInvalidOperationException(string message) {
+      SWIGPendingException.Set(new InvalidOperationException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingIOException(string message) {
+      SWIGPendingException.Set(new System.IO.IOException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingNullReferenceException(string message) {
+      SWIGPendingException.Set(new NullReferenceException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingOutOfMemoryException(string message) {
+      SWIGPendingException.Set(new OutOfMemoryException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingOverflowException(string message) {
+      SWIGPendingException.Set(new OverflowException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingSystemException(string message) {
+      SWIGPendingException.Set(new SystemException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingArgumentException(string message, string paramName) {
+      SWIGPendingException.Set(new ArgumentException(message, paramName, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingArgumentNullException(string message, string paramName) {
+      Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.Message;
+      SWIGPendingException.Set(new ArgumentNullException(paramName, message));
+    }
+    static void SetPendingArgumentOutOfRangeException(string message, string paramName) {
+      Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.Message;
+      SWIGPendingException.Set(new ArgumentOutOfRangeException(paramName, message));
+    }
+
+    static SWIGExceptionHelper() {
+      SWIGRegisterExceptionCallbacks_LTVVerifierModule(applicationDelegate, arithmeticDelegate, divideByZeroDelegate, indexOutOfRangeDelegate, invalidCastDelegate, invalidOperationDelegate, ioDelegate, nullReferenceDelegate, outOfMemoryDelegate, overflowDelegate, systemDelegate);
+      SWIGRegisterExceptionCallbacksArgument_LTVVerifierModule(argumentDelegate, argumentNullDelegate, argumentOutOfRangeDelegate);
+    }
+  }
+
+  /// <summary>
+  /// At most one exception waits per thread; the wrapper throws it right after the native call.
+  /// </summary>
+  public class SWIGPendingException {
+    [ThreadStatic]
+    static Exception pendingException = null;
+    static int numExceptionsPending = 0;
+
+    public static bool Pending {
+      get {
+        bool pending = false;
+        if (numExceptionsPending > 0)
+          if (pendingException != null)
+            pending = true;
+        return pending;
+      }
+    }
+
+    public static void Set(Exception e) {
+      if (pendingException != null)
+        throw new ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
+      pendingException = e;
+      lock(typeof(LTVVerifierModulePINVOKE)) {
+        numExceptionsPending++;
+      }
+    }
+
+    public static Exception Retrieve() {
+      Exception e = null;
+      if (numExceptionsPending > 0) {
+        if (pendingException != null) {
+          e = pendingException;
+          pendingException = null;
+          lock(typeof(LTVVerifierModulePINVOKE)) {
+            numExceptionsPending--;
+          }
+        }
+      }
+      return e;
+    }
+  }
+
+  /// <summary>
+  /// Lets native code build managed strings through a registered callback.
+  /// </summary>
+  protected class SWIGStringHelper {
+    public delegate string SWIGStringDelegate(string message);
+    static SWIGStringDelegate stringDelegate = new SWIGStringDelegate(CreateString);
+
+    [DllImport("fsdk", EntryPoint="SWIGRegisterStringCallback_LTVVerifierModule")]
+    public static extern void SWIGRegisterStringCallback_LTVVerifierModule(SWIGStringDelegate stringDelegate);
+
+    static string CreateString(string cString) {
+      return cString;
+    }
+
+    static SWIGStringHelper() {
+      SWIGRegisterStringCallback_LTVVerifierModule(stringDelegate);
+    }
+  }
+
+  /// <summary>
+  /// Native errors of the engine arrive here with their error code and become evviria.PDFException.
+  /// </summary>
+  class PDFExceptionHelper {
+    public delegate void PDFExceptionDelegate(evviria.common.ErrorCode errcode, string message);
+    static PDFExceptionDelegate pdfDelegate = new PDFExceptionDelegate(SetPendingPDFException);
+
+    [DllImport("fsdk", EntryPoint="PDFExceptionRegisterCallback_LTVVerifierModule")]
+    public static extern void PDFExceptionRegisterCallback_LTVVerifierModule(PDFExceptionDelegate pdfCallback);
+
+    static void SetPendingPDFException(evviria.common.ErrorCode errcode, string message) {
+      SWIGPendingException.Set(new evviria.PDFException(errcode, message));
+    }
+
+    static PDFExceptionHelper() {
+      PDFExceptionRegisterCallback_LTVVerifierModule(pdfDelegate);
+    }
+  }
+
+  /// <summary>
+  /// Decodes wide native strings (UTF-16, length in bytes) into managed strings.
+  /// </summary>
+  protected class SWIGUniStringHelper {
+    public delegate string SWIGUniStringDelegate(IntPtr message, int buffer_length);
+    static SWIGUniStringDelegate uniStringDelegate = new SWIGUniStringDelegate(CreateUniString);
+
+    [DllImport("fsdk", EntryPoint="SWIGRegisterUniStringCallback_LTVVerifierModule")]
+    public static extern void SWIGRegisterUniStringCallback_LTVVerifierModule(SWIGUniStringDelegate stringDelegate);
+
+    static string CreateUniString(IntPtr message, int buffer_length) {
+      byte[] messages = new byte[buffer_length];
+      Marshal.Copy(message, messages, 0, buffer_length);
+      return System.Text.Encoding.Unicode.GetString(messages);
+    }
+
+    static SWIGUniStringHelper() {
+      SWIGRegisterUniStringCallback_LTVVerifierModule(uniStringDelegate);
+    }
+  }
+
+  static SWIGExceptionHelper swigExceptionHelper;
+  static SWIGStringHelper swigStringHelper;
+  static PDFExceptionHelper exceptionHelper;
+  static SWIGUniStringHelper swigUniStringHelper;
+
+  /// <summary>
+  /// An explicit static constructor runs before the first call of any entry point below, so every
+  /// callback is registered before native code can need it.
+  /// </summary>
+  static LTVVerifierModulePINVOKE() {
+    swigExceptionHelper = new SWIGExceptionHelper();
+    swigStringHelper = new SWIGStringHelper();
+    exceptionHelper = new PDFExceptionHelper();
+    swigUniStringHelper = new SWIGUniStringHelper();
+  }
+
+  /// <summary>
+  /// Hands a managed byte array to native code as a pointer to a native pair: its length first,
+  /// then the data pointer. The wrapper owns that memory until Dispose or the next InitByteString.
+  /// </summary>
+  public class ByteArrayWrapper : IDisposable {
+    IntPtr wrapper = IntPtr.Zero;
+
+    public IntPtr WrapperIntPtr {
+      get { return wrapper; }
+    }
+
+    public void InitByteString(byte[] byte_string) {
+      Free();
+      int length = byte_string == null ? 0 : byte_string.Length;
+      IntPtr data = Marshal.AllocHGlobal(Math.Max(length, 1));
+      if (length > 0) Marshal.Copy(byte_string, 0, data, length);
+      wrapper = Marshal.AllocHGlobal(2 * IntPtr.Size);
+      Marshal.WriteInt32(wrapper, 0, length);
+      Marshal.WriteIntPtr(wrapper, IntPtr.Size, data);
+    }
+
+    void Free() {
+      if (wrapper == IntPtr.Zero) return;
+      Marshal.FreeHGlobal(Marshal.ReadIntPtr(wrapper, IntPtr.Size));
+      Marshal.FreeHGlobal(wrapper);
+      wrapper = IntPtr.Zero;
+    }
+
+    public void Dispose() {
+      Free();
+      GC.SuppressFinalize(this);
+    }
+
+    ~ByteArrayWrapper() {
+      Free();
+    }
+  }
+
+  /// <summary>
+  /// Copies a native pair (length first, then the data pointer) into a new managed array; a zero
+  /// pointer gives null.
+  /// </summary>
+  public static byte[] GetByteArray(IntPtr ptr) {
+    if (ptr == IntPtr.Zero) return null;
+    int length = Marshal.ReadInt32(ptr, 0);
+    byte[] bytes = new byte[length];
+    if (length > 0) Marshal.Copy(Marshal.ReadIntPtr(ptr, IntPtr.Size), bytes, 0, length);
+    return bytes;
+  }
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_Response")]
+  public static extern void delete_Response(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Response__SWIG_0")]
+  public static extern IntPtr new_Response__SWIG_0(int jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Response__SWIG_1")]
+  public static extern IntPtr new_Response__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Response__SWIG_2")]
+  public static extern IntPtr new_Response__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Response_Set")]
+  public static extern void Response_Set(HandleRef jarg1, int jarg2, IntPtr jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Response_type_set")]
+  public static extern void Response_type_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Response_type_get")]
+  public static extern int Response_type_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Response_response_data_set")]
+  public static extern void Response_response_data_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Response_response_data_get")]
+  public static extern string Response_response_data_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_CertIssuerPair")]
+  public static extern void delete_CertIssuerPair(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CertIssuerPair__SWIG_0")]
+  public static extern IntPtr new_CertIssuerPair__SWIG_0(IntPtr jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CertIssuerPair__SWIG_1")]
+  public static extern IntPtr new_CertIssuerPair__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CertIssuerPair__SWIG_2")]
+  public static extern IntPtr new_CertIssuerPair__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertIssuerPair_Set")]
+  public static extern void CertIssuerPair_Set(HandleRef jarg1, IntPtr jarg2, IntPtr jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertIssuerPair_cert_set")]
+  public static extern void CertIssuerPair_cert_set(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertIssuerPair_cert_get")]
+  public static extern IntPtr CertIssuerPair_cert_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertIssuerPair_issuer_set")]
+  public static extern void CertIssuerPair_issuer_set(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertIssuerPair_issuer_get")]
+  public static extern IntPtr CertIssuerPair_issuer_get(HandleRef jarg1);
+}
+
+}

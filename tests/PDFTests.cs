@@ -1,0 +1,130 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using evviria;
+using evviria.common;
+using evviria.fdf;
+using evviria.pdf;
+using evviria.pdf.actions;
+using Xunit;
+using Range = evviria.common.Range;
+
+namespace evviria.tests {
+
+public class PDFTests {
+  static string Temp(string name) {
+    return Path.Combine(Path.GetTempPath(), "evviria-" + Guid.NewGuid().ToString("N") + "-" + name);
+  }
+
+  [Fact]
+  public void DocumentsOpenLoadAndSave() {
+    Assert.Equal(ErrorCode.e_ErrFile, new PDFDoc(Temp("missing.pdf")).LoadW(""));
+    var missing = Assert.Throws<PDFException>(() => new PDFDoc(Temp("missing.pdf")).StartLoadW("", false, null));
+    Assert.Equal(ErrorCode.e_ErrFile, missing.GetErrorCode());
+
+    var bytes = System.Text.Encoding.ASCII.GetBytes("%PDF-1.7 kept as it is");
+    string path = Temp("in.pdf"), saved = Temp("out.pdf");
+    File.WriteAllBytes(path, bytes);
+    var doc = new PDFDoc(path);
+    Assert.Equal(ErrorCode.e_ErrSuccess, doc.LoadW(""));
+    Assert.False(doc.IsEncrypted());
+    Assert.Equal(PDFDoc.EncryptType.e_EncryptNone, doc.GetEncryptionType());
+    Assert.True(doc.SaveAs(saved, 0));
+    Assert.Equal(bytes, File.ReadAllBytes(saved));
+
+    var handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+    try {
+      var fromMemory = new PDFDoc(handle.AddrOfPinnedObject(), (uint)bytes.Length);
+      Assert.Equal(ErrorCode.e_ErrSuccess, fromMemory.LoadW(""));
+      Assert.True(fromMemory.SaveAs(saved, 0));
+      Assert.Equal(bytes, File.ReadAllBytes(saved));
+    } finally {
+      handle.Free();
+    }
+  }
+
+  [Fact]
+  public void PagesAreInsertedReadAndRemoved() {
+    var doc = new PDFDoc();
+    var first = doc.InsertPage(0, 612, 792);
+    doc.InsertPage(1, 300, 400);
+    Assert.Equal(2, doc.GetPageCount());
+    Assert.Equal(612, first.GetWidth());
+    Assert.Equal(400, doc.GetPage(1).GetHeight());
+    first.SetRotation(Rotation.e_Rotation90);
+    Assert.Equal(Rotation.e_Rotation90, doc.GetPage(0).GetRotation());
+    doc.MovePageTo(first, 1);
+    first.Flatten(true, 0);
+    Assert.True(doc.RemovePage(0));
+    Assert.Equal(1, doc.GetPageCount());
+    var e = Assert.Throws<PDFException>(() => doc.GetPage(5));
+    Assert.Equal(ErrorCode.e_ErrParam, e.GetErrorCode());
+
+    var info = new PageBasicInfo(612, 792, Rotation.e_Rotation180);
+    var infos = new PageBasicInfoArray();
+    infos.Add(info);
+    Assert.Equal(Rotation.e_Rotation180, infos.GetAt(0).rotation);
+    var numbers = new PageNumberRange(3, 9, Range.Filter.e_Odd);
+    Assert.Equal(new[] { 3, 9 }, new[] { numbers.start_number, numbers.end_number });
+    Assert.Equal(Range.Filter.e_Odd, numbers.filter);
+  }
+
+  [Fact]
+  public void BookmarksAndReadingBookmarks() {
+    var doc = new PDFDoc();
+    var root = doc.CreateRootBookmark();
+    var chapter = root.Insert("Chapter 1", Bookmark.Position.e_PosLastChild);
+    Assert.Equal("Chapter 1", chapter.GetTitle());
+    chapter.SetColor(0xFF0000);
+    Assert.Equal(0xFF0000, chapter.GetColor());
+
+    var mark = doc.InsertReadingBookmark(0, "Read here", 3);
+    Assert.Equal(1, doc.GetReadingBookmarkCount());
+    Assert.Equal("Read here", doc.GetReadingBookmark(0).GetTitle());
+    mark.SetTitle("Later");
+    Assert.Equal("Later", mark.GetTitle());
+    Assert.True(doc.RemoveReadingBookmark(mark));
+    Assert.Equal(0, doc.GetReadingBookmarkCount());
+  }
+
+  class Player : MediaPlayerCallback {
+    public override bool Play() { return true; }
+  }
+
+  [Fact]
+  public void MediaRenditionsAndPlayers() {
+    var doc = new PDFDoc();
+    var rendition = new Rendition(doc, null);
+    rendition.SetRenditionName("intro");
+    Assert.Equal("intro", rendition.GetRenditionName());
+    var player = new MediaPlayer((evviria.pdf.objects.PDFDictionary)null);
+    player.SetSoftwareURI("uri:player");
+    Assert.Equal("uri:player", player.GetSoftwareURI());
+    rendition.AddMediaPlayer(Rendition.MediaPlayerType.e_MediaPlayerAvailable, player);
+    Assert.Equal(1, rendition.GetMediaPlayerCount(Rendition.MediaPlayerType.e_MediaPlayerAvailable));
+
+    var settings = new MediaSettings();
+    settings.volume = 80;
+    settings.auto_play = true;
+    var args = new PlayerArgs();
+    args.player_settings = settings;
+    args.URL = "movie.mp4";
+    Assert.Equal(80, args.player_settings.volume);
+    Assert.Equal("movie.mp4", args.URL);
+    Assert.True(new Player().Play());
+  }
+
+  [Fact]
+  public void FDFDocumentsOpenSaveImportAndExport() {
+    var missing = Assert.Throws<PDFException>(() => new FDFDoc(Temp("missing.xfdf")));
+    Assert.Equal(ErrorCode.e_ErrFile, missing.GetErrorCode());
+    var fdf = new FDFDoc(FileFormatType.e_FileFormatTypeXFDF);
+    var doc = new PDFDoc();
+    doc.ExportToFDF(fdf, (int)PDFDoc.DataType.e_Annots, new Range());
+    string path = Temp("out.xfdf");
+    Assert.True(fdf.SaveAs(path));
+    doc.ImportFromFDF(new FDFDoc(path), (int)PDFDoc.DataType.e_Forms, new Range());
+  }
+}
+
+}
