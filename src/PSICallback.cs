@@ -16,6 +16,15 @@ public partial class PSICallback : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PSIModulePINVOKE.delete_PSICallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public virtual void Release() {
     PSIModulePINVOKE.PSICallback_Release(swigCPtr);
   }

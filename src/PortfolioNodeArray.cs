@@ -24,6 +24,15 @@ public partial class PortfolioNodeArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDFModulePINVOKE.delete_PortfolioNodeArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PortfolioNodeArray() : this(PDFModulePINVOKE.new_PortfolioNodeArray__SWIG_0(), true) {
   }
 

@@ -38,6 +38,15 @@ public partial class TableBorderInfo : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      TableGeneratorModulePINVOKE.delete_TableBorderInfo(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /**
    * TableBorderStyle
    */

@@ -8,6 +8,7 @@ using evviria.pdf;
 using evviria.pdf.actions;
 using Xunit;
 using Range = evviria.common.Range;
+using Path = System.IO.Path;
 
 namespace evviria.tests {
 

@@ -277,6 +277,87 @@ class CommonModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_Bitmap_ConvertToMono")]
   public static extern IntPtr Bitmap_ConvertToMono(HandleRef jarg1);
 
+  [DllImport("fsdk", EntryPoint="CSharp_Codec_SWIGUpcast")]
+  public static extern IntPtr Codec_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Codec_Base64Encode")]
+  public static extern string Codec_Base64Encode(IntPtr jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Codec_Base64Decode")]
+  public static extern string Codec_Base64Decode(IntPtr jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Codec_FlateCompress")]
+  public static extern string Codec_FlateCompress(IntPtr jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Codec_FlateDecompress")]
+  public static extern string Codec_FlateDecompress(IntPtr jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Codec")]
+  public static extern IntPtr new_Codec();
+
+  [DllImport("fsdk", EntryPoint="CSharp_Color_SWIGUpcast")]
+  public static extern IntPtr Color_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Color__SWIG_0")]
+  public static extern IntPtr new_Color__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Color__SWIG_1")]
+  public static extern IntPtr new_Color__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Color__SWIG_2")]
+  public static extern IntPtr new_Color__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Color_IsEmpty")]
+  public static extern bool Color_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Color_GetColorSpace")]
+  public static extern IntPtr Color_GetColorSpace(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Color_GetValue")]
+  public static extern IntPtr Color_GetValue(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Color_SetValue")]
+  public static extern void Color_SetValue(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Color_ConvertToRGB")]
+  public static extern IntPtr Color_ConvertToRGB(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Color_ConvertToCMYK")]
+  public static extern IntPtr Color_ConvertToCMYK(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorSpace_SWIGUpcast")]
+  public static extern IntPtr ColorSpace_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_ColorSpace__SWIG_0")]
+  public static extern IntPtr new_ColorSpace__SWIG_0(int jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_ColorSpace__SWIG_1")]
+  public static extern IntPtr new_ColorSpace__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorSpace_IsEmpty")]
+  public static extern bool ColorSpace_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorSpace_GetComponentCount")]
+  public static extern int ColorSpace_GetComponentCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorSpace_GetColorSpaceType")]
+  public static extern int ColorSpace_GetColorSpaceType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorSpace_IsSpotColorSpace")]
+  public static extern bool ColorSpace_IsSpotColorSpace(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorSpace_GetComponentNames")]
+  public static extern IntPtr ColorSpace_GetComponentNames(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorSpace_ConvertColor__SWIG_0")]
+  public static extern IntPtr ColorSpace_ConvertColor__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorSpace_ConvertColor__SWIG_1")]
+  public static extern IntPtr ColorSpace_ConvertColor__SWIG_1(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorSpace_ConvertColor__SWIG_2")]
+  public static extern IntPtr ColorSpace_ConvertColor__SWIG_2(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_DocEventCallback")]
   public static extern void delete_DocEventCallback(HandleRef jarg1);
 
@@ -409,6 +490,24 @@ class CommonModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_Font_SetEncoding")]
   public static extern bool Font_SetEncoding(HandleRef jarg1, HandleRef jarg2, string jarg3);
 
+  [DllImport("fsdk", EntryPoint="CSharp_delete_FontMapperCallback")]
+  public static extern void delete_FontMapperCallback(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FontMapperCallback_Release")]
+  public static extern void FontMapperCallback_Release(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FontMapperCallback_MapFont__SWIG_0")]
+  public static extern IntPtr FontMapperCallback_MapFont__SWIG_0(HandleRef jarg1, string jarg2, bool jarg3, int jarg4, int jarg5, int jarg6, int jarg7);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FontMapperCallback_MapFont__SWIG_1")]
+  public static extern IntPtr FontMapperCallback_MapFont__SWIG_1(HandleRef jarg1, string jarg2, int jarg3, int jarg4, int jarg5, int jarg6);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_FontMapperCallback")]
+  public static extern IntPtr new_FontMapperCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_FontMapperCallback_director_connect")]
+  public static extern void FontMapperCallback_director_connect(HandleRef jarg1, evviria.common.FontMapperCallback.SwigDelegateFontMapperCallback_0 jarg2, evviria.common.FontMapperCallback.SwigDelegateFontMapperCallback_1 jarg3, evviria.common.FontMapperCallback.SwigDelegateFontMapperCallback_2 jarg4);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_FontMapResult")]
   public static extern void delete_FontMapResult(HandleRef jarg1);
 
@@ -436,23 +535,56 @@ class CommonModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_FontMapResult_face_index_get")]
   public static extern int FontMapResult_face_index_get(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_delete_FontMapperCallback")]
-  public static extern void delete_FontMapperCallback(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_delete_GraphState")]
+  public static extern void delete_GraphState(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_FontMapperCallback_Release")]
-  public static extern void FontMapperCallback_Release(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_new_GraphState__SWIG_0")]
+  public static extern IntPtr new_GraphState__SWIG_0(float jarg1, int jarg2, float jarg3, int jarg4, float jarg5, HandleRef jarg6);
 
-  [DllImport("fsdk", EntryPoint="CSharp_FontMapperCallback_MapFont__SWIG_0")]
-  public static extern IntPtr FontMapperCallback_MapFont__SWIG_0(HandleRef jarg1, string jarg2, bool jarg3, int jarg4, int jarg5, int jarg6, int jarg7);
+  [DllImport("fsdk", EntryPoint="CSharp_new_GraphState__SWIG_1")]
+  public static extern IntPtr new_GraphState__SWIG_1();
 
-  [DllImport("fsdk", EntryPoint="CSharp_FontMapperCallback_MapFont__SWIG_1")]
-  public static extern IntPtr FontMapperCallback_MapFont__SWIG_1(HandleRef jarg1, string jarg2, int jarg3, int jarg4, int jarg5, int jarg6);
+  [DllImport("fsdk", EntryPoint="CSharp_new_GraphState__SWIG_2")]
+  public static extern IntPtr new_GraphState__SWIG_2(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_new_FontMapperCallback")]
-  public static extern IntPtr new_FontMapperCallback();
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_Set")]
+  public static extern void GraphState_Set(HandleRef jarg1, float jarg2, int jarg3, float jarg4, int jarg5, float jarg6, HandleRef jarg7);
 
-  [DllImport("fsdk", EntryPoint="CSharp_FontMapperCallback_director_connect")]
-  public static extern void FontMapperCallback_director_connect(HandleRef jarg1, evviria.common.FontMapperCallback.SwigDelegateFontMapperCallback_0 jarg2, evviria.common.FontMapperCallback.SwigDelegateFontMapperCallback_1 jarg3, evviria.common.FontMapperCallback.SwigDelegateFontMapperCallback_2 jarg4);
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_line_width_set")]
+  public static extern void GraphState_line_width_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_line_width_get")]
+  public static extern float GraphState_line_width_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_line_join_set")]
+  public static extern void GraphState_line_join_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_line_join_get")]
+  public static extern int GraphState_line_join_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_miter_limit_set")]
+  public static extern void GraphState_miter_limit_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_miter_limit_get")]
+  public static extern float GraphState_miter_limit_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_line_cap_set")]
+  public static extern void GraphState_line_cap_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_line_cap_get")]
+  public static extern int GraphState_line_cap_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_dash_phase_set")]
+  public static extern void GraphState_dash_phase_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_dash_phase_get")]
+  public static extern float GraphState_dash_phase_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_dashes_set")]
+  public static extern void GraphState_dashes_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphState_dashes_get")]
+  public static extern IntPtr GraphState_dashes_get(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_Image_SWIGUpcast")]
   public static extern IntPtr Image_SWIGUpcast(IntPtr jarg1);
@@ -619,6 +751,189 @@ class CommonModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_NotifierCallback_director_connect")]
   public static extern void NotifierCallback_director_connect(HandleRef jarg1, evviria.common.NotifierCallback.SwigDelegateNotifierCallback_0 jarg2, evviria.common.NotifierCallback.SwigDelegateNotifierCallback_1 jarg3);
 
+  [DllImport("fsdk", EntryPoint="CSharp_Path_SWIGUpcast")]
+  public static extern IntPtr Path_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Path__SWIG_0")]
+  public static extern IntPtr new_Path__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Path__SWIG_1")]
+  public static extern IntPtr new_Path__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_IsEmpty")]
+  public static extern bool Path_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_GetPointCount")]
+  public static extern int Path_GetPointCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_GetPoint")]
+  public static extern IntPtr Path_GetPoint(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_GetPointType")]
+  public static extern int Path_GetPointType(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_SetPoint")]
+  public static extern bool Path_SetPoint(HandleRef jarg1, int jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_MoveTo")]
+  public static extern bool Path_MoveTo(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_LineTo")]
+  public static extern bool Path_LineTo(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_CubicBezierTo")]
+  public static extern bool Path_CubicBezierTo(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_CloseFigure")]
+  public static extern bool Path_CloseFigure(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_RemovePoint")]
+  public static extern bool Path_RemovePoint(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_AppendRect")]
+  public static extern bool Path_AppendRect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_AppendEllipse")]
+  public static extern bool Path_AppendEllipse(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_Transform")]
+  public static extern void Path_Transform(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_Clear")]
+  public static extern void Path_Clear(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Path_IncreasePointCount")]
+  public static extern void Path_IncreasePointCount(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_PathArray")]
+  public static extern void delete_PathArray(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PathArray__SWIG_0")]
+  public static extern IntPtr new_PathArray__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PathArray__SWIG_1")]
+  public static extern IntPtr new_PathArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PathArray_GetSize")]
+  public static extern uint PathArray_GetSize(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PathArray_GetAt")]
+  public static extern IntPtr PathArray_GetAt(HandleRef jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PathArray_Add")]
+  public static extern void PathArray_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PathArray_RemoveAt")]
+  public static extern void PathArray_RemoveAt(HandleRef jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PathArray_InsertAt")]
+  public static extern void PathArray_InsertAt(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PathArray_RemoveAll")]
+  public static extern void PathArray_RemoveAll(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_PostScriptDeviceSettingData")]
+  public static extern void delete_PostScriptDeviceSettingData(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PostScriptDeviceSettingData__SWIG_0")]
+  public static extern IntPtr new_PostScriptDeviceSettingData__SWIG_0(int jarg1, int jarg2, HandleRef jarg3, int jarg4, int jarg5, int jarg6);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PostScriptDeviceSettingData__SWIG_1")]
+  public static extern IntPtr new_PostScriptDeviceSettingData__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PostScriptDeviceSettingData__SWIG_2")]
+  public static extern IntPtr new_PostScriptDeviceSettingData__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_Set")]
+  public static extern void PostScriptDeviceSettingData_Set(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4, int jarg5, int jarg6, int jarg7);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_device_width_set")]
+  public static extern void PostScriptDeviceSettingData_device_width_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_device_width_get")]
+  public static extern int PostScriptDeviceSettingData_device_width_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_device_height_set")]
+  public static extern void PostScriptDeviceSettingData_device_height_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_device_height_get")]
+  public static extern int PostScriptDeviceSettingData_device_height_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_device_margin_set")]
+  public static extern void PostScriptDeviceSettingData_device_margin_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_device_margin_get")]
+  public static extern IntPtr PostScriptDeviceSettingData_device_margin_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_orientation_set")]
+  public static extern void PostScriptDeviceSettingData_orientation_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_orientation_get")]
+  public static extern int PostScriptDeviceSettingData_orientation_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_resolution_set")]
+  public static extern void PostScriptDeviceSettingData_resolution_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_resolution_get")]
+  public static extern int PostScriptDeviceSettingData_resolution_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_copies_set")]
+  public static extern void PostScriptDeviceSettingData_copies_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PostScriptDeviceSettingData_copies_get")]
+  public static extern int PostScriptDeviceSettingData_copies_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_PrintDeviceSettingData")]
+  public static extern void delete_PrintDeviceSettingData(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PrintDeviceSettingData__SWIG_0")]
+  public static extern IntPtr new_PrintDeviceSettingData__SWIG_0(int jarg1, int jarg2, HandleRef jarg3, int jarg4, int jarg5, int jarg6);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PrintDeviceSettingData__SWIG_1")]
+  public static extern IntPtr new_PrintDeviceSettingData__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PrintDeviceSettingData__SWIG_2")]
+  public static extern IntPtr new_PrintDeviceSettingData__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_Set")]
+  public static extern void PrintDeviceSettingData_Set(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4, int jarg5, int jarg6, int jarg7);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_device_width_set")]
+  public static extern void PrintDeviceSettingData_device_width_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_device_width_get")]
+  public static extern int PrintDeviceSettingData_device_width_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_device_height_set")]
+  public static extern void PrintDeviceSettingData_device_height_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_device_height_get")]
+  public static extern int PrintDeviceSettingData_device_height_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_device_margin_set")]
+  public static extern void PrintDeviceSettingData_device_margin_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_device_margin_get")]
+  public static extern IntPtr PrintDeviceSettingData_device_margin_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_orientation_set")]
+  public static extern void PrintDeviceSettingData_orientation_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_orientation_get")]
+  public static extern int PrintDeviceSettingData_orientation_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_resolution_set")]
+  public static extern void PrintDeviceSettingData_resolution_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_resolution_get")]
+  public static extern int PrintDeviceSettingData_resolution_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_copies_set")]
+  public static extern void PrintDeviceSettingData_copies_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PrintDeviceSettingData_copies_get")]
+  public static extern int PrintDeviceSettingData_copies_get(HandleRef jarg1);
+
   [DllImport("fsdk", EntryPoint="CSharp_Progressive_SWIGUpcast")]
   public static extern IntPtr Progressive_SWIGUpcast(IntPtr jarg1);
 
@@ -684,6 +999,141 @@ class CommonModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_RenderConfig_graphics_objs_count_in_one_step_get")]
   public static extern int RenderConfig_graphics_objs_count_in_one_step_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SWIGUpcast")]
+  public static extern IntPtr Renderer_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Renderer__SWIG_0")]
+  public static extern IntPtr new_Renderer__SWIG_0(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Renderer__SWIG_1")]
+  public static extern IntPtr new_Renderer__SWIG_1(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Renderer__SWIG_2")]
+  public static extern IntPtr new_Renderer__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_IsEmpty")]
+  public static extern bool Renderer_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_StartQuickRender")]
+  public static extern IntPtr Renderer_StartQuickRender(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_StartRender")]
+  public static extern IntPtr Renderer_StartRender(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_StartRenderReflowPage")]
+  public static extern IntPtr Renderer_StartRenderReflowPage(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_StartRenderXFAPage")]
+  public static extern IntPtr Renderer_StartRenderXFAPage(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, bool jarg4, HandleRef jarg5);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_StartRenderBitmap__SWIG_0")]
+  public static extern IntPtr Renderer_StartRenderBitmap__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, int jarg5, HandleRef jarg6);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_StartRenderBitmap__SWIG_1")]
+  public static extern IntPtr Renderer_StartRenderBitmap__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, int jarg5, int jarg6, HandleRef jarg7);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderAnnotAppearanceType")]
+  public static extern void Renderer_SetRenderAnnotAppearanceType(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_RenderAnnot")]
+  public static extern bool Renderer_RenderAnnot(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_RenderFormControls")]
+  public static extern bool Renderer_RenderFormControls(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_RenderGraphicsObject")]
+  public static extern bool Renderer_RenderGraphicsObject(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetClipRect")]
+  public static extern void Renderer_SetClipRect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_ClearClips")]
+  public static extern void Renderer_ClearClips(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetClipPathFill")]
+  public static extern void Renderer_SetClipPathFill(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetClipPathStroke")]
+  public static extern void Renderer_SetClipPathStroke(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderContentFlags")]
+  public static extern void Renderer_SetRenderContentFlags(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderAnnotsForThumbnail")]
+  public static extern void Renderer_SetRenderAnnotsForThumbnail(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderFormField")]
+  public static extern void Renderer_SetRenderFormField(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderSignature")]
+  public static extern void Renderer_SetRenderSignature(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetLayerContext")]
+  public static extern void Renderer_SetLayerContext(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderLayer")]
+  public static extern void Renderer_SetRenderLayer(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetColorMode")]
+  public static extern void Renderer_SetColorMode(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetMappingModeColors")]
+  public static extern void Renderer_SetMappingModeColors(HandleRef jarg1, uint jarg2, uint jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetForegroundColorMode")]
+  public static extern void Renderer_SetForegroundColorMode(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetForegroundColor")]
+  public static extern void Renderer_SetForegroundColor(HandleRef jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetClearType")]
+  public static extern void Renderer_SetClearType(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetPrintTextAsGraphic")]
+  public static extern void Renderer_SetPrintTextAsGraphic(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetPrintTextAsImage")]
+  public static extern void Renderer_SetPrintTextAsImage(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetForceDownSample")]
+  public static extern void Renderer_SetForceDownSample(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetJPEGDownSample")]
+  public static extern void Renderer_SetJPEGDownSample(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetJPXDownSample")]
+  public static extern void Renderer_SetJPXDownSample(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_EnableForPrint")]
+  public static extern void Renderer_EnableForPrint(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetForceHalftone")]
+  public static extern void Renderer_SetForceHalftone(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderPathThinLine")]
+  public static extern void Renderer_SetRenderPathThinLine(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderTextAntiAliasing")]
+  public static extern void Renderer_SetRenderTextAntiAliasing(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderPathAntiAliasing")]
+  public static extern void Renderer_SetRenderPathAntiAliasing(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderPathFullCovered")]
+  public static extern void Renderer_SetRenderPathFullCovered(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderImageAntiAliasing")]
+  public static extern void Renderer_SetRenderImageAntiAliasing(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderEnhanceThinLines")]
+  public static extern void Renderer_SetRenderEnhanceThinLines(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetRenderSignatureState")]
+  public static extern void Renderer_SetRenderSignatureState(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Renderer_SetScreenDPIScale")]
+  public static extern void Renderer_SetScreenDPIScale(HandleRef jarg1, float jarg2);
 }
 
 }

@@ -40,6 +40,15 @@ public partial class GraphState : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      CommonModulePINVOKE.delete_GraphState(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
   /** 
      * @deprecated In API level 7.0, replaced by constructor GraphState(). In the previous version, the default value of member "dashes" is empty. In new version, it's "dash_size = 1, dashes[0] = -1.0f".
      */

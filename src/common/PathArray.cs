@@ -23,6 +23,15 @@ public partial class PathArray : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      CommonModulePINVOKE.delete_PathArray(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
   public PathArray() : this(CommonModulePINVOKE.new_PathArray__SWIG_0(), true) {
   }
 

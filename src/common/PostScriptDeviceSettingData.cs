@@ -30,6 +30,15 @@ public partial class PostScriptDeviceSettingData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      CommonModulePINVOKE.delete_PostScriptDeviceSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Marked as flags, but portrait is 0, so it cannot be tested with HasFlag; compare values
   /// directly.

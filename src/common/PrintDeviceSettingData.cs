@@ -29,6 +29,15 @@ public partial class PrintDeviceSettingData : System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      CommonModulePINVOKE.delete_PrintDeviceSettingData(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
   public enum OrientationFlag {
     e_Portrait = 0,
     e_Landscape = 1

@@ -241,4 +241,24 @@ namespace evviria.common
         /// <summary> Right alignment.</summary>
         e_Right = 2,
     };
+    /// <summary>
+    /// This enumeration defines the types of color spaces (ColorSpace.GetColorSpaceType).
+    /// </summary>
+    public enum ColorSpaceType
+    {
+        /// <summary> Invalid color space.</summary>
+        e_ColorSpaceInvalid = 0,
+        /// <summary> Gray color space.</summary>
+        e_ColorSpaceDeviceGray = 1,
+        /// <summary> RGB color space.</summary>
+        e_ColorSpaceDeviceRGB = 2,
+        /// <summary> CMYK color space.</summary>
+        e_ColorSpaceDeviceCMYK = 3,
+        /// <summary> Lab color space.</summary>
+        e_ColorSpaceLab = 4,
+        /// <summary> Separation color space, a spot color space.</summary>
+        e_ColorSpaceSeparation = 5,
+        /// <summary> DeviceN color space, a spot color space.</summary>
+        e_ColorSpaceDeviceN = 6,
+    };
 }

@@ -32,6 +32,15 @@ public partial class CertVerifyResult : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      LTVVerifierModulePINVOKE.delete_CertVerifyResult(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
 [Flags]
 public enum CertStatus {
   e_CertStatusValid = 0x0,

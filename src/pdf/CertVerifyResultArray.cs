@@ -23,6 +23,15 @@ public partial class CertVerifyResultArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      LTVVerifierModulePINVOKE.delete_CertVerifyResultArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public CertVerifyResultArray() : this(LTVVerifierModulePINVOKE.new_CertVerifyResultArray__SWIG_0(), true) {
   }
 

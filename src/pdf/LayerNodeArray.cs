@@ -23,6 +23,15 @@ public partial class LayerNodeArray : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      LayerModulePINVOKE.delete_LayerNodeArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public LayerNodeArray() : this(LayerModulePINVOKE.new_LayerNodeArray__SWIG_0(), true) {
   }
 

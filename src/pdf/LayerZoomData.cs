@@ -20,6 +20,15 @@ public partial class LayerZoomData : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      LayerModulePINVOKE.delete_LayerZoomData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public LayerZoomData() : this(LayerModulePINVOKE.new_LayerZoomData__SWIG_0(), true) {
   }
 

@@ -217,6 +217,285 @@ class PDFModulePINVOKE {
     public IntPtr value;
   }
 
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_SWIGUpcast")]
+  public static extern IntPtr Portfolio_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_CreatePortfolio__SWIG_0")]
+  public static extern IntPtr Portfolio_CreatePortfolio__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_CreatePortfolio__SWIG_1")]
+  public static extern IntPtr Portfolio_CreatePortfolio__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Portfolio")]
+  public static extern IntPtr new_Portfolio(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_IsEmpty")]
+  public static extern bool Portfolio_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_GetPortfolioPDFDoc")]
+  public static extern IntPtr Portfolio_GetPortfolioPDFDoc(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_GetRootNode")]
+  public static extern IntPtr Portfolio_GetRootNode(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_GetInitialViewMode")]
+  public static extern int Portfolio_GetInitialViewMode(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_SetInitialViewMode")]
+  public static extern void Portfolio_SetInitialViewMode(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_IsSortedInAscending")]
+  public static extern bool Portfolio_IsSortedInAscending(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_SetSortingOrder")]
+  public static extern void Portfolio_SetSortingOrder(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_GetSortingFieldKeyName")]
+  public static extern string Portfolio_GetSortingFieldKeyName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_SetSortingFieldKeyName")]
+  public static extern void Portfolio_SetSortingFieldKeyName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_GetInitialFileSpecKeyName")]
+  public static extern string Portfolio_GetInitialFileSpecKeyName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_SetInitialFileSpecKeyName")]
+  public static extern void Portfolio_SetInitialFileSpecKeyName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_GetSchemaFields")]
+  public static extern IntPtr Portfolio_GetSchemaFields(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Portfolio_SetSchemaFields")]
+  public static extern void Portfolio_SetSchemaFields(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFileNode_SWIGUpcast")]
+  public static extern IntPtr PortfolioFileNode_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PortfolioFileNode")]
+  public static extern IntPtr new_PortfolioFileNode(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFileNode_GetFileSpec")]
+  public static extern IntPtr PortfolioFileNode_GetFileSpec(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFileNode_GetKeyName")]
+  public static extern string PortfolioFileNode_GetKeyName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_SWIGUpcast")]
+  public static extern IntPtr PortfolioFolderNode_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PortfolioFolderNode")]
+  public static extern IntPtr new_PortfolioFolderNode(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_IsRoot")]
+  public static extern bool PortfolioFolderNode_IsRoot(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_GetName")]
+  public static extern string PortfolioFolderNode_GetName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_AddFile__SWIG_0")]
+  public static extern IntPtr PortfolioFolderNode_AddFile__SWIG_0(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_AddFile__SWIG_1")]
+  public static extern IntPtr PortfolioFolderNode_AddFile__SWIG_1(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_AddPDFDoc")]
+  public static extern IntPtr PortfolioFolderNode_AddPDFDoc(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_AddSubFolder")]
+  public static extern IntPtr PortfolioFolderNode_AddSubFolder(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_RemoveSubNode")]
+  public static extern void PortfolioFolderNode_RemoveSubNode(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_GetSortedSubNodes")]
+  public static extern IntPtr PortfolioFolderNode_GetSortedSubNodes(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_GetModifiedDateTime")]
+  public static extern IntPtr PortfolioFolderNode_GetModifiedDateTime(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_GetCreationDateTime")]
+  public static extern IntPtr PortfolioFolderNode_GetCreationDateTime(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_GetDescription")]
+  public static extern string PortfolioFolderNode_GetDescription(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioFolderNode_SetDescription")]
+  public static extern void PortfolioFolderNode_SetDescription(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioNode_SWIGUpcast")]
+  public static extern IntPtr PortfolioNode_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PortfolioNode")]
+  public static extern IntPtr new_PortfolioNode(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioNode_IsEmpty")]
+  public static extern bool PortfolioNode_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioNode_GetNodeType")]
+  public static extern int PortfolioNode_GetNodeType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_PortfolioNodeArray")]
+  public static extern void delete_PortfolioNodeArray(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PortfolioNodeArray__SWIG_0")]
+  public static extern IntPtr new_PortfolioNodeArray__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PortfolioNodeArray__SWIG_1")]
+  public static extern IntPtr new_PortfolioNodeArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioNodeArray_GetSize")]
+  public static extern uint PortfolioNodeArray_GetSize(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioNodeArray_GetAt")]
+  public static extern IntPtr PortfolioNodeArray_GetAt(HandleRef jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioNodeArray_Add")]
+  public static extern void PortfolioNodeArray_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioNodeArray_RemoveAt")]
+  public static extern void PortfolioNodeArray_RemoveAt(HandleRef jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioNodeArray_InsertAt")]
+  public static extern void PortfolioNodeArray_InsertAt(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PortfolioNodeArray_RemoveAll")]
+  public static extern void PortfolioNodeArray_RemoveAll(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummary_SWIGUpcast")]
+  public static extern IntPtr AnnotationSummary_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_AnnotationSummary__SWIG_0")]
+  public static extern IntPtr new_AnnotationSummary__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_AnnotationSummary__SWIG_1")]
+  public static extern IntPtr new_AnnotationSummary__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummary_IsEmpty")]
+  public static extern bool AnnotationSummary_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummary_SetCallback")]
+  public static extern void AnnotationSummary_SetCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummary_StartSummarize__SWIG_0")]
+  public static extern IntPtr AnnotationSummary_StartSummarize__SWIG_0(HandleRef jarg1, string jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummary_StartSummarize__SWIG_1")]
+  public static extern IntPtr AnnotationSummary_StartSummarize__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummaryCallback_Release")]
+  public static extern void AnnotationSummaryCallback_Release(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummaryCallback_GetCurrentLocaleID")]
+  public static extern int AnnotationSummaryCallback_GetCurrentLocaleID(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummaryCallback_GetLocalFontName")]
+  public static extern string AnnotationSummaryCallback_GetLocalFontName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummaryCallback_LoadString")]
+  public static extern string AnnotationSummaryCallback_LoadString(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_AnnotationSummaryCallback")]
+  public static extern IntPtr new_AnnotationSummaryCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummaryCallback_director_connect")]
+  public static extern void AnnotationSummaryCallback_director_connect(HandleRef jarg1, evviria.pdf.AnnotationSummaryCallback.SwigDelegateAnnotationSummaryCallback_0 jarg2, evviria.pdf.AnnotationSummaryCallback.SwigDelegateAnnotationSummaryCallback_1 jarg3, evviria.pdf.AnnotationSummaryCallback.SwigDelegateAnnotationSummaryCallback_2 jarg4, evviria.pdf.AnnotationSummaryCallback.SwigDelegateAnnotationSummaryCallback_3 jarg5);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_AnnotationSummaryCallback")]
+  public static extern void delete_AnnotationSummaryCallback(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SWIGUpcast")]
+  public static extern IntPtr AnnotationSummarySettings_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_AnnotationSummarySettings__SWIG_0")]
+  public static extern IntPtr new_AnnotationSummarySettings__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_AnnotationSummarySettings__SWIG_1")]
+  public static extern IntPtr new_AnnotationSummarySettings__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_IsEmpty")]
+  public static extern bool AnnotationSummarySettings_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetSummaryLayout")]
+  public static extern void AnnotationSummarySettings_SetSummaryLayout(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetSortType")]
+  public static extern void AnnotationSummarySettings_SetSortType(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetFontSize")]
+  public static extern void AnnotationSummarySettings_SetFontSize(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetAnnotType")]
+  public static extern void AnnotationSummarySettings_SetAnnotType(HandleRef jarg1, int jarg2, bool jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetFileTitle")]
+  public static extern void AnnotationSummarySettings_SetFileTitle(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetPageRect")]
+  public static extern void AnnotationSummarySettings_SetPageRect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetPageMargin")]
+  public static extern void AnnotationSummarySettings_SetPageMargin(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetStartPage")]
+  public static extern void AnnotationSummarySettings_SetStartPage(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetEndPage")]
+  public static extern void AnnotationSummarySettings_SetEndPage(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_EnableOutputNoAnnotationPage")]
+  public static extern void AnnotationSummarySettings_EnableOutputNoAnnotationPage(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetConnectorLineColor")]
+  public static extern void AnnotationSummarySettings_SetConnectorLineColor(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetConnectorLineOpacity")]
+  public static extern void AnnotationSummarySettings_SetConnectorLineOpacity(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_AnnotationSummarySettings_SetAnnotThumbnail")]
+  public static extern void AnnotationSummarySettings_SetAnnotThumbnail(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_SWIGUpcast")]
+  public static extern IntPtr Attachments_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Attachments__SWIG_0")]
+  public static extern IntPtr new_Attachments__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Attachments__SWIG_1")]
+  public static extern IntPtr new_Attachments__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_IsEmpty")]
+  public static extern bool Attachments_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_GetCount")]
+  public static extern int Attachments_GetCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_GetKey")]
+  public static extern string Attachments_GetKey(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_GetEmbeddedFile")]
+  public static extern IntPtr Attachments_GetEmbeddedFile(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_SetEmbeddedFile")]
+  public static extern bool Attachments_SetEmbeddedFile(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_AddEmbeddedFile")]
+  public static extern bool Attachments_AddEmbeddedFile(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_AddFromFilePath")]
+  public static extern bool Attachments_AddFromFilePath(HandleRef jarg1, string jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_RemoveEmbeddedFile")]
+  public static extern bool Attachments_RemoveEmbeddedFile(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_RemoveAllEmbeddedFiles")]
+  public static extern bool Attachments_RemoveAllEmbeddedFiles(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_ExtractEmbeddedFileTo")]
+  public static extern bool Attachments_ExtractEmbeddedFileTo(HandleRef jarg1, string jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Attachments_GetNameTree")]
+  public static extern IntPtr Attachments_GetNameTree(HandleRef jarg1);
+
   [DllImport("fsdk", EntryPoint="CSharp_Bookmark_SWIGUpcast")]
   public static extern IntPtr Bookmark_SWIGUpcast(IntPtr jarg1);
 
@@ -291,6 +570,81 @@ class PDFModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_Bookmark_GetDict")]
   public static extern IntPtr Bookmark_GetDict(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SWIGUpcast")]
+  public static extern IntPtr DocViewerPrefs_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_DocViewerPrefs__SWIG_0")]
+  public static extern IntPtr new_DocViewerPrefs__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_DocViewerPrefs__SWIG_1")]
+  public static extern IntPtr new_DocViewerPrefs__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_IsEmpty")]
+  public static extern bool DocViewerPrefs_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetUIDisplayStatus")]
+  public static extern bool DocViewerPrefs_GetUIDisplayStatus(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SetUIDisplayStatus")]
+  public static extern void DocViewerPrefs_SetUIDisplayStatus(HandleRef jarg1, int jarg2, bool jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetNonFullScreenPageMode")]
+  public static extern int DocViewerPrefs_GetNonFullScreenPageMode(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SetNonFullScreenPageMode")]
+  public static extern void DocViewerPrefs_SetNonFullScreenPageMode(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetReadingDirection")]
+  public static extern bool DocViewerPrefs_GetReadingDirection(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SetReadingDirection")]
+  public static extern void DocViewerPrefs_SetReadingDirection(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetViewArea")]
+  public static extern int DocViewerPrefs_GetViewArea(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SetViewArea")]
+  public static extern void DocViewerPrefs_SetViewArea(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetViewClip")]
+  public static extern int DocViewerPrefs_GetViewClip(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SetViewClip")]
+  public static extern void DocViewerPrefs_SetViewClip(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetPrintArea")]
+  public static extern int DocViewerPrefs_GetPrintArea(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SetPrintArea")]
+  public static extern void DocViewerPrefs_SetPrintArea(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetPrintClip")]
+  public static extern int DocViewerPrefs_GetPrintClip(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SetPrintClip")]
+  public static extern void DocViewerPrefs_SetPrintClip(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetPrintScale")]
+  public static extern int DocViewerPrefs_GetPrintScale(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SetPrintScale")]
+  public static extern void DocViewerPrefs_SetPrintScale(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetPrintCopies")]
+  public static extern int DocViewerPrefs_GetPrintCopies(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SetPrintCopies")]
+  public static extern void DocViewerPrefs_SetPrintCopies(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetPrintRange")]
+  public static extern IntPtr DocViewerPrefs_GetPrintRange(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_SetPrintRange")]
+  public static extern void DocViewerPrefs_SetPrintRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DocViewerPrefs_GetDict")]
+  public static extern IntPtr DocViewerPrefs_GetDict(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_delete_EmbeddedFontData")]
   public static extern void delete_EmbeddedFontData(HandleRef jarg1);
@@ -505,6 +859,33 @@ class PDFModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_HeaderFooterContent_footer_right_content_set")]
   public static extern void HeaderFooterContent_footer_right_content_set(HandleRef jarg1, string jarg2);
 
+  [DllImport("fsdk", EntryPoint="CSharp_HeaderFooterContentGenerator_SWIGUpcast")]
+  public static extern IntPtr HeaderFooterContentGenerator_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_HeaderFooterContentGenerator__SWIG_0")]
+  public static extern IntPtr new_HeaderFooterContentGenerator__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_HeaderFooterContentGenerator__SWIG_1")]
+  public static extern IntPtr new_HeaderFooterContentGenerator__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HeaderFooterContentGenerator_IsEmpty")]
+  public static extern bool HeaderFooterContentGenerator_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HeaderFooterContentGenerator_AddDate")]
+  public static extern void HeaderFooterContentGenerator_AddDate(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HeaderFooterContentGenerator_AddPageNumber")]
+  public static extern void HeaderFooterContentGenerator_AddPageNumber(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HeaderFooterContentGenerator_AddString")]
+  public static extern void HeaderFooterContentGenerator_AddString(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HeaderFooterContentGenerator_Clear")]
+  public static extern void HeaderFooterContentGenerator_Clear(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HeaderFooterContentGenerator_GenerateContent")]
+  public static extern string HeaderFooterContentGenerator_GenerateContent(HandleRef jarg1);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_HiddenInfoSettingData")]
   public static extern void delete_HiddenInfoSettingData(HandleRef jarg1);
 
@@ -603,6 +984,276 @@ class PDFModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_MediaPlayer_SetOSIdentifiers")]
   public static extern void MediaPlayer_SetOSIdentifiers(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_SWIGUpcast")]
+  public static extern IntPtr Metadata_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Metadata__SWIG_0")]
+  public static extern IntPtr new_Metadata__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Metadata__SWIG_1")]
+  public static extern IntPtr new_Metadata__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_IsEmpty")]
+  public static extern bool Metadata_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_HasKey")]
+  public static extern bool Metadata_HasKey(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_GetCreationDateTime")]
+  public static extern IntPtr Metadata_GetCreationDateTime(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_GetModifiedDateTime")]
+  public static extern IntPtr Metadata_GetModifiedDateTime(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_SetCreationDateTime")]
+  public static extern void Metadata_SetCreationDateTime(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_SetModifiedDateTime")]
+  public static extern void Metadata_SetModifiedDateTime(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_GetValues")]
+  public static extern IntPtr Metadata_GetValues(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_SetValues")]
+  public static extern bool Metadata_SetValues(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_GetCustomerKeys")]
+  public static extern IntPtr Metadata_GetCustomerKeys(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Metadata_RemoveCustomerKey")]
+  public static extern void Metadata_RemoveCustomerKey(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_OutputPreview_SWIGUpcast")]
+  public static extern IntPtr OutputPreview_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_OutputPreview__SWIG_0")]
+  public static extern IntPtr new_OutputPreview__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_OutputPreview__SWIG_1")]
+  public static extern IntPtr new_OutputPreview__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_OutputPreview_IsEmpty")]
+  public static extern bool OutputPreview_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_OutputPreview_SetSimulationProfile")]
+  public static extern void OutputPreview_SetSimulationProfile(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_OutputPreview_SetShowType")]
+  public static extern void OutputPreview_SetShowType(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_OutputPreview_GetPlates")]
+  public static extern IntPtr OutputPreview_GetPlates(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_OutputPreview_GetSpotPlateColor")]
+  public static extern int OutputPreview_GetSpotPlateColor(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_OutputPreview_SetCheckStatus")]
+  public static extern void OutputPreview_SetCheckStatus(HandleRef jarg1, string jarg2, bool jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_OutputPreview_IsChecked")]
+  public static extern bool OutputPreview_IsChecked(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_OutputPreview_EnableSimulateOverprint")]
+  public static extern void OutputPreview_EnableSimulateOverprint(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_OutputPreview_GeneratePreviewBitmap")]
+  public static extern IntPtr OutputPreview_GeneratePreviewBitmap(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_PageBasicInfo")]
+  public static extern void delete_PageBasicInfo(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageBasicInfo__SWIG_0")]
+  public static extern IntPtr new_PageBasicInfo__SWIG_0(float jarg1, float jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageBasicInfo__SWIG_1")]
+  public static extern IntPtr new_PageBasicInfo__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageBasicInfo__SWIG_2")]
+  public static extern IntPtr new_PageBasicInfo__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_Set")]
+  public static extern void PageBasicInfo_Set(HandleRef jarg1, float jarg2, float jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_width_get")]
+  public static extern float PageBasicInfo_width_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_width_set")]
+  public static extern void PageBasicInfo_width_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_height_get")]
+  public static extern float PageBasicInfo_height_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_height_set")]
+  public static extern void PageBasicInfo_height_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_rotation_get")]
+  public static extern int PageBasicInfo_rotation_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_rotation_set")]
+  public static extern void PageBasicInfo_rotation_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_PageBasicInfoArray")]
+  public static extern void delete_PageBasicInfoArray(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageBasicInfoArray__SWIG_0")]
+  public static extern IntPtr new_PageBasicInfoArray__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageBasicInfoArray__SWIG_1")]
+  public static extern IntPtr new_PageBasicInfoArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_GetSize")]
+  public static extern uint PageBasicInfoArray_GetSize(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_GetAt")]
+  public static extern IntPtr PageBasicInfoArray_GetAt(HandleRef jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_Add")]
+  public static extern void PageBasicInfoArray_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_RemoveAt")]
+  public static extern void PageBasicInfoArray_RemoveAt(HandleRef jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_InsertAt")]
+  public static extern void PageBasicInfoArray_InsertAt(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_RemoveAll")]
+  public static extern void PageBasicInfoArray_RemoveAll(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_SWIGUpcast")]
+  public static extern IntPtr PageLabels_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageLabels__SWIG_0")]
+  public static extern IntPtr new_PageLabels__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageLabels__SWIG_1")]
+  public static extern IntPtr new_PageLabels__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_IsEmpty")]
+  public static extern bool PageLabels_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_GetPageLabelTitle")]
+  public static extern string PageLabels_GetPageLabelTitle(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_HasPageLabel")]
+  public static extern bool PageLabels_HasPageLabel(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_GetPageLabelStyle")]
+  public static extern int PageLabels_GetPageLabelStyle(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_GetPageLabelPrefix")]
+  public static extern string PageLabels_GetPageLabelPrefix(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_GetPageLabelStart")]
+  public static extern int PageLabels_GetPageLabelStart(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_SetPageLabel")]
+  public static extern void PageLabels_SetPageLabel(HandleRef jarg1, int jarg2, int jarg3, int jarg4, string jarg5);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_RemovePageLabel")]
+  public static extern void PageLabels_RemovePageLabel(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_RemoveAll")]
+  public static extern void PageLabels_RemoveAll(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageLabels_GetNumberTree")]
+  public static extern IntPtr PageLabels_GetNumberTree(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_PageNumberRange")]
+  public static extern void delete_PageNumberRange(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageNumberRange__SWIG_0")]
+  public static extern IntPtr new_PageNumberRange__SWIG_0(int jarg1, int jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageNumberRange__SWIG_1")]
+  public static extern IntPtr new_PageNumberRange__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageNumberRange__SWIG_2")]
+  public static extern IntPtr new_PageNumberRange__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_Set")]
+  public static extern void PageNumberRange_Set(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_start_number_set")]
+  public static extern void PageNumberRange_start_number_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_start_number_get")]
+  public static extern int PageNumberRange_start_number_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_end_number_set")]
+  public static extern void PageNumberRange_end_number_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_end_number_get")]
+  public static extern int PageNumberRange_end_number_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_filter_set")]
+  public static extern void PageNumberRange_filter_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_filter_get")]
+  public static extern int PageNumberRange_filter_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageTextLinks_SWIGUpcast")]
+  public static extern IntPtr PageTextLinks_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageTextLinks__SWIG_0")]
+  public static extern IntPtr new_PageTextLinks__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PageTextLinks__SWIG_1")]
+  public static extern IntPtr new_PageTextLinks__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageTextLinks_IsEmpty")]
+  public static extern bool PageTextLinks_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageTextLinks_GetTextLinkCount")]
+  public static extern int PageTextLinks_GetTextLinkCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PageTextLinks_GetTextLink")]
+  public static extern IntPtr PageTextLinks_GetTextLink(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_PayLoadData")]
+  public static extern void delete_PayLoadData(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PayLoadData__SWIG_0")]
+  public static extern IntPtr new_PayLoadData__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PayLoadData__SWIG_1")]
+  public static extern IntPtr new_PayLoadData__SWIG_1(float jarg1, string jarg2, string jarg3, long jarg4, string jarg5);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PayLoadData__SWIG_2")]
+  public static extern IntPtr new_PayLoadData__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_Set")]
+  public static extern void PayLoadData_Set(HandleRef jarg1, float jarg2, string jarg3, string jarg4, long jarg5, string jarg6);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_version_set")]
+  public static extern void PayLoadData_version_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_version_get")]
+  public static extern float PayLoadData_version_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_crypto_filter_set")]
+  public static extern void PayLoadData_crypto_filter_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_crypto_filter_get")]
+  public static extern string PayLoadData_crypto_filter_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_file_name_set")]
+  public static extern void PayLoadData_file_name_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_file_name_get")]
+  public static extern string PayLoadData_file_name_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_file_size_set")]
+  public static extern void PayLoadData_file_size_set(HandleRef jarg1, long jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_file_size_get")]
+  public static extern long PayLoadData_file_size_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_description_set")]
+  public static extern void PayLoadData_description_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_description_get")]
+  public static extern string PayLoadData_description_get(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_PDFDoc_SWIGUpcast")]
   public static extern IntPtr PDFDoc_SWIGUpcast(IntPtr jarg1);
@@ -1162,144 +1813,6 @@ class PDFModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_PDFPage_SplitTextsInRectangle")]
   public static extern IntPtr PDFPage_SplitTextsInRectangle(HandleRef jarg1, HandleRef jarg2, int jarg3);
 
-  [DllImport("fsdk", EntryPoint="CSharp_delete_PageBasicInfo")]
-  public static extern void delete_PageBasicInfo(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PageBasicInfo__SWIG_0")]
-  public static extern IntPtr new_PageBasicInfo__SWIG_0(float jarg1, float jarg2, int jarg3);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PageBasicInfo__SWIG_1")]
-  public static extern IntPtr new_PageBasicInfo__SWIG_1();
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PageBasicInfo__SWIG_2")]
-  public static extern IntPtr new_PageBasicInfo__SWIG_2(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_Set")]
-  public static extern void PageBasicInfo_Set(HandleRef jarg1, float jarg2, float jarg3, int jarg4);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_width_get")]
-  public static extern float PageBasicInfo_width_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_width_set")]
-  public static extern void PageBasicInfo_width_set(HandleRef jarg1, float jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_height_get")]
-  public static extern float PageBasicInfo_height_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_height_set")]
-  public static extern void PageBasicInfo_height_set(HandleRef jarg1, float jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_rotation_get")]
-  public static extern int PageBasicInfo_rotation_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfo_rotation_set")]
-  public static extern void PageBasicInfo_rotation_set(HandleRef jarg1, int jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_delete_PageBasicInfoArray")]
-  public static extern void delete_PageBasicInfoArray(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PageBasicInfoArray__SWIG_0")]
-  public static extern IntPtr new_PageBasicInfoArray__SWIG_0();
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PageBasicInfoArray__SWIG_1")]
-  public static extern IntPtr new_PageBasicInfoArray__SWIG_1(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_GetSize")]
-  public static extern uint PageBasicInfoArray_GetSize(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_GetAt")]
-  public static extern IntPtr PageBasicInfoArray_GetAt(HandleRef jarg1, uint jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_Add")]
-  public static extern void PageBasicInfoArray_Add(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_RemoveAt")]
-  public static extern void PageBasicInfoArray_RemoveAt(HandleRef jarg1, uint jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_InsertAt")]
-  public static extern void PageBasicInfoArray_InsertAt(HandleRef jarg1, uint jarg2, HandleRef jarg3);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageBasicInfoArray_RemoveAll")]
-  public static extern void PageBasicInfoArray_RemoveAll(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_delete_PageNumberRange")]
-  public static extern void delete_PageNumberRange(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PageNumberRange__SWIG_0")]
-  public static extern IntPtr new_PageNumberRange__SWIG_0(int jarg1, int jarg2, int jarg3);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PageNumberRange__SWIG_1")]
-  public static extern IntPtr new_PageNumberRange__SWIG_1();
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PageNumberRange__SWIG_2")]
-  public static extern IntPtr new_PageNumberRange__SWIG_2(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_Set")]
-  public static extern void PageNumberRange_Set(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_start_number_set")]
-  public static extern void PageNumberRange_start_number_set(HandleRef jarg1, int jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_start_number_get")]
-  public static extern int PageNumberRange_start_number_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_end_number_set")]
-  public static extern void PageNumberRange_end_number_set(HandleRef jarg1, int jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_end_number_get")]
-  public static extern int PageNumberRange_end_number_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_filter_set")]
-  public static extern void PageNumberRange_filter_set(HandleRef jarg1, int jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PageNumberRange_filter_get")]
-  public static extern int PageNumberRange_filter_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_delete_PayLoadData")]
-  public static extern void delete_PayLoadData(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PayLoadData__SWIG_0")]
-  public static extern IntPtr new_PayLoadData__SWIG_0();
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PayLoadData__SWIG_1")]
-  public static extern IntPtr new_PayLoadData__SWIG_1(float jarg1, string jarg2, string jarg3, long jarg4, string jarg5);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_PayLoadData__SWIG_2")]
-  public static extern IntPtr new_PayLoadData__SWIG_2(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_Set")]
-  public static extern void PayLoadData_Set(HandleRef jarg1, float jarg2, string jarg3, string jarg4, long jarg5, string jarg6);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_version_set")]
-  public static extern void PayLoadData_version_set(HandleRef jarg1, float jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_version_get")]
-  public static extern float PayLoadData_version_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_crypto_filter_set")]
-  public static extern void PayLoadData_crypto_filter_set(HandleRef jarg1, string jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_crypto_filter_get")]
-  public static extern string PayLoadData_crypto_filter_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_file_name_set")]
-  public static extern void PayLoadData_file_name_set(HandleRef jarg1, string jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_file_name_get")]
-  public static extern string PayLoadData_file_name_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_file_size_set")]
-  public static extern void PayLoadData_file_size_set(HandleRef jarg1, long jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_file_size_get")]
-  public static extern long PayLoadData_file_size_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_description_set")]
-  public static extern void PayLoadData_description_set(HandleRef jarg1, string jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_PayLoadData_description_get")]
-  public static extern string PayLoadData_description_get(HandleRef jarg1);
-
   [DllImport("fsdk", EntryPoint="CSharp_ReadingBookmark_SWIGUpcast")]
   public static extern IntPtr ReadingBookmark_SWIGUpcast(IntPtr jarg1);
 
@@ -1326,6 +1839,60 @@ class PDFModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_ReadingBookmark_SetDateTime")]
   public static extern void ReadingBookmark_SetDateTime(HandleRef jarg1, HandleRef jarg2, bool jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_SWIGUpcast")]
+  public static extern IntPtr ReflowPage_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_ReflowPage__SWIG_0")]
+  public static extern IntPtr new_ReflowPage__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_ReflowPage__SWIG_1")]
+  public static extern IntPtr new_ReflowPage__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_IsEmpty")]
+  public static extern bool ReflowPage_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_SetScreenSize")]
+  public static extern void ReflowPage_SetScreenSize(HandleRef jarg1, float jarg2, float jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_SetScreenMargin")]
+  public static extern void ReflowPage_SetScreenMargin(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_SetZoom")]
+  public static extern void ReflowPage_SetZoom(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_SetParseFlags")]
+  public static extern void ReflowPage_SetParseFlags(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_SetLineSpace")]
+  public static extern void ReflowPage_SetLineSpace(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_SetImageScale")]
+  public static extern void ReflowPage_SetImageScale(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_SetTopSpace")]
+  public static extern void ReflowPage_SetTopSpace(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_StartParse")]
+  public static extern IntPtr ReflowPage_StartParse(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_GetContentWidth")]
+  public static extern float ReflowPage_GetContentWidth(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_GetContentHeight")]
+  public static extern float ReflowPage_GetContentHeight(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_GetDisplayMatrix")]
+  public static extern IntPtr ReflowPage_GetDisplayMatrix(HandleRef jarg1, float jarg2, float jarg3, int jarg4, int jarg5, int jarg6);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_GetFocusData")]
+  public static extern string ReflowPage_GetFocusData(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_GetFocusPosition")]
+  public static extern IntPtr ReflowPage_GetFocusPosition(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ReflowPage_IsParsed")]
+  public static extern bool ReflowPage_IsParsed(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_Rendition_SWIGUpcast")]
   public static extern IntPtr Rendition_SWIGUpcast(IntPtr jarg1);
@@ -1510,6 +2077,108 @@ class PDFModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_Rendition_SetFloatingWindowTitles")]
   public static extern void Rendition_SetFloatingWindowTitles(HandleRef jarg1, HandleRef jarg2, int jarg3);
 
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaField_SWIGUpcast")]
+  public static extern IntPtr SchemaField_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SchemaField__SWIG_0")]
+  public static extern IntPtr new_SchemaField__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SchemaField__SWIG_1")]
+  public static extern IntPtr new_SchemaField__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaField_IsEmpty")]
+  public static extern bool SchemaField_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaField_GetKeyName")]
+  public static extern string SchemaField_GetKeyName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaField_SetKeyName")]
+  public static extern void SchemaField_SetKeyName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaField_GetSubtypeName")]
+  public static extern string SchemaField_GetSubtypeName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaField_SetSubtypeName")]
+  public static extern void SchemaField_SetSubtypeName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaField_GetDisplayName")]
+  public static extern string SchemaField_GetDisplayName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaField_SetDisplayName")]
+  public static extern void SchemaField_SetDisplayName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaField_IsVisible")]
+  public static extern bool SchemaField_IsVisible(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaField_SetVisibility")]
+  public static extern void SchemaField_SetVisibility(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_SchemaFieldArray")]
+  public static extern void delete_SchemaFieldArray(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SchemaFieldArray__SWIG_0")]
+  public static extern IntPtr new_SchemaFieldArray__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SchemaFieldArray__SWIG_1")]
+  public static extern IntPtr new_SchemaFieldArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaFieldArray_GetSize")]
+  public static extern uint SchemaFieldArray_GetSize(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaFieldArray_GetAt")]
+  public static extern IntPtr SchemaFieldArray_GetAt(HandleRef jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaFieldArray_Add")]
+  public static extern void SchemaFieldArray_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaFieldArray_RemoveAt")]
+  public static extern void SchemaFieldArray_RemoveAt(HandleRef jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaFieldArray_InsertAt")]
+  public static extern void SchemaFieldArray_InsertAt(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SchemaFieldArray_RemoveAll")]
+  public static extern void SchemaFieldArray_RemoveAll(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_SearchCancelCallback")]
+  public static extern void delete_SearchCancelCallback(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchCancelCallback_NeedToCancelNow")]
+  public static extern bool SearchCancelCallback_NeedToCancelNow(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SnappedPoint_SWIGUpcast")]
+  public static extern IntPtr SnappedPoint_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SnappedPoint")]
+  public static extern IntPtr new_SnappedPoint(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SnappedPoint_IsEmpty")]
+  public static extern bool SnappedPoint_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SnappedPoint_GetType")]
+  public static extern int SnappedPoint_GetType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SnappedPoint_GetPoint")]
+  public static extern IntPtr SnappedPoint_GetPoint(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SnapPointMgr_SWIGUpcast")]
+  public static extern IntPtr SnapPointMgr_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SnapPointMgr__SWIG_0")]
+  public static extern IntPtr new_SnapPointMgr__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SnapPointMgr__SWIG_1")]
+  public static extern IntPtr new_SnapPointMgr__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SnapPointMgr_IsEmpty")]
+  public static extern bool SnapPointMgr_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SnapPointMgr_Reload")]
+  public static extern void SnapPointMgr_Reload(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SnapPointMgr_GetSnappedPointAtPos")]
+  public static extern IntPtr SnapPointMgr_GetSnappedPointAtPos(HandleRef jarg1, HandleRef jarg2, int jarg3);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_TableOfContentsConfig")]
   public static extern void delete_TableOfContentsConfig(HandleRef jarg1);
 
@@ -1545,6 +2214,240 @@ class PDFModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_TableOfContentsConfig_include_toc_pages_get")]
   public static extern bool TableOfContentsConfig_include_toc_pages_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TabOrderMgr_SWIGUpcast")]
+  public static extern IntPtr TabOrderMgr_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TabOrderMgr__SWIG_0")]
+  public static extern IntPtr new_TabOrderMgr__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TabOrderMgr__SWIG_1")]
+  public static extern IntPtr new_TabOrderMgr__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TabOrderMgr_IsEmpty")]
+  public static extern bool TabOrderMgr_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TabOrderMgr_Reload")]
+  public static extern void TabOrderMgr_Reload(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TabOrderMgr_GetOrderType")]
+  public static extern int TabOrderMgr_GetOrderType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TabOrderMgr_SetOrderType")]
+  public static extern void TabOrderMgr_SetOrderType(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TabOrderMgr_GetFirstAnnot")]
+  public static extern IntPtr TabOrderMgr_GetFirstAnnot(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TabOrderMgr_GetLastAnnot")]
+  public static extern IntPtr TabOrderMgr_GetLastAnnot(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TabOrderMgr_GetNextAnnot")]
+  public static extern IntPtr TabOrderMgr_GetNextAnnot(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TabOrderMgr_GetPrevAnnot")]
+  public static extern IntPtr TabOrderMgr_GetPrevAnnot(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TabOrderMgr_AdjustStructureOrder")]
+  public static extern bool TabOrderMgr_AdjustStructureOrder(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextLink_SWIGUpcast")]
+  public static extern IntPtr TextLink_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextLink")]
+  public static extern IntPtr new_TextLink(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextLink_IsEmpty")]
+  public static extern bool TextLink_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextLink_GetURI")]
+  public static extern string TextLink_GetURI(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextLink_GetStartCharIndex")]
+  public static extern int TextLink_GetStartCharIndex(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextLink_GetEndCharIndex")]
+  public static extern int TextLink_GetEndCharIndex(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextLink_GetRects")]
+  public static extern IntPtr TextLink_GetRects(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_SWIGUpcast")]
+  public static extern IntPtr TextPage_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextPage__SWIG_0")]
+  public static extern IntPtr new_TextPage__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextPage__SWIG_1")]
+  public static extern IntPtr new_TextPage__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_IsEmpty")]
+  public static extern bool TextPage_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetCharCount")]
+  public static extern int TextPage_GetCharCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetCharInfo")]
+  public static extern IntPtr TextPage_GetCharInfo(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetChars")]
+  public static extern string TextPage_GetChars(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetIndexAtPos")]
+  public static extern int TextPage_GetIndexAtPos(HandleRef jarg1, float jarg2, float jarg3, float jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetTextInRect")]
+  public static extern string TextPage_GetTextInRect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetText")]
+  public static extern string TextPage_GetText(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetWordAtPos")]
+  public static extern IntPtr TextPage_GetWordAtPos(HandleRef jarg1, float jarg2, float jarg3, float jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetTextRectCount")]
+  public static extern int TextPage_GetTextRectCount(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetTextRect")]
+  public static extern IntPtr TextPage_GetTextRect(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetBaselineRotation")]
+  public static extern int TextPage_GetBaselineRotation(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetTextRectArrayByRect")]
+  public static extern IntPtr TextPage_GetTextRectArrayByRect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetCharRange")]
+  public static extern IntPtr TextPage_GetCharRange(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPage_GetTextUnderAnnot")]
+  public static extern string TextPage_GetTextUnderAnnot(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_TextPageCharInfo")]
+  public static extern void delete_TextPageCharInfo(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextPageCharInfo__SWIG_0")]
+  public static extern IntPtr new_TextPageCharInfo__SWIG_0(HandleRef jarg1, int jarg2, float jarg3, float jarg4, float jarg5, HandleRef jarg6, HandleRef jarg7, HandleRef jarg8);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextPageCharInfo__SWIG_1")]
+  public static extern IntPtr new_TextPageCharInfo__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextPageCharInfo__SWIG_2")]
+  public static extern IntPtr new_TextPageCharInfo__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_Set")]
+  public static extern void TextPageCharInfo_Set(HandleRef jarg1, HandleRef jarg2, int jarg3, float jarg4, float jarg5, float jarg6, HandleRef jarg7, HandleRef jarg8, HandleRef jarg9);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_font_set")]
+  public static extern void TextPageCharInfo_font_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_font_get")]
+  public static extern IntPtr TextPageCharInfo_font_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_flag_get")]
+  public static extern int TextPageCharInfo_flag_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_flag_set")]
+  public static extern void TextPageCharInfo_flag_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_font_size_get")]
+  public static extern float TextPageCharInfo_font_size_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_font_size_set")]
+  public static extern void TextPageCharInfo_font_size_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_origin_x_get")]
+  public static extern float TextPageCharInfo_origin_x_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_origin_x_set")]
+  public static extern void TextPageCharInfo_origin_x_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_origin_y_get")]
+  public static extern float TextPageCharInfo_origin_y_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_origin_y_set")]
+  public static extern void TextPageCharInfo_origin_y_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_char_box_set")]
+  public static extern void TextPageCharInfo_char_box_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_char_box_get")]
+  public static extern IntPtr TextPageCharInfo_char_box_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_char_outbox_set")]
+  public static extern void TextPageCharInfo_char_outbox_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_char_outbox_get")]
+  public static extern IntPtr TextPageCharInfo_char_outbox_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_matrix_set")]
+  public static extern void TextPageCharInfo_matrix_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextPageCharInfo_matrix_get")]
+  public static extern IntPtr TextPageCharInfo_matrix_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_SWIGUpcast")]
+  public static extern IntPtr TextSearch_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextSearch__SWIG_0")]
+  public static extern IntPtr new_TextSearch__SWIG_0(HandleRef jarg1, HandleRef jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextSearch__SWIG_1")]
+  public static extern IntPtr new_TextSearch__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextSearch__SWIG_2")]
+  public static extern IntPtr new_TextSearch__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextSearch__SWIG_3")]
+  public static extern IntPtr new_TextSearch__SWIG_3(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextSearch__SWIG_4")]
+  public static extern IntPtr new_TextSearch__SWIG_4(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_IsEmpty")]
+  public static extern bool TextSearch_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_SetPattern")]
+  public static extern bool TextSearch_SetPattern(HandleRef jarg1, string jarg2, bool jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_SetStartPage")]
+  public static extern bool TextSearch_SetStartPage(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_SetEndPage")]
+  public static extern bool TextSearch_SetEndPage(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_SetStartCharacter")]
+  public static extern bool TextSearch_SetStartCharacter(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_SetSearchFlags")]
+  public static extern bool TextSearch_SetSearchFlags(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_FindNext")]
+  public static extern bool TextSearch_FindNext(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_FindPrev")]
+  public static extern bool TextSearch_FindPrev(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_GetMatchRects")]
+  public static extern IntPtr TextSearch_GetMatchRects(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_GetMatchPageIndex")]
+  public static extern int TextSearch_GetMatchPageIndex(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_GetMatchSentence")]
+  public static extern IntPtr TextSearch_GetMatchSentence(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_GetMatchSentenceStartIndex")]
+  public static extern int TextSearch_GetMatchSentenceStartIndex(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_GetMatchSentenceEndIndex")]
+  public static extern int TextSearch_GetMatchSentenceEndIndex(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_GetMatchStartCharIndex")]
+  public static extern int TextSearch_GetMatchStartCharIndex(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextSearch_GetMatchEndCharIndex")]
+  public static extern int TextSearch_GetMatchEndCharIndex(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_delete_TiledWatermarkSettings")]
   public static extern void delete_TiledWatermarkSettings(HandleRef jarg1);

@@ -2,6 +2,7 @@ namespace evviria.pdf {
 
 using System;
 using System.Runtime.InteropServices;
+using evviria.pdf.signature;
 
 public partial class RevocationCallback : global::System.IDisposable {
   private HandleRef swigCPtr;
@@ -17,6 +18,15 @@ public partial class RevocationCallback : global::System.IDisposable {
   internal static HandleRef getCPtr(RevocationCallback obj) {
     // A null wrapper maps to a zero handle, so null can be passed straight into native calls.
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      LTVVerifierModulePINVOKE.delete_RevocationCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
   }
 
   /// <summary>

@@ -19,6 +19,15 @@ public partial class SearchCancelCallback : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDFModulePINVOKE.delete_SearchCancelCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Virtual so a subclass can decide when a running search should stop. The base asks the native
   /// implementation.

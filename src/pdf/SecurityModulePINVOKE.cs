@@ -208,6 +208,131 @@ class SecurityModulePINVOKE {
     swigUniStringHelper = new SWIGUniStringHelper();
   }
 
+  /// <summary>
+  /// Hands a managed byte array to native code as a pointer to a native pair: its length first,
+  /// then the data pointer. The wrapper owns that memory until Dispose or the next InitByteString.
+  /// </summary>
+  public class ByteArrayWrapper : IDisposable {
+    IntPtr wrapper = IntPtr.Zero;
+
+    public IntPtr WrapperIntPtr {
+      get { return wrapper; }
+    }
+
+    public void InitByteString(byte[] byte_string) {
+      Free();
+      int length = byte_string == null ? 0 : byte_string.Length;
+      IntPtr data = Marshal.AllocHGlobal(Math.Max(length, 1));
+      if (length > 0) Marshal.Copy(byte_string, 0, data, length);
+      wrapper = Marshal.AllocHGlobal(2 * IntPtr.Size);
+      Marshal.WriteInt32(wrapper, 0, length);
+      Marshal.WriteIntPtr(wrapper, IntPtr.Size, data);
+    }
+
+    void Free() {
+      if (wrapper == IntPtr.Zero) return;
+      Marshal.FreeHGlobal(Marshal.ReadIntPtr(wrapper, IntPtr.Size));
+      Marshal.FreeHGlobal(wrapper);
+      wrapper = IntPtr.Zero;
+    }
+
+    public void Dispose() {
+      Free();
+      GC.SuppressFinalize(this);
+    }
+
+    ~ByteArrayWrapper() {
+      Free();
+    }
+  }
+
+  /// <summary>
+  /// Copies a native pair (length first, then the data pointer) into a new managed array; a zero
+  /// pointer gives null.
+  /// </summary>
+  public static byte[] GetByteArray(IntPtr ptr) {
+    if (ptr == IntPtr.Zero) return null;
+    int length = Marshal.ReadInt32(ptr, 0);
+    byte[] bytes = new byte[length];
+    if (length > 0) Marshal.Copy(Marshal.ReadIntPtr(ptr, IntPtr.Size), bytes, 0, length);
+    return bytes;
+  }
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_CustomEncryptData")]
+  public static extern void delete_CustomEncryptData(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CustomEncryptData")]
+  public static extern IntPtr new_CustomEncryptData();
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_SWIGUpcast")]
+  public static extern IntPtr CustomSecurityCallback_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_GetSecurityTypeSwigExplicitCustomSecurityCallback")]
+  public static extern int CustomSecurityCallback_GetSecurityTypeSwigExplicitCustomSecurityCallback(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_GetSecurityType")]
+  public static extern int CustomSecurityCallback_GetSecurityType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_CreateContext")]
+  public static extern IntPtr CustomSecurityCallback_CreateContext(HandleRef jarg1, string jarg2, string jarg3, string jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_ReleaseContext")]
+  public static extern bool CustomSecurityCallback_ReleaseContext(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_GetUserPermissions")]
+  public static extern int CustomSecurityCallback_GetUserPermissions(HandleRef jarg1, IntPtr jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_IsOwner")]
+  public static extern bool CustomSecurityCallback_IsOwner(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_GetCipher")]
+  public static extern int CustomSecurityCallback_GetCipher(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_GetEncryptKey")]
+  public static extern string CustomSecurityCallback_GetEncryptKey(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_GetDecryptedSize")]
+  public static extern int CustomSecurityCallback_GetDecryptedSize(HandleRef jarg1, IntPtr jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_StartDecryptor")]
+  public static extern IntPtr CustomSecurityCallback_StartDecryptor(HandleRef jarg1, IntPtr jarg2, int jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_DecryptData")]
+  public static extern IntPtr CustomSecurityCallback_DecryptData(HandleRef jarg1, IntPtr jarg2, IntPtr jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_FinishDecryptor")]
+  public static extern string CustomSecurityCallback_FinishDecryptor(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_GetEncryptedSize")]
+  public static extern int CustomSecurityCallback_GetEncryptedSize(HandleRef jarg1, IntPtr jarg2, int jarg3, int jarg4, IntPtr jarg5, int jarg6);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_EncryptData")]
+  public static extern bool CustomSecurityCallback_EncryptData(HandleRef jarg1, IntPtr jarg2, int jarg3, int jarg4, IntPtr jarg5, int jarg6, IntPtr jarg7, out int jarg8);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_UseStandardCryptoMethodSwigExplicitCustomSecurityCallback")]
+  public static extern bool CustomSecurityCallback_UseStandardCryptoMethodSwigExplicitCustomSecurityCallback(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_UseStandardCryptoMethod")]
+  public static extern bool CustomSecurityCallback_UseStandardCryptoMethod(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CustomSecurityCallback")]
+  public static extern IntPtr new_CustomSecurityCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityCallback_director_connect")]
+  public static extern void CustomSecurityCallback_director_connect(HandleRef jarg1, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_0 jarg2, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_1 jarg3, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_2 jarg4, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_3 jarg5, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_4 jarg6, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_5 jarg7, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_6 jarg8, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_7 jarg9, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_8 jarg10, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_9 jarg11, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_10 jarg12, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_11 jarg13, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_12 jarg14, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_13 jarg15, evviria.pdf.CustomSecurityCallback.SwigDelegateCustomSecurityCallback_14 jarg16);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityHandler_SWIGUpcast")]
+  public static extern IntPtr CustomSecurityHandler_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CustomSecurityHandler__SWIG_0")]
+  public static extern IntPtr new_CustomSecurityHandler__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CustomSecurityHandler__SWIG_1")]
+  public static extern IntPtr new_CustomSecurityHandler__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CustomSecurityHandler_Initialize")]
+  public static extern bool CustomSecurityHandler_Initialize(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, string jarg4);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_DRMEncryptData")]
   public static extern void delete_DRMEncryptData(HandleRef jarg1);
 
@@ -298,6 +423,93 @@ class SecurityModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_RMSEncryptData_irm_version_get")]
   public static extern float RMSEncryptData_irm_version_get(HandleRef jarg1);
 
+  [DllImport("fsdk", EntryPoint="CSharp_RMSSecurityCallback_GetSecurityTypeSwigExplicitRMSSecurityCallback")]
+  public static extern int RMSSecurityCallback_GetSecurityTypeSwigExplicitRMSSecurityCallback(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RMSSecurityCallback_GetSecurityType")]
+  public static extern int RMSSecurityCallback_GetSecurityType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RMSSecurityCallback_SWIGUpcast")]
+  public static extern IntPtr RMSSecurityCallback_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_RMSSecurityCallback")]
+  public static extern IntPtr new_RMSSecurityCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_RMSSecurityCallback_director_connect")]
+  public static extern void RMSSecurityCallback_director_connect(HandleRef jarg1, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_0 jarg2, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_1 jarg3, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_2 jarg4, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_3 jarg5, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_4 jarg6, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_5 jarg7, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_6 jarg8, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_7 jarg9, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_8 jarg10, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_9 jarg11, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_10 jarg12, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_11 jarg13, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_12 jarg14, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_13 jarg15, evviria.pdf.RMSSecurityCallback.SwigDelegateRMSSecurityCallback_14 jarg16);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RMSSecurityHandler_SWIGUpcast")]
+  public static extern IntPtr RMSSecurityHandler_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_RMSSecurityHandler__SWIG_0")]
+  public static extern IntPtr new_RMSSecurityHandler__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_RMSSecurityHandler__SWIG_1")]
+  public static extern IntPtr new_RMSSecurityHandler__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RMSSecurityHandler_Initialize")]
+  public static extern bool RMSSecurityHandler_Initialize(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_CertificateEncryptData")]
+  public static extern void delete_CertificateEncryptData(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CertificateEncryptData__SWIG_0")]
+  public static extern IntPtr new_CertificateEncryptData__SWIG_0(bool jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CertificateEncryptData__SWIG_1")]
+  public static extern IntPtr new_CertificateEncryptData__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CertificateEncryptData__SWIG_2")]
+  public static extern IntPtr new_CertificateEncryptData__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_Set")]
+  public static extern void CertificateEncryptData_Set(HandleRef jarg1, bool jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_is_encrypt_metadata_set")]
+  public static extern void CertificateEncryptData_is_encrypt_metadata_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_is_encrypt_metadata_get")]
+  public static extern bool CertificateEncryptData_is_encrypt_metadata_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_cipher_set")]
+  public static extern void CertificateEncryptData_cipher_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_cipher_get")]
+  public static extern int CertificateEncryptData_cipher_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_envelopes_set")]
+  public static extern void CertificateEncryptData_envelopes_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_envelopes_get")]
+  public static extern IntPtr CertificateEncryptData_envelopes_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateSecurityCallback_SWIGUpcast")]
+  public static extern IntPtr CertificateSecurityCallback_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateSecurityCallback_GetSecurityTypeSwigExplicitCertificateSecurityCallback")]
+  public static extern int CertificateSecurityCallback_GetSecurityTypeSwigExplicitCertificateSecurityCallback(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateSecurityCallback_GetSecurityType")]
+  public static extern int CertificateSecurityCallback_GetSecurityType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateSecurityCallback_GetDecryptionKey")]
+  public static extern IntPtr CertificateSecurityCallback_GetDecryptionKey(HandleRef jarg1, IntPtr jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CertificateSecurityCallback")]
+  public static extern IntPtr new_CertificateSecurityCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateSecurityCallback_director_connect")]
+  public static extern void CertificateSecurityCallback_director_connect(HandleRef jarg1, evviria.pdf.security.CertificateSecurityCallback.SwigDelegateCertificateSecurityCallback_0 jarg2, evviria.pdf.security.CertificateSecurityCallback.SwigDelegateCertificateSecurityCallback_1 jarg3, evviria.pdf.security.CertificateSecurityCallback.SwigDelegateCertificateSecurityCallback_2 jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateSecurityHandler_SWIGUpcast")]
+  public static extern IntPtr CertificateSecurityHandler_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CertificateSecurityHandler__SWIG_0")]
+  public static extern IntPtr new_CertificateSecurityHandler__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_CertificateSecurityHandler__SWIG_1")]
+  public static extern IntPtr new_CertificateSecurityHandler__SWIG_1(HandleRef jarg1);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_SecurityCallback")]
   public static extern void delete_SecurityCallback(HandleRef jarg1);
 
@@ -330,6 +542,60 @@ class SecurityModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_SecurityHandler_GetSecurityType")]
   public static extern int SecurityHandler_GetSecurityType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityCallback_SWIGUpcast")]
+  public static extern IntPtr DRMSecurityCallback_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityCallback_GetSecurityTypeSwigExplicitDRMSecurityCallback")]
+  public static extern int DRMSecurityCallback_GetSecurityTypeSwigExplicitDRMSecurityCallback(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityCallback_GetSecurityType")]
+  public static extern int DRMSecurityCallback_GetSecurityType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityCallback_IsOwner")]
+  public static extern bool DRMSecurityCallback_IsOwner(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityCallback_GetUserPermissions")]
+  public static extern int DRMSecurityCallback_GetUserPermissions(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityCallback_GetCipherType")]
+  public static extern int DRMSecurityCallback_GetCipherType(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityCallback_GetKeyLength")]
+  public static extern int DRMSecurityCallback_GetKeyLength(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityCallback_GetFileID")]
+  public static extern string DRMSecurityCallback_GetFileID(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityCallback_GetInitialKey")]
+  public static extern string DRMSecurityCallback_GetInitialKey(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_DRMSecurityCallback")]
+  public static extern IntPtr new_DRMSecurityCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityCallback_director_connect")]
+  public static extern void DRMSecurityCallback_director_connect(HandleRef jarg1, evviria.pdf.DRMSecurityCallback.SwigDelegateDRMSecurityCallback_0 jarg2, evviria.pdf.DRMSecurityCallback.SwigDelegateDRMSecurityCallback_1 jarg3, evviria.pdf.DRMSecurityCallback.SwigDelegateDRMSecurityCallback_2 jarg4, evviria.pdf.DRMSecurityCallback.SwigDelegateDRMSecurityCallback_3 jarg5, evviria.pdf.DRMSecurityCallback.SwigDelegateDRMSecurityCallback_4 jarg6, evviria.pdf.DRMSecurityCallback.SwigDelegateDRMSecurityCallback_5 jarg7, evviria.pdf.DRMSecurityCallback.SwigDelegateDRMSecurityCallback_6 jarg8, evviria.pdf.DRMSecurityCallback.SwigDelegateDRMSecurityCallback_7 jarg9);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityHandler_SWIGUpcast")]
+  public static extern IntPtr DRMSecurityHandler_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_DRMSecurityHandler__SWIG_0")]
+  public static extern IntPtr new_DRMSecurityHandler__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_DRMSecurityHandler__SWIG_1")]
+  public static extern IntPtr new_DRMSecurityHandler__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityHandler_Initialize")]
+  public static extern bool DRMSecurityHandler_Initialize(HandleRef jarg1, HandleRef jarg2, string jarg3, string jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityHandler_GetDRMValue")]
+  public static extern string DRMSecurityHandler_GetDRMValue(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityHandler_SetDRMValue")]
+  public static extern bool DRMSecurityHandler_SetDRMValue(HandleRef jarg1, string jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_DRMSecurityHandler_VerifyEncryptionParams")]
+  public static extern bool DRMSecurityHandler_VerifyEncryptionParams(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_delete_StdEncryptData")]
   public static extern void delete_StdEncryptData(HandleRef jarg1);
@@ -370,44 +636,20 @@ class SecurityModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_StdEncryptData_key_length_get")]
   public static extern int StdEncryptData_key_length_get(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_delete_CertificateEncryptData")]
-  public static extern void delete_CertificateEncryptData(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_StdSecurityHandler_SWIGUpcast")]
+  public static extern IntPtr StdSecurityHandler_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_new_CertificateEncryptData__SWIG_0")]
-  public static extern IntPtr new_CertificateEncryptData__SWIG_0(bool jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("fsdk", EntryPoint="CSharp_new_StdSecurityHandler__SWIG_0")]
+  public static extern IntPtr new_StdSecurityHandler__SWIG_0();
 
-  [DllImport("fsdk", EntryPoint="CSharp_new_CertificateEncryptData__SWIG_1")]
-  public static extern IntPtr new_CertificateEncryptData__SWIG_1();
+  [DllImport("fsdk", EntryPoint="CSharp_new_StdSecurityHandler__SWIG_1")]
+  public static extern IntPtr new_StdSecurityHandler__SWIG_1(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_new_CertificateEncryptData__SWIG_2")]
-  public static extern IntPtr new_CertificateEncryptData__SWIG_2(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_StdSecurityHandler_InitializeW")]
+  public static extern bool StdSecurityHandler_InitializeW(HandleRef jarg1, HandleRef jarg2, string jarg3, string jarg4);
 
-  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_Set")]
-  public static extern void CertificateEncryptData_Set(HandleRef jarg1, bool jarg2, int jarg3, HandleRef jarg4);
-
-  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_is_encrypt_metadata_set")]
-  public static extern void CertificateEncryptData_is_encrypt_metadata_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_is_encrypt_metadata_get")]
-  public static extern bool CertificateEncryptData_is_encrypt_metadata_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_cipher_set")]
-  public static extern void CertificateEncryptData_cipher_set(HandleRef jarg1, int jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_cipher_get")]
-  public static extern int CertificateEncryptData_cipher_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_envelopes_set")]
-  public static extern void CertificateEncryptData_envelopes_set(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_CertificateEncryptData_envelopes_get")]
-  public static extern IntPtr CertificateEncryptData_envelopes_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_delete_CustomEncryptData")]
-  public static extern void delete_CustomEncryptData(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_CustomEncryptData")]
-  public static extern IntPtr new_CustomEncryptData();
+  [DllImport("fsdk", EntryPoint="CSharp_StdSecurityHandler_SetAES256ModifyFlags")]
+  public static extern void StdSecurityHandler_SetAES256ModifyFlags(HandleRef jarg1, int jarg2);
 }
 
 }

@@ -572,6 +572,45 @@ class SignatureModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_TimeStampServer_GetTimeStampMessage")]
   public static extern string TimeStampServer_GetTimeStampMessage(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_TimeStampServerMgr")]
+  public static extern void delete_TimeStampServerMgr(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_Initialize")]
+  public static extern int TimeStampServerMgr_Initialize();
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_Release")]
+  public static extern void TimeStampServerMgr_Release();
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_GetServerCount")]
+  public static extern int TimeStampServerMgr_GetServerCount();
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_GetServer")]
+  public static extern IntPtr TimeStampServerMgr_GetServer(int jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_GetServerIndex")]
+  public static extern int TimeStampServerMgr_GetServerIndex(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_GetDefaultServer")]
+  public static extern IntPtr TimeStampServerMgr_GetDefaultServer();
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_SetDefaultServer__SWIG_0")]
+  public static extern void TimeStampServerMgr_SetDefaultServer__SWIG_0(int jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_SetDefaultServer__SWIG_1")]
+  public static extern void TimeStampServerMgr_SetDefaultServer__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_AddServer")]
+  public static extern IntPtr TimeStampServerMgr_AddServer(string jarg1, string jarg2, string jarg3, string jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_RemoveServer__SWIG_0")]
+  public static extern void TimeStampServerMgr_RemoveServer__SWIG_0(int jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimeStampServerMgr_RemoveServer__SWIG_1")]
+  public static extern void TimeStampServerMgr_RemoveServer__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TimeStampServerMgr")]
+  public static extern IntPtr new_TimeStampServerMgr();
 }
 
 }

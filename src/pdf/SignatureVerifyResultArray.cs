@@ -30,6 +30,15 @@ public partial class SignatureVerifyResultArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      LTVVerifierModulePINVOKE.delete_SignatureVerifyResultArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public SignatureVerifyResultArray() : this(LTVVerifierModulePINVOKE.new_SignatureVerifyResultArray__SWIG_0(), true) {
   }
 

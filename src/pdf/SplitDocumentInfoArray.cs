@@ -30,6 +30,15 @@ public partial class SplitDocumentInfoArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SplitPDFDocModulePINVOKE.delete_SplitDocumentInfoArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public SplitDocumentInfoArray() : this(SplitPDFDocModulePINVOKE.new_SplitDocumentInfoArray__SWIG_0(), true) {
   }
 

@@ -20,6 +20,15 @@ public partial class SplitFileResult : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SplitPDFDocModulePINVOKE.delete_SplitFileResult(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Not [Flags], so a result holds exactly one state. 0 is success and every other value is an
   /// error.

@@ -30,6 +30,15 @@ public partial class SplitFileResultArray : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SplitPDFDocModulePINVOKE.delete_SplitFileResultArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public SplitFileResultArray() : this(SplitPDFDocModulePINVOKE.new_SplitFileResultArray__SWIG_0(), true) {
   }
 

@@ -34,6 +34,15 @@ namespace evviria.pdf {
             Dispose();
         }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SplitPDFDocModulePINVOKE.delete_SplitOutputSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
         /// <summary>
         /// Passing true means this wrapper owns the new native object.
         /// </summary>

@@ -19,6 +19,15 @@ namespace evviria.pdf {
             Dispose();
         }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SplitPDFDocModulePINVOKE.delete_SplitPDFDocCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
         /// <summary>
         /// Override to ask for a pause; without an override, the native implementation answers.
         /// </summary>

@@ -32,6 +32,15 @@ public partial class TextFillSignObjectDataArray : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      FillSignModulePINVOKE.delete_TextFillSignObjectDataArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /**
    * <summary>Constructor.</summary>
    */

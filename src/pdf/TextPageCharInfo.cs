@@ -26,6 +26,15 @@ public partial class TextPageCharInfo : IDisposable {
 		Dispose();
 	}
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDFModulePINVOKE.delete_TextPageCharInfo(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Although marked Flags, these values are sequential (3 equals 1|2), so compare them for
   /// equality rather than testing bits.

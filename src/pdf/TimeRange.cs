@@ -24,6 +24,15 @@ public partial class TimeRange : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      LTVVerifierModulePINVOKE.delete_TimeRange(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// A null time becomes a zero handle, and a recorded native error is rethrown here.
   /// </summary>

@@ -24,6 +24,15 @@ public partial class TimeStampServerMgr : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      SignatureModulePINVOKE.delete_TimeStampServerMgr(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Failure is reported only through the returned code, never by an exception, so the caller must
   /// check it.

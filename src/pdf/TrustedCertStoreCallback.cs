@@ -30,6 +30,15 @@ public partial class TrustedCertStoreCallback : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      LTVVerifierModulePINVOKE.delete_TrustedCertStoreCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public delegate bool SwigDelegateTrustedCertStoreCallback_0(global::System.IntPtr cert);
   public delegate bool SwigDelegateTrustedCertStoreCallback_1(global::System.IntPtr cert);
 

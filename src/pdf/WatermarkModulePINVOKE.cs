@@ -208,6 +208,99 @@ class WatermarkModulePINVOKE {
     swigUniStringHelper = new SWIGUniStringHelper();
   }
 
+  [DllImport("fsdk", EntryPoint="CSharp_Watermark_SWIGUpcast")]
+  public static extern IntPtr Watermark_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Watermark__SWIG_0")]
+  public static extern IntPtr new_Watermark__SWIG_0(HandleRef jarg1, string jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Watermark__SWIG_1")]
+  public static extern IntPtr new_Watermark__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Watermark__SWIG_2")]
+  public static extern IntPtr new_Watermark__SWIG_2(HandleRef jarg1, HandleRef jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Watermark__SWIG_3")]
+  public static extern IntPtr new_Watermark__SWIG_3(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Watermark__SWIG_4")]
+  public static extern IntPtr new_Watermark__SWIG_4(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Watermark_IsEmpty")]
+  public static extern bool Watermark_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Watermark_GetWidth")]
+  public static extern float Watermark_GetWidth(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Watermark_GetHeight")]
+  public static extern float Watermark_GetHeight(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Watermark_InsertToPage")]
+  public static extern bool Watermark_InsertToPage(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_WatermarkSettings")]
+  public static extern void delete_WatermarkSettings(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_WatermarkSettings__SWIG_0")]
+  public static extern IntPtr new_WatermarkSettings__SWIG_0(int jarg1, float jarg2, float jarg3, int jarg4, float jarg5, float jarg6, float jarg7, int jarg8);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_WatermarkSettings__SWIG_1")]
+  public static extern IntPtr new_WatermarkSettings__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_WatermarkSettings__SWIG_2")]
+  public static extern IntPtr new_WatermarkSettings__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_Set")]
+  public static extern void WatermarkSettings_Set(HandleRef jarg1, int jarg2, float jarg3, float jarg4, int jarg5, float jarg6, float jarg7, float jarg8, int jarg9);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_position_set")]
+  public static extern void WatermarkSettings_position_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_position_get")]
+  public static extern int WatermarkSettings_position_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_offset_x_set")]
+  public static extern void WatermarkSettings_offset_x_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_offset_x_get")]
+  public static extern float WatermarkSettings_offset_x_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_offset_y_set")]
+  public static extern void WatermarkSettings_offset_y_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_offset_y_get")]
+  public static extern float WatermarkSettings_offset_y_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_flags_set")]
+  public static extern void WatermarkSettings_flags_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_flags_get")]
+  public static extern int WatermarkSettings_flags_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_scale_x_set")]
+  public static extern void WatermarkSettings_scale_x_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_scale_x_get")]
+  public static extern float WatermarkSettings_scale_x_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_scale_y_set")]
+  public static extern void WatermarkSettings_scale_y_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_scale_y_get")]
+  public static extern float WatermarkSettings_scale_y_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_rotation_set")]
+  public static extern void WatermarkSettings_rotation_set(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_rotation_get")]
+  public static extern float WatermarkSettings_rotation_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_opacity_set")]
+  public static extern void WatermarkSettings_opacity_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_WatermarkSettings_opacity_get")]
+  public static extern int WatermarkSettings_opacity_get(HandleRef jarg1);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_WatermarkTextProperties")]
   public static extern void delete_WatermarkTextProperties(HandleRef jarg1);
 

@@ -31,6 +31,15 @@ public partial class WatermarkSettings : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      WatermarkModulePINVOKE.delete_WatermarkSettings(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Values combine bitwise and are passed as the int flags, for example (int)(e_FlagOnTop |
   /// e_FlagNoPrint) gives 0x06.

@@ -30,6 +30,15 @@ public partial class CompareResultInfo : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      CompareModulePINVOKE.delete_CompareResultInfo(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   [global::System.Flags]
   public enum CompareResultType {
     e_CompareResultTypeNone = -1,

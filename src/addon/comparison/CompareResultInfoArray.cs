@@ -22,6 +22,15 @@ public partial class CompareResultInfoArray : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      CompareModulePINVOKE.delete_CompareResultInfoArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public CompareResultInfoArray() : this(CompareModulePINVOKE.new_CompareResultInfoArray__SWIG_0(), true) {
   }
 

@@ -18,6 +18,15 @@ public partial class CompareResults : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      CompareModulePINVOKE.delete_CompareResults(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Differences found in the base document and in the compared document are kept in two separate
   /// arrays.

@@ -35,6 +35,15 @@ public partial class FixupData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ComplianceModulePINVOKE.delete_FixupData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public FixupData() : this(ComplianceModulePINVOKE.new_FixupData__SWIG_0(), true) {
   }
 

@@ -30,6 +30,15 @@ public partial class HitData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ComplianceModulePINVOKE.delete_HitData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public HitData() : this(ComplianceModulePINVOKE.new_HitData__SWIG_0(), true) {
   }
 

@@ -30,6 +30,15 @@ public partial class PreflightReportSettingData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ComplianceModulePINVOKE.delete_PreflightReportSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Unlike the five-argument constructor, this one has no pending-exception check.
   /// </summary>

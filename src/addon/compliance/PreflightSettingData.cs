@@ -29,6 +29,15 @@ public partial class PreflightSettingData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ComplianceModulePINVOKE.delete_PreflightSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PreflightSettingData() : this(ComplianceModulePINVOKE.new_PreflightSettingData__SWIG_0(), true) {
   }
 

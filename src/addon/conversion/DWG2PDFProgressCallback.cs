@@ -23,6 +23,15 @@ public partial class DWG2PDFProgressCallback : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ConversionModulePINVOKE.delete_DWG2PDFProgressCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public virtual void Release() {
     ConversionModulePINVOKE.DWG2PDFProgressCallback_Release(swigCPtr);
   }

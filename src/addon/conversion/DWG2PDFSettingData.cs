@@ -25,6 +25,15 @@ public partial class DWG2PDFSettingData : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ConversionModulePINVOKE.delete_DWG2PDFSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// The new native settings object is owned by this wrapper.
   /// </summary>

@@ -24,6 +24,15 @@ public partial class Excel2PDFSettingData : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ConversionModulePINVOKE.delete_Excel2PDFSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public Excel2PDFSettingData() : this(ConversionModulePINVOKE.new_Excel2PDFSettingData__SWIG_0(), true) {
   }
 

@@ -23,6 +23,15 @@ public partial class HTML2PDFRelatedResource : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ConversionModulePINVOKE.delete_HTML2PDFRelatedResource(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public HTML2PDFRelatedResource() : this(ConversionModulePINVOKE.new_HTML2PDFRelatedResource__SWIG_0(), true) {
   }
 

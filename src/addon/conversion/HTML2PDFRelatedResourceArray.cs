@@ -20,6 +20,15 @@ public partial class HTML2PDFRelatedResourceArray : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ConversionModulePINVOKE.delete_HTML2PDFRelatedResourceArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public HTML2PDFRelatedResourceArray() : this(ConversionModulePINVOKE.new_HTML2PDFRelatedResourceArray__SWIG_0(), true) {
   }
 

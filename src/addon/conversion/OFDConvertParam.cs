@@ -23,6 +23,15 @@ public partial class OFDConvertParam : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ConversionModulePINVOKE.delete_OFDConvertParam(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public OFDConvertParam() : this(ConversionModulePINVOKE.new_OFDConvertParam__SWIG_0(), true) {
   }
 

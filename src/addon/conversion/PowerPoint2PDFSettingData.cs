@@ -62,6 +62,15 @@ public partial class PowerPoint2PDFSettingData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ConversionModulePINVOKE.delete_PowerPoint2PDFSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PowerPoint2PDFSettingData() : this(ConversionModulePINVOKE.new_PowerPoint2PDFSettingData__SWIG_0(), true) {
   }
 

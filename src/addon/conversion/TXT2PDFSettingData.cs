@@ -23,6 +23,15 @@ public partial class TXT2PDFSettingData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ConversionModulePINVOKE.delete_TXT2PDFSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public TXT2PDFSettingData() : this(ConversionModulePINVOKE.new_TXT2PDFSettingData__SWIG_0(), true) {
   }
 

@@ -30,6 +30,15 @@ public partial class Word2PDFSettingData : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      ConversionModulePINVOKE.delete_Word2PDFSettingData(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Because ForPrint is 0, HasFlag(e_ConvertOptimizeOptionForPrint) is true for every value.
   /// Compare with == instead.

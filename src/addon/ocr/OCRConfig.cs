@@ -42,6 +42,15 @@ public partial class OCRConfig : IDisposable {
   ~OCRConfig() {
     Dispose();
   }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      OCRPDFModulePINVOKE.delete_OCRConfig(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
   
   /** 
   * Constructor.

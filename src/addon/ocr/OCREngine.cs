@@ -28,6 +28,15 @@ public partial class OCREngine : IDisposable {
   ~OCREngine() {
     Dispose();
   }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      OCRPDFModulePINVOKE.delete_OCREngine(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
   
   /** 
   * Initialize library for OCR function.

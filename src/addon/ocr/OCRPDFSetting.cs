@@ -32,6 +32,15 @@ public partial class OCRSettingData : IDisposable {
   ~OCRSettingData() {
     Dispose();
   }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      OCRPDFModulePINVOKE.delete_OCRSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
   
   /** 
   * Constructor.
@@ -163,6 +172,15 @@ public partial class OCRSettingDataArray : IDisposable {
 
   ~OCRSettingDataArray() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      OCRPDFModulePINVOKE.delete_OCRSettingDataArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
   }
   
   /** 

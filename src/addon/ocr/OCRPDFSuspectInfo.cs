@@ -26,6 +26,15 @@ public partial class OCRSuspectInfo : IDisposable {
   ~OCRSuspectInfo() {
     Dispose();
   }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      OCRPDFModulePINVOKE.delete_OCRSuspectInfo(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
   
   /** 
   * The zero-based index for the PDF page to which this suspect word block belongs.
@@ -101,6 +110,15 @@ public partial class OCRSuspectInfoArray : IDisposable {
 
   ~OCRSuspectInfoArray() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      OCRPDFModulePINVOKE.delete_OCRSuspectInfoArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
   }
   
   /** 

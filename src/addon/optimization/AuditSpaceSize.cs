@@ -44,6 +44,15 @@ public class AuditSpaceSize : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      OptimizationModulePINVOKE.delete_AuditSpaceSize(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
 
   /**
    * <summary>Constructor of this class</summary>

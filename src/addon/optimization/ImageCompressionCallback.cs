@@ -28,6 +28,15 @@ public class ImageCompressionCallback : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      OptimizationModulePINVOKE.delete_ImageCompressionCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /**
    * <summary>This method will be called when the Image compression has been completed.
    * The callback object itself can be destroyed then (e.g. using "delete this")</summary>

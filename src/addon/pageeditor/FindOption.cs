@@ -30,6 +30,15 @@ public partial class FindOption : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PageEditorModulePINVOKE.delete_FindOption(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public FindOption(bool is_whole_word, bool is_case_sensitive) : this(PageEditorModulePINVOKE.new_FindOption__SWIG_0(is_whole_word, is_case_sensitive), true) {
   }
 

@@ -28,6 +28,15 @@ public partial class ParagraphEditingProviderCallback : global::System.IDisposab
     return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PageEditorModulePINVOKE.delete_ParagraphEditingProviderCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public virtual void Release() {
     PageEditorModulePINVOKE.ParagraphEditingProviderCallback_Release(swigCPtr);
   }

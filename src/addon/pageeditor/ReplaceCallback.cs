@@ -19,6 +19,15 @@ public partial class ReplaceCallback : global::System.IDisposable {
     return (obj == null) ? new HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PageEditorModulePINVOKE.delete_ReplaceCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// The return value is the answer for a single match. When the call arrives from native code,
   /// text_rect_array stays owned by the native side.

@@ -38,6 +38,15 @@ public partial class TableCellData : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      TableGeneratorModulePINVOKE.delete_TableCellData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// A constructor, initialize an empty table cell data. 
   /// </summary>

@@ -32,6 +32,15 @@ public partial class TableCellDataArray : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      TableGeneratorModulePINVOKE.delete_TableCellDataArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// The default constructor.
   /// </summary>

@@ -35,6 +35,15 @@ public partial class TableData : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      TableGeneratorModulePINVOKE.delete_TableData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public TableData() : this(TableGeneratorModulePINVOKE.new_TableData__SWIG_0(), true) {
   }
 

@@ -33,6 +33,15 @@ public partial class TableGeneratorCallback : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      TableGeneratorModulePINVOKE.delete_TableGeneratorCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   /** 
     * Release Customised TableGeneratorCallback object
     * 

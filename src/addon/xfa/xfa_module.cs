@@ -92,6 +92,15 @@ public partial class DocProviderCallback : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      XFAModulePINVOKE.delete_DocProviderCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public virtual void Release() {
     XFAModulePINVOKE.DocProviderCallback_Release(swigCPtr);
   }
@@ -433,6 +442,15 @@ public partial class WidgetChoiceOption : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      XFAModulePINVOKE.delete_WidgetChoiceOption(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public WidgetChoiceOption() : this(XFAModulePINVOKE.new_WidgetChoiceOption__SWIG_0(), true) {
   }
 
@@ -493,6 +511,15 @@ public partial class WidgetChoiceOptionArray : IDisposable {
 
   ~WidgetChoiceOptionArray() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      XFAModulePINVOKE.delete_WidgetChoiceOptionArray(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
   }
 
   public WidgetChoiceOptionArray() : this(XFAModulePINVOKE.new_WidgetChoiceOptionArray__SWIG_0(), true) {

@@ -475,6 +475,18 @@ class ActionsModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_ActionCallback_director_connect")]
   public static extern void ActionCallback_director_connect(HandleRef jarg1, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_0 jarg2, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_1 jarg3, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_2 jarg4, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_3 jarg5, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_4 jarg6, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_5 jarg7, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_6 jarg8, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_7 jarg9, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_8 jarg10, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_9 jarg11, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_10 jarg12, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_11 jarg13, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_12 jarg14, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_13 jarg15, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_14 jarg16, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_15 jarg17, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_16 jarg18, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_17 jarg19, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_18 jarg20, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_19 jarg21, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_20 jarg22, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_21 jarg23, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_22 jarg24, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_23 jarg25, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_24 jarg26, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_25 jarg27, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_26 jarg28, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_27 jarg29, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_28 jarg30, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_29 jarg31, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_30 jarg32, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_31 jarg33, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_32 jarg34, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_33 jarg35, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_34 jarg36, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_35 jarg37, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_36 jarg38, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_37 jarg39, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_38 jarg40, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_39 jarg41, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_40 jarg42, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_41 jarg43, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_42 jarg44, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_43 jarg45, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_44 jarg46, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_45 jarg47, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_46 jarg48, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_47 jarg49, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_48 jarg50, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_49 jarg51, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_50 jarg52, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_51 jarg53, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_52 jarg54, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_53 jarg55, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_54 jarg56, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_55 jarg57, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_56 jarg58, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_57 jarg59, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_58 jarg60, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_59 jarg61, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_60 jarg62, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_61 jarg63, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_62 jarg64, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_63 jarg65, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_64 jarg66, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_65 jarg67, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_66 jarg68, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_67 jarg69, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_68 jarg70, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_69 jarg71, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_70 jarg72, evviria.pdf.actions.ActionCallback.SwigDelegateActionCallback_71 jarg73);
 
+  [DllImport("fsdk", EntryPoint="CSharp_delete_ButtonItem")]
+  public static extern void delete_ButtonItem(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_ButtonItem")]
+  public static extern IntPtr new_ButtonItem();
+
+  [DllImport("fsdk", EntryPoint="CSharp_ButtonItem_name_set")]
+  public static extern void ButtonItem_name_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ButtonItem_name_get")]
+  public static extern string ButtonItem_name_get(HandleRef jarg1);
+
   [DllImport("fsdk", EntryPoint="CSharp_Destination_SWIGUpcast")]
   public static extern IntPtr Destination_SWIGUpcast(IntPtr jarg1);
 
@@ -733,6 +745,90 @@ class ActionsModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_DialogDescriptionElementArray_RemoveAll")]
   public static extern void DialogDescriptionElementArray_RemoveAll(HandleRef jarg1);
 
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_SWIGUpcast")]
+  public static extern IntPtr EmbeddedGotoAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_EmbeddedGotoAction")]
+  public static extern IntPtr new_EmbeddedGotoAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_GetDestination")]
+  public static extern IntPtr EmbeddedGotoAction_GetDestination(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_SetDestination")]
+  public static extern void EmbeddedGotoAction_SetDestination(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_GetDestinationName")]
+  public static extern string EmbeddedGotoAction_GetDestinationName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_SetDestinationName")]
+  public static extern void EmbeddedGotoAction_SetDestinationName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_GetRootFile")]
+  public static extern IntPtr EmbeddedGotoAction_GetRootFile(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_SetRootFile")]
+  public static extern void EmbeddedGotoAction_SetRootFile(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_GetNewWindowFlag")]
+  public static extern int EmbeddedGotoAction_GetNewWindowFlag(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_SetNewWindowFlag")]
+  public static extern void EmbeddedGotoAction_SetNewWindowFlag(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_GetTarget")]
+  public static extern IntPtr EmbeddedGotoAction_GetTarget(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoAction_SetTarget")]
+  public static extern void EmbeddedGotoAction_SetTarget(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_SWIGUpcast")]
+  public static extern IntPtr EmbeddedGotoTarget_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_EmbeddedGotoTarget__SWIG_0")]
+  public static extern IntPtr new_EmbeddedGotoTarget__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_EmbeddedGotoTarget__SWIG_1")]
+  public static extern IntPtr new_EmbeddedGotoTarget__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_EmbeddedGotoTarget__SWIG_2")]
+  public static extern IntPtr new_EmbeddedGotoTarget__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_GetDict")]
+  public static extern IntPtr EmbeddedGotoTarget_GetDict(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_IsEmpty")]
+  public static extern bool EmbeddedGotoTarget_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_GetRelationship")]
+  public static extern string EmbeddedGotoTarget_GetRelationship(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_SetRelationship")]
+  public static extern void EmbeddedGotoTarget_SetRelationship(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_GetAttachedFileName")]
+  public static extern string EmbeddedGotoTarget_GetAttachedFileName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_SetAttachedFileName")]
+  public static extern void EmbeddedGotoTarget_SetAttachedFileName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_GetPageIndex")]
+  public static extern int EmbeddedGotoTarget_GetPageIndex(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_SetPageIndex")]
+  public static extern void EmbeddedGotoTarget_SetPageIndex(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_GetFileAttachmentAnnotIndex")]
+  public static extern int EmbeddedGotoTarget_GetFileAttachmentAnnotIndex(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_SetFileAttachmentAnnotIndex")]
+  public static extern void EmbeddedGotoTarget_SetFileAttachmentAnnotIndex(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_GetTarget")]
+  public static extern IntPtr EmbeddedGotoTarget_GetTarget(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_EmbeddedGotoTarget_SetTarget")]
+  public static extern void EmbeddedGotoTarget_SetTarget(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_FloatingInfo")]
   public static extern void delete_FloatingInfo(HandleRef jarg1);
 
@@ -796,6 +892,36 @@ class ActionsModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_FloatingInfo_rect_get")]
   public static extern IntPtr FloatingInfo_rect_get(HandleRef jarg1);
 
+  [DllImport("fsdk", EntryPoint="CSharp_GotoAction_SWIGUpcast")]
+  public static extern IntPtr GotoAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_GotoAction")]
+  public static extern IntPtr new_GotoAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GotoAction_GetDestination")]
+  public static extern IntPtr GotoAction_GetDestination(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GotoAction_SetDestination")]
+  public static extern void GotoAction_SetDestination(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HideAction_SWIGUpcast")]
+  public static extern IntPtr HideAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_HideAction")]
+  public static extern IntPtr new_HideAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HideAction_GetFieldNames")]
+  public static extern IntPtr HideAction_GetFieldNames(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HideAction_SetFieldNames")]
+  public static extern void HideAction_SetFieldNames(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HideAction_GetHideState")]
+  public static extern bool HideAction_GetHideState(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_HideAction_SetHideState")]
+  public static extern void HideAction_SetHideState(HandleRef jarg1, bool jarg2);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_IdentityProperties")]
   public static extern void delete_IdentityProperties(HandleRef jarg1);
 
@@ -858,6 +984,63 @@ class ActionsModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_IdentityProperties_department_get")]
   public static extern string IdentityProperties_department_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ImportDataAction_SWIGUpcast")]
+  public static extern IntPtr ImportDataAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_ImportDataAction")]
+  public static extern IntPtr new_ImportDataAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ImportDataAction_GetFDFFileSpec")]
+  public static extern IntPtr ImportDataAction_GetFDFFileSpec(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ImportDataAction_SetFDFFileSpec")]
+  public static extern void ImportDataAction_SetFDFFileSpec(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_JavaScriptAction_SWIGUpcast")]
+  public static extern IntPtr JavaScriptAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_JavaScriptAction")]
+  public static extern IntPtr new_JavaScriptAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_JavaScriptAction_GetScript")]
+  public static extern string JavaScriptAction_GetScript(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_JavaScriptAction_SetScript")]
+  public static extern void JavaScriptAction_SetScript(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_LaunchAction_SWIGUpcast")]
+  public static extern IntPtr LaunchAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_LaunchAction")]
+  public static extern IntPtr new_LaunchAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_LaunchAction_GetFileSpec")]
+  public static extern IntPtr LaunchAction_GetFileSpec(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_LaunchAction_SetFileSpec")]
+  public static extern void LaunchAction_SetFileSpec(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_LaunchAction_GetNewWindowFlag")]
+  public static extern int LaunchAction_GetNewWindowFlag(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_LaunchAction_SetNewWindowFlag")]
+  public static extern void LaunchAction_SetNewWindowFlag(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_LaunchAction_GetWinFileName")]
+  public static extern string LaunchAction_GetWinFileName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_LaunchAction_GetWinDefaultDirectory")]
+  public static extern string LaunchAction_GetWinDefaultDirectory(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_LaunchAction_GetWinAppOperation")]
+  public static extern string LaunchAction_GetWinAppOperation(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_LaunchAction_GetWinAppParameter")]
+  public static extern string LaunchAction_GetWinAppParameter(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_LaunchAction_SetWinLaunchParameter")]
+  public static extern void LaunchAction_SetWinLaunchParameter(HandleRef jarg1, string jarg2, string jarg3, string jarg4, string jarg5);
 
   [DllImport("fsdk", EntryPoint="CSharp_delete_MediaPlayerCallback")]
   public static extern void delete_MediaPlayerCallback(HandleRef jarg1);
@@ -1171,6 +1354,18 @@ class ActionsModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_MenuListArray_RemoveAll")]
   public static extern void MenuListArray_RemoveAll(HandleRef jarg1);
 
+  [DllImport("fsdk", EntryPoint="CSharp_NamedAction_SWIGUpcast")]
+  public static extern IntPtr NamedAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_NamedAction")]
+  public static extern IntPtr new_NamedAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_NamedAction_GetName")]
+  public static extern string NamedAction_GetName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_NamedAction_SetName")]
+  public static extern void NamedAction_SetName(HandleRef jarg1, string jarg2);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_PlayerArgs")]
   public static extern void delete_PlayerArgs(HandleRef jarg1);
 
@@ -1369,6 +1564,246 @@ class ActionsModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_PrintParams_page_order_get")]
   public static extern int PrintParams_page_order_get(HandleRef jarg1);
 
+  [DllImport("fsdk", EntryPoint="CSharp_RemoteGotoAction_SWIGUpcast")]
+  public static extern IntPtr RemoteGotoAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_RemoteGotoAction")]
+  public static extern IntPtr new_RemoteGotoAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RemoteGotoAction_GetDestination")]
+  public static extern IntPtr RemoteGotoAction_GetDestination(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RemoteGotoAction_SetDestination")]
+  public static extern void RemoteGotoAction_SetDestination(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RemoteGotoAction_GetDestinationName")]
+  public static extern string RemoteGotoAction_GetDestinationName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RemoteGotoAction_SetDestinationName")]
+  public static extern void RemoteGotoAction_SetDestinationName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RemoteGotoAction_GetFileSpec")]
+  public static extern IntPtr RemoteGotoAction_GetFileSpec(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RemoteGotoAction_SetFileSpec")]
+  public static extern void RemoteGotoAction_SetFileSpec(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RemoteGotoAction_GetNewWindowFlag")]
+  public static extern int RemoteGotoAction_GetNewWindowFlag(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RemoteGotoAction_SetNewWindowFlag")]
+  public static extern void RemoteGotoAction_SetNewWindowFlag(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_SWIGUpcast")]
+  public static extern IntPtr RenditionAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_RenditionAction")]
+  public static extern IntPtr new_RenditionAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_GetOperationType")]
+  public static extern int RenditionAction_GetOperationType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_SetOperationType")]
+  public static extern void RenditionAction_SetOperationType(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_GetRenditionCount")]
+  public static extern int RenditionAction_GetRenditionCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_GetRendition")]
+  public static extern IntPtr RenditionAction_GetRendition(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_InsertRendition")]
+  public static extern void RenditionAction_InsertRendition(HandleRef jarg1, HandleRef jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_RemoveRendition")]
+  public static extern void RenditionAction_RemoveRendition(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_GetScreenAnnot")]
+  public static extern IntPtr RenditionAction_GetScreenAnnot(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_SetScreenAnnot")]
+  public static extern void RenditionAction_SetScreenAnnot(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_GetJavaScript")]
+  public static extern string RenditionAction_GetJavaScript(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_RenditionAction_SetJavaScript")]
+  public static extern void RenditionAction_SetJavaScript(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ResetFormAction_SWIGUpcast")]
+  public static extern IntPtr ResetFormAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_ResetFormAction")]
+  public static extern IntPtr new_ResetFormAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ResetFormAction_GetFieldNames")]
+  public static extern IntPtr ResetFormAction_GetFieldNames(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ResetFormAction_SetFieldNames")]
+  public static extern void ResetFormAction_SetFieldNames(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ResetFormAction_GetFlags")]
+  public static extern int ResetFormAction_GetFlags(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ResetFormAction_SetFlags")]
+  public static extern void ResetFormAction_SetFlags(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_SearchIndexConfig")]
+  public static extern void delete_SearchIndexConfig(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SearchIndexConfig__SWIG_0")]
+  public static extern IntPtr new_SearchIndexConfig__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SearchIndexConfig__SWIG_1")]
+  public static extern IntPtr new_SearchIndexConfig__SWIG_1(string jarg1, bool jarg2, string jarg3, bool jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SearchIndexConfig__SWIG_2")]
+  public static extern IntPtr new_SearchIndexConfig__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_Set")]
+  public static extern void SearchIndexConfig_Set(HandleRef jarg1, string jarg2, bool jarg3, string jarg4, bool jarg5);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_name_set")]
+  public static extern void SearchIndexConfig_name_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_name_get")]
+  public static extern string SearchIndexConfig_name_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_is_available_set")]
+  public static extern void SearchIndexConfig_is_available_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_is_available_get")]
+  public static extern bool SearchIndexConfig_is_available_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_path_set")]
+  public static extern void SearchIndexConfig_path_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_path_get")]
+  public static extern string SearchIndexConfig_path_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_is_selected_set")]
+  public static extern void SearchIndexConfig_is_selected_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_is_selected_get")]
+  public static extern bool SearchIndexConfig_is_selected_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_SearchOption")]
+  public static extern void delete_SearchOption(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SearchOption__SWIG_0")]
+  public static extern IntPtr new_SearchOption__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SearchOption__SWIG_1")]
+  public static extern IntPtr new_SearchOption__SWIG_1(bool jarg1, bool jarg2, bool jarg3, bool jarg4, bool jarg5, bool jarg6, bool jarg7, bool jarg8, bool jarg9, int jarg10, int jarg11, bool jarg12);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SearchOption__SWIG_2")]
+  public static extern IntPtr new_SearchOption__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_Set")]
+  public static extern void SearchOption_Set(HandleRef jarg1, bool jarg2, bool jarg3, bool jarg4, bool jarg5, bool jarg6, bool jarg7, bool jarg8, bool jarg9, bool jarg10, int jarg11, int jarg12, bool jarg13);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_whole_word_set")]
+  public static extern void SearchOption_is_whole_word_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_whole_word_get")]
+  public static extern bool SearchOption_is_whole_word_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_case_sensitive_set")]
+  public static extern void SearchOption_is_case_sensitive_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_case_sensitive_get")]
+  public static extern bool SearchOption_is_case_sensitive_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_bookmarks_set")]
+  public static extern void SearchOption_is_search_bookmarks_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_bookmarks_get")]
+  public static extern bool SearchOption_is_search_bookmarks_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_in_markup_set")]
+  public static extern void SearchOption_is_search_in_markup_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_in_markup_get")]
+  public static extern bool SearchOption_is_search_in_markup_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_in_attachments_set")]
+  public static extern void SearchOption_is_search_in_attachments_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_in_attachments_get")]
+  public static extern bool SearchOption_is_search_in_attachments_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_ignore_accents_set")]
+  public static extern void SearchOption_is_ignore_accents_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_ignore_accents_get")]
+  public static extern bool SearchOption_is_ignore_accents_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_proximity_set")]
+  public static extern void SearchOption_is_proximity_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_proximity_get")]
+  public static extern bool SearchOption_is_proximity_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_stemming_set")]
+  public static extern void SearchOption_is_stemming_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_stemming_get")]
+  public static extern bool SearchOption_is_stemming_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_ignore_full_width_set")]
+  public static extern void SearchOption_is_ignore_full_width_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_ignore_full_width_get")]
+  public static extern bool SearchOption_is_ignore_full_width_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_max_docs_set")]
+  public static extern void SearchOption_max_docs_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_max_docs_get")]
+  public static extern int SearchOption_max_docs_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_word_matching_set")]
+  public static extern void SearchOption_word_matching_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_word_matching_get")]
+  public static extern int SearchOption_word_matching_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_doc_text_set")]
+  public static extern void SearchOption_is_search_doc_text_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_doc_text_get")]
+  public static extern bool SearchOption_is_search_doc_text_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SetOCGStateAction_SWIGUpcast")]
+  public static extern IntPtr SetOCGStateAction_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SetOCGStateAction")]
+  public static extern IntPtr new_SetOCGStateAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SetOCGStateAction_GetOCGStateCount")]
+  public static extern int SetOCGStateAction_GetOCGStateCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SetOCGStateAction_GetOCGState")]
+  public static extern int SetOCGStateAction_GetOCGState(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SetOCGStateAction_GetOCGStateArray")]
+  public static extern IntPtr SetOCGStateAction_GetOCGStateArray(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SetOCGStateAction_InsertOCGStates")]
+  public static extern int SetOCGStateAction_InsertOCGStates(HandleRef jarg1, HandleRef jarg2, int jarg3, int jarg4, HandleRef jarg5);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SetOCGStateAction_ReplaceOCGStates")]
+  public static extern bool SetOCGStateAction_ReplaceOCGStates(HandleRef jarg1, HandleRef jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SetOCGStateAction_RemoveOCGStates")]
+  public static extern void SetOCGStateAction_RemoveOCGStates(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SetOCGStateAction_IsRadioButtonStatePreserved")]
+  public static extern bool SetOCGStateAction_IsRadioButtonStatePreserved(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_SetOCGStateAction_SetRadioButtonStatePreserved")]
+  public static extern void SetOCGStateAction_SetRadioButtonStatePreserved(HandleRef jarg1, bool jarg2);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_SOAPAuthenticateInfo")]
   public static extern void delete_SOAPAuthenticateInfo(HandleRef jarg1);
 
@@ -1516,143 +1951,47 @@ class ActionsModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_SOAPResponseInfo_status_code_get")]
   public static extern int SOAPResponseInfo_status_code_get(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_delete_SearchIndexConfig")]
-  public static extern void delete_SearchIndexConfig(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_SubmitFormAction_SWIGUpcast")]
+  public static extern IntPtr SubmitFormAction_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_new_SearchIndexConfig__SWIG_0")]
-  public static extern IntPtr new_SearchIndexConfig__SWIG_0();
+  [DllImport("fsdk", EntryPoint="CSharp_new_SubmitFormAction")]
+  public static extern IntPtr new_SubmitFormAction(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_new_SearchIndexConfig__SWIG_1")]
-  public static extern IntPtr new_SearchIndexConfig__SWIG_1(string jarg1, bool jarg2, string jarg3, bool jarg4);
+  [DllImport("fsdk", EntryPoint="CSharp_SubmitFormAction_GetURL")]
+  public static extern string SubmitFormAction_GetURL(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_new_SearchIndexConfig__SWIG_2")]
-  public static extern IntPtr new_SearchIndexConfig__SWIG_2(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_SubmitFormAction_SetURL")]
+  public static extern void SubmitFormAction_SetURL(HandleRef jarg1, string jarg2);
 
-  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_Set")]
-  public static extern void SearchIndexConfig_Set(HandleRef jarg1, string jarg2, bool jarg3, string jarg4, bool jarg5);
+  [DllImport("fsdk", EntryPoint="CSharp_SubmitFormAction_GetFieldNames")]
+  public static extern IntPtr SubmitFormAction_GetFieldNames(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_name_set")]
-  public static extern void SearchIndexConfig_name_set(HandleRef jarg1, string jarg2);
+  [DllImport("fsdk", EntryPoint="CSharp_SubmitFormAction_SetFieldNames")]
+  public static extern void SubmitFormAction_SetFieldNames(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_name_get")]
-  public static extern string SearchIndexConfig_name_get(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_SubmitFormAction_GetFlags")]
+  public static extern int SubmitFormAction_GetFlags(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_is_available_set")]
-  public static extern void SearchIndexConfig_is_available_set(HandleRef jarg1, bool jarg2);
+  [DllImport("fsdk", EntryPoint="CSharp_SubmitFormAction_SetFlags")]
+  public static extern void SubmitFormAction_SetFlags(HandleRef jarg1, int jarg2);
 
-  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_is_available_get")]
-  public static extern bool SearchIndexConfig_is_available_get(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_URIAction_SWIGUpcast")]
+  public static extern IntPtr URIAction_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_path_set")]
-  public static extern void SearchIndexConfig_path_set(HandleRef jarg1, string jarg2);
+  [DllImport("fsdk", EntryPoint="CSharp_new_URIAction")]
+  public static extern IntPtr new_URIAction(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_path_get")]
-  public static extern string SearchIndexConfig_path_get(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_URIAction_GetURI")]
+  public static extern string URIAction_GetURI(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_is_selected_set")]
-  public static extern void SearchIndexConfig_is_selected_set(HandleRef jarg1, bool jarg2);
+  [DllImport("fsdk", EntryPoint="CSharp_URIAction_SetURI")]
+  public static extern void URIAction_SetURI(HandleRef jarg1, string jarg2);
 
-  [DllImport("fsdk", EntryPoint="CSharp_SearchIndexConfig_is_selected_get")]
-  public static extern bool SearchIndexConfig_is_selected_get(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_URIAction_IsTrackPosition")]
+  public static extern bool URIAction_IsTrackPosition(HandleRef jarg1);
 
-  [DllImport("fsdk", EntryPoint="CSharp_delete_SearchOption")]
-  public static extern void delete_SearchOption(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_SearchOption__SWIG_0")]
-  public static extern IntPtr new_SearchOption__SWIG_0();
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_SearchOption__SWIG_1")]
-  public static extern IntPtr new_SearchOption__SWIG_1(bool jarg1, bool jarg2, bool jarg3, bool jarg4, bool jarg5, bool jarg6, bool jarg7, bool jarg8, bool jarg9, int jarg10, int jarg11, bool jarg12);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_SearchOption__SWIG_2")]
-  public static extern IntPtr new_SearchOption__SWIG_2(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_Set")]
-  public static extern void SearchOption_Set(HandleRef jarg1, bool jarg2, bool jarg3, bool jarg4, bool jarg5, bool jarg6, bool jarg7, bool jarg8, bool jarg9, bool jarg10, int jarg11, int jarg12, bool jarg13);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_whole_word_set")]
-  public static extern void SearchOption_is_whole_word_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_whole_word_get")]
-  public static extern bool SearchOption_is_whole_word_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_case_sensitive_set")]
-  public static extern void SearchOption_is_case_sensitive_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_case_sensitive_get")]
-  public static extern bool SearchOption_is_case_sensitive_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_bookmarks_set")]
-  public static extern void SearchOption_is_search_bookmarks_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_bookmarks_get")]
-  public static extern bool SearchOption_is_search_bookmarks_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_in_markup_set")]
-  public static extern void SearchOption_is_search_in_markup_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_in_markup_get")]
-  public static extern bool SearchOption_is_search_in_markup_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_in_attachments_set")]
-  public static extern void SearchOption_is_search_in_attachments_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_in_attachments_get")]
-  public static extern bool SearchOption_is_search_in_attachments_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_ignore_accents_set")]
-  public static extern void SearchOption_is_ignore_accents_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_ignore_accents_get")]
-  public static extern bool SearchOption_is_ignore_accents_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_proximity_set")]
-  public static extern void SearchOption_is_proximity_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_proximity_get")]
-  public static extern bool SearchOption_is_proximity_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_stemming_set")]
-  public static extern void SearchOption_is_stemming_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_stemming_get")]
-  public static extern bool SearchOption_is_stemming_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_ignore_full_width_set")]
-  public static extern void SearchOption_is_ignore_full_width_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_ignore_full_width_get")]
-  public static extern bool SearchOption_is_ignore_full_width_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_max_docs_set")]
-  public static extern void SearchOption_max_docs_set(HandleRef jarg1, int jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_max_docs_get")]
-  public static extern int SearchOption_max_docs_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_word_matching_set")]
-  public static extern void SearchOption_word_matching_set(HandleRef jarg1, int jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_word_matching_get")]
-  public static extern int SearchOption_word_matching_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_doc_text_set")]
-  public static extern void SearchOption_is_search_doc_text_set(HandleRef jarg1, bool jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_SearchOption_is_search_doc_text_get")]
-  public static extern bool SearchOption_is_search_doc_text_get(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_delete_ButtonItem")]
-  public static extern void delete_ButtonItem(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_new_ButtonItem")]
-  public static extern IntPtr new_ButtonItem();
-
-  [DllImport("fsdk", EntryPoint="CSharp_ButtonItem_name_set")]
-  public static extern void ButtonItem_name_set(HandleRef jarg1, string jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_ButtonItem_name_get")]
-  public static extern string ButtonItem_name_get(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_URIAction_SetTrackPositionFlag")]
+  public static extern void URIAction_SetTrackPositionFlag(HandleRef jarg1, bool jarg2);
 }
 
 }

@@ -34,14 +34,14 @@ public class RemoteGotoAction : Action {
   /// The returned Destination owns a new native object (ownership true) and must be disposed
   /// separately from this action.
   /// </summary>
-  public evviria.pdf.Destination GetDestination() {
-    evviria.pdf.Destination ret = new evviria.pdf.Destination(ActionsModulePINVOKE.RemoteGotoAction_GetDestination(swigCPtr), true);
+  public Destination GetDestination() {
+    Destination ret = new Destination(ActionsModulePINVOKE.RemoteGotoAction_GetDestination(swigCPtr), true);
     if (ActionsModulePINVOKE.SWIGPendingException.Pending) throw ActionsModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public void SetDestination(evviria.pdf.Destination destination) {
-    ActionsModulePINVOKE.RemoteGotoAction_SetDestination(swigCPtr, evviria.pdf.Destination.getCPtr(destination));
+  public void SetDestination(Destination destination) {
+    ActionsModulePINVOKE.RemoteGotoAction_SetDestination(swigCPtr, Destination.getCPtr(destination));
     if (ActionsModulePINVOKE.SWIGPendingException.Pending) throw ActionsModulePINVOKE.SWIGPendingException.Retrieve();
   }
 

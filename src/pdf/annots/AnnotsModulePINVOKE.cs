@@ -667,6 +667,66 @@ class AnnotsModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_BorderInfo_dashes_get")]
   public static extern IntPtr BorderInfo_dashes_get(HandleRef jarg1);
 
+  [DllImport("fsdk", EntryPoint="CSharp_Caret_SWIGUpcast")]
+  public static extern IntPtr Caret_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Caret__SWIG_0")]
+  public static extern IntPtr new_Caret__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Caret__SWIG_1")]
+  public static extern IntPtr new_Caret__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Caret_GetInnerRect")]
+  public static extern IntPtr Caret_GetInnerRect(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Caret_SetInnerRect")]
+  public static extern void Caret_SetInnerRect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_SWIGUpcast")]
+  public static extern IntPtr Circle_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Circle__SWIG_0")]
+  public static extern IntPtr new_Circle__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Circle__SWIG_1")]
+  public static extern IntPtr new_Circle__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_GetFillColor")]
+  public static extern int Circle_GetFillColor(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_SetFillColor")]
+  public static extern void Circle_SetFillColor(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_GetInnerRect")]
+  public static extern IntPtr Circle_GetInnerRect(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_SetInnerRect")]
+  public static extern void Circle_SetInnerRect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_SetMeasureRatio")]
+  public static extern void Circle_SetMeasureRatio(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_GetMeasureRatio")]
+  public static extern string Circle_GetMeasureRatio(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_GetMeasureRatioW")]
+  public static extern string Circle_GetMeasureRatioW(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_SetMeasureUnit")]
+  public static extern void Circle_SetMeasureUnit(HandleRef jarg1, int jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_GetMeasureUnit")]
+  public static extern string Circle_GetMeasureUnit(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_GetMeasureUnitW")]
+  public static extern string Circle_GetMeasureUnitW(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_SetMeasureConversionFactor")]
+  public static extern void Circle_SetMeasureConversionFactor(HandleRef jarg1, int jarg2, float jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Circle_GetMeasureConversionFactor")]
+  public static extern float Circle_GetMeasureConversionFactor(HandleRef jarg1, int jarg2);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_DefaultAppearance")]
   public static extern void delete_DefaultAppearance(HandleRef jarg1);
 
@@ -705,6 +765,99 @@ class AnnotsModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_DefaultAppearance_text_color_get")]
   public static extern int DefaultAppearance_text_color_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FileAttachment_SWIGUpcast")]
+  public static extern IntPtr FileAttachment_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_FileAttachment__SWIG_0")]
+  public static extern IntPtr new_FileAttachment__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_FileAttachment__SWIG_1")]
+  public static extern IntPtr new_FileAttachment__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FileAttachment_SetFileSpec")]
+  public static extern bool FileAttachment_SetFileSpec(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FileAttachment_GetFileSpec")]
+  public static extern IntPtr FileAttachment_GetFileSpec(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FileAttachment_GetIconName")]
+  public static extern string FileAttachment_GetIconName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FileAttachment_SetIconName")]
+  public static extern void FileAttachment_SetIconName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_SWIGUpcast")]
+  public static extern IntPtr FreeText_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_FreeText__SWIG_0")]
+  public static extern IntPtr new_FreeText__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_FreeText__SWIG_1")]
+  public static extern IntPtr new_FreeText__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_GetFillColor")]
+  public static extern int FreeText_GetFillColor(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_SetFillColor")]
+  public static extern void FreeText_SetFillColor(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_GetAlignment")]
+  public static extern int FreeText_GetAlignment(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_SetAlignment")]
+  public static extern void FreeText_SetAlignment(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_GetInnerRect")]
+  public static extern IntPtr FreeText_GetInnerRect(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_SetInnerRect")]
+  public static extern void FreeText_SetInnerRect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_GetDefaultAppearance")]
+  public static extern IntPtr FreeText_GetDefaultAppearance(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_SetDefaultAppearance")]
+  public static extern bool FreeText_SetDefaultAppearance(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_GetCalloutLineEndingStyle")]
+  public static extern int FreeText_GetCalloutLineEndingStyle(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_SetCalloutLineEndingStyle")]
+  public static extern void FreeText_SetCalloutLineEndingStyle(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_GetCalloutLinePoints")]
+  public static extern IntPtr FreeText_GetCalloutLinePoints(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_SetCalloutLinePoints")]
+  public static extern void FreeText_SetCalloutLinePoints(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_SetTextMatrix")]
+  public static extern void FreeText_SetTextMatrix(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_GetTextMatrix")]
+  public static extern IntPtr FreeText_GetTextMatrix(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_GetRotation")]
+  public static extern int FreeText_GetRotation(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_SetRotation")]
+  public static extern void FreeText_SetRotation(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_Rotate")]
+  public static extern void FreeText_Rotate(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FreeText_AllowTextOverflow")]
+  public static extern void FreeText_AllowTextOverflow(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Highlight_SWIGUpcast")]
+  public static extern IntPtr Highlight_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Highlight__SWIG_0")]
+  public static extern IntPtr new_Highlight__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Highlight__SWIG_1")]
+  public static extern IntPtr new_Highlight__SWIG_1(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_delete_IconFit")]
   public static extern void delete_IconFit(HandleRef jarg1);
@@ -810,6 +963,156 @@ class AnnotsModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_IconProviderCallback_director_connect")]
   public static extern void IconProviderCallback_director_connect(HandleRef jarg1, evviria.pdf.annots.IconProviderCallback.SwigDelegateIconProviderCallback_0 jarg2, evviria.pdf.annots.IconProviderCallback.SwigDelegateIconProviderCallback_1 jarg3, evviria.pdf.annots.IconProviderCallback.SwigDelegateIconProviderCallback_2 jarg4, evviria.pdf.annots.IconProviderCallback.SwigDelegateIconProviderCallback_3 jarg5, evviria.pdf.annots.IconProviderCallback.SwigDelegateIconProviderCallback_4 jarg6, evviria.pdf.annots.IconProviderCallback.SwigDelegateIconProviderCallback_5 jarg7, evviria.pdf.annots.IconProviderCallback.SwigDelegateIconProviderCallback_6 jarg8, evviria.pdf.annots.IconProviderCallback.SwigDelegateIconProviderCallback_7 jarg9, evviria.pdf.annots.IconProviderCallback.SwigDelegateIconProviderCallback_8 jarg10);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Ink_SWIGUpcast")]
+  public static extern IntPtr Ink_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Ink__SWIG_0")]
+  public static extern IntPtr new_Ink__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Ink__SWIG_1")]
+  public static extern IntPtr new_Ink__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Ink_GetInkList")]
+  public static extern IntPtr Ink_GetInkList(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Ink_SetInkList")]
+  public static extern void Ink_SetInkList(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Ink_EnableUseBezier")]
+  public static extern void Ink_EnableUseBezier(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SWIGUpcast")]
+  public static extern IntPtr Line_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Line__SWIG_0")]
+  public static extern IntPtr new_Line__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Line__SWIG_1")]
+  public static extern IntPtr new_Line__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetLineStartStyle")]
+  public static extern int Line_GetLineStartStyle(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetLineStartStyle")]
+  public static extern void Line_SetLineStartStyle(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetLineEndStyle")]
+  public static extern int Line_GetLineEndStyle(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetLineEndStyle")]
+  public static extern void Line_SetLineEndStyle(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetStyleFillColor")]
+  public static extern int Line_GetStyleFillColor(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetStyleFillColor")]
+  public static extern void Line_SetStyleFillColor(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetStartPoint")]
+  public static extern IntPtr Line_GetStartPoint(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetStartPoint")]
+  public static extern void Line_SetStartPoint(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetEndPoint")]
+  public static extern IntPtr Line_GetEndPoint(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetEndPoint")]
+  public static extern void Line_SetEndPoint(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_HasCaption")]
+  public static extern bool Line_HasCaption(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_EnableCaption")]
+  public static extern void Line_EnableCaption(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetCaptionPositionType")]
+  public static extern int Line_GetCaptionPositionType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetCaptionPositionType")]
+  public static extern void Line_SetCaptionPositionType(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetCaptionOffset")]
+  public static extern IntPtr Line_GetCaptionOffset(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetCaptionOffset")]
+  public static extern void Line_SetCaptionOffset(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetLeaderLineLength")]
+  public static extern float Line_GetLeaderLineLength(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetLeaderLineLength")]
+  public static extern void Line_SetLeaderLineLength(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetLeaderLineExtensionLength")]
+  public static extern float Line_GetLeaderLineExtensionLength(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetLeaderLineExtensionLength")]
+  public static extern void Line_SetLeaderLineExtensionLength(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetLeaderLineOffset")]
+  public static extern float Line_GetLeaderLineOffset(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetLeaderLineOffset")]
+  public static extern void Line_SetLeaderLineOffset(HandleRef jarg1, float jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetMeasureRatio")]
+  public static extern void Line_SetMeasureRatio(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetMeasureRatio")]
+  public static extern string Line_GetMeasureRatio(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetMeasureRatioW")]
+  public static extern string Line_GetMeasureRatioW(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetMeasureUnit")]
+  public static extern void Line_SetMeasureUnit(HandleRef jarg1, int jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetMeasureUnit")]
+  public static extern string Line_GetMeasureUnit(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetMeasureUnitW")]
+  public static extern string Line_GetMeasureUnitW(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_SetMeasureConversionFactor")]
+  public static extern void Line_SetMeasureConversionFactor(HandleRef jarg1, int jarg2, float jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Line_GetMeasureConversionFactor")]
+  public static extern float Line_GetMeasureConversionFactor(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Link_SWIGUpcast")]
+  public static extern IntPtr Link_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Link__SWIG_0")]
+  public static extern IntPtr new_Link__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Link__SWIG_1")]
+  public static extern IntPtr new_Link__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Link_GetQuadPoints")]
+  public static extern IntPtr Link_GetQuadPoints(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Link_SetQuadPoints")]
+  public static extern void Link_SetQuadPoints(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Link_GetHighlightingMode")]
+  public static extern int Link_GetHighlightingMode(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Link_SetHighlightingMode")]
+  public static extern void Link_SetHighlightingMode(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Link_GetAction")]
+  public static extern IntPtr Link_GetAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Link_SetAction")]
+  public static extern void Link_SetAction(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Link_RemoveAction")]
+  public static extern bool Link_RemoveAction(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Link_ExecuteJavaScriptAction")]
+  public static extern bool Link_ExecuteJavaScriptAction(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_Markup_SWIGUpcast")]
   public static extern IntPtr Markup_SWIGUpcast(IntPtr jarg1);
@@ -1021,6 +1324,60 @@ class AnnotsModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_NoteArray_RemoveAll")]
   public static extern void NoteArray_RemoveAll(HandleRef jarg1);
 
+  [DllImport("fsdk", EntryPoint="CSharp_PagingSeal_SWIGUpcast")]
+  public static extern IntPtr PagingSeal_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PagingSeal")]
+  public static extern IntPtr new_PagingSeal(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PagingSeal_GetPagingSealSignature")]
+  public static extern IntPtr PagingSeal_GetPagingSealSignature(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_SWIGUpcast")]
+  public static extern IntPtr Polygon_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Polygon__SWIG_0")]
+  public static extern IntPtr new_Polygon__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Polygon__SWIG_1")]
+  public static extern IntPtr new_Polygon__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_GetFillColor")]
+  public static extern int Polygon_GetFillColor(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_SetFillColor")]
+  public static extern void Polygon_SetFillColor(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_GetVertexes")]
+  public static extern IntPtr Polygon_GetVertexes(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_SetVertexes")]
+  public static extern void Polygon_SetVertexes(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_SetMeasureRatio")]
+  public static extern void Polygon_SetMeasureRatio(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_GetMeasureRatio")]
+  public static extern string Polygon_GetMeasureRatio(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_GetMeasureRatioW")]
+  public static extern string Polygon_GetMeasureRatioW(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_SetMeasureUnit")]
+  public static extern void Polygon_SetMeasureUnit(HandleRef jarg1, int jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_GetMeasureUnit")]
+  public static extern string Polygon_GetMeasureUnit(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_GetMeasureUnitW")]
+  public static extern string Polygon_GetMeasureUnitW(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_SetMeasureConversionFactor")]
+  public static extern void Polygon_SetMeasureConversionFactor(HandleRef jarg1, int jarg2, float jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Polygon_GetMeasureConversionFactor")]
+  public static extern float Polygon_GetMeasureConversionFactor(HandleRef jarg1, int jarg2);
+
   [DllImport("fsdk", EntryPoint="CSharp_Screen_SWIGUpcast")]
   public static extern IntPtr Screen_SWIGUpcast(IntPtr jarg1);
 
@@ -1095,6 +1452,153 @@ class AnnotsModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_ShadingColor_second_color_get")]
   public static extern uint ShadingColor_second_color_get(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Sound_SWIGUpcast")]
+  public static extern IntPtr Sound_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Sound__SWIG_0")]
+  public static extern IntPtr new_Sound__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Sound__SWIG_1")]
+  public static extern IntPtr new_Sound__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Sound_GetSoundStream")]
+  public static extern IntPtr Sound_GetSoundStream(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Sound_GetSamplingRate")]
+  public static extern float Sound_GetSamplingRate(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Sound_GetChannelCount")]
+  public static extern int Sound_GetChannelCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Sound_GetBits")]
+  public static extern int Sound_GetBits(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Sound_GetSampleEncodingFormat")]
+  public static extern int Sound_GetSampleEncodingFormat(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Sound_GetCompressionFormat")]
+  public static extern string Sound_GetCompressionFormat(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Sound_GetFileSpec")]
+  public static extern IntPtr Sound_GetFileSpec(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_SWIGUpcast")]
+  public static extern IntPtr Square_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Square__SWIG_0")]
+  public static extern IntPtr new_Square__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Square__SWIG_1")]
+  public static extern IntPtr new_Square__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_GetFillColor")]
+  public static extern int Square_GetFillColor(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_SetFillColor")]
+  public static extern void Square_SetFillColor(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_GetInnerRect")]
+  public static extern IntPtr Square_GetInnerRect(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_SetInnerRect")]
+  public static extern void Square_SetInnerRect(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_SetMeasureRatio")]
+  public static extern void Square_SetMeasureRatio(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_GetMeasureRatio")]
+  public static extern string Square_GetMeasureRatio(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_GetMeasureRatioW")]
+  public static extern string Square_GetMeasureRatioW(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_SetMeasureUnit")]
+  public static extern void Square_SetMeasureUnit(HandleRef jarg1, int jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_GetMeasureUnit")]
+  public static extern string Square_GetMeasureUnit(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_GetMeasureUnitW")]
+  public static extern string Square_GetMeasureUnitW(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_SetMeasureConversionFactor")]
+  public static extern void Square_SetMeasureConversionFactor(HandleRef jarg1, int jarg2, float jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Square_GetMeasureConversionFactor")]
+  public static extern float Square_GetMeasureConversionFactor(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Squiggly_SWIGUpcast")]
+  public static extern IntPtr Squiggly_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Squiggly__SWIG_0")]
+  public static extern IntPtr new_Squiggly__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Squiggly__SWIG_1")]
+  public static extern IntPtr new_Squiggly__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Stamp_SWIGUpcast")]
+  public static extern IntPtr Stamp_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Stamp__SWIG_0")]
+  public static extern IntPtr new_Stamp__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Stamp__SWIG_1")]
+  public static extern IntPtr new_Stamp__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Stamp_GetIconName")]
+  public static extern string Stamp_GetIconName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Stamp_SetIconName")]
+  public static extern void Stamp_SetIconName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Stamp_SetBitmap")]
+  public static extern void Stamp_SetBitmap(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Stamp_SetImage")]
+  public static extern void Stamp_SetImage(HandleRef jarg1, HandleRef jarg2, int jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Stamp_SetRotation")]
+  public static extern void Stamp_SetRotation(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Stamp_GetRotation")]
+  public static extern int Stamp_GetRotation(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Stamp_Rotate")]
+  public static extern void Stamp_Rotate(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StrikeOut_SWIGUpcast")]
+  public static extern IntPtr StrikeOut_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StrikeOut__SWIG_0")]
+  public static extern IntPtr new_StrikeOut__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StrikeOut__SWIG_1")]
+  public static extern IntPtr new_StrikeOut__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextMarkup_SWIGUpcast")]
+  public static extern IntPtr TextMarkup_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextMarkup__SWIG_0")]
+  public static extern IntPtr new_TextMarkup__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TextMarkup__SWIG_1")]
+  public static extern IntPtr new_TextMarkup__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextMarkup_GetQuadPoints")]
+  public static extern IntPtr TextMarkup_GetQuadPoints(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TextMarkup_SetQuadPoints")]
+  public static extern void TextMarkup_SetQuadPoints(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Underline_SWIGUpcast")]
+  public static extern IntPtr Underline_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Underline__SWIG_0")]
+  public static extern IntPtr new_Underline__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Underline__SWIG_1")]
+  public static extern IntPtr new_Underline__SWIG_1(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_Widget_SWIGUpcast")]
   public static extern IntPtr Widget_SWIGUpcast(IntPtr jarg1);

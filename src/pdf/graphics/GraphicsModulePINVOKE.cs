@@ -208,6 +208,27 @@ class GraphicsModulePINVOKE {
     swigUniStringHelper = new SWIGUniStringHelper();
   }
 
+  [DllImport("fsdk", EntryPoint="CSharp_ColorState_SWIGUpcast")]
+  public static extern IntPtr ColorState_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_ColorState")]
+  public static extern IntPtr new_ColorState(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorState_IsEmpty")]
+  public static extern bool ColorState_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorState_GetFillColor")]
+  public static extern IntPtr ColorState_GetFillColor(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorState_SetFillColor")]
+  public static extern void ColorState_SetFillColor(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorState_GetStrokeColor")]
+  public static extern IntPtr ColorState_GetStrokeColor(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ColorState_SetStrokeColor")]
+  public static extern void ColorState_SetStrokeColor(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("fsdk", EntryPoint="CSharp_FormXObject_SWIGUpcast")]
   public static extern IntPtr FormXObject_SWIGUpcast(IntPtr jarg1);
 
@@ -222,6 +243,21 @@ class GraphicsModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_FormXObject_ImportPageContent")]
   public static extern bool FormXObject_ImportPageContent(HandleRef jarg1, HandleRef jarg2, bool jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_GraphicsObject")]
+  public static extern void delete_GraphicsObject(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphicsObjectArray_SWIGUpcast")]
+  public static extern IntPtr GraphicsObjectArray_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphicsObjectArray_GetSize")]
+  public static extern int GraphicsObjectArray_GetSize(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_GraphicsObjectArray_GetAt")]
+  public static extern IntPtr GraphicsObjectArray_GetAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_ImageObject_SWIGUpcast")]
+  public static extern IntPtr ImageObject_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_TextObject_SWIGUpcast")]
   public static extern IntPtr TextObject_SWIGUpcast(IntPtr jarg1);
@@ -372,21 +408,6 @@ class GraphicsModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_TextState_textmatrix_set")]
   public static extern void TextState_textmatrix_set(HandleRef jarg1, float[] jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_delete_GraphicsObject")]
-  public static extern void delete_GraphicsObject(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_GraphicsObjectArray_SWIGUpcast")]
-  public static extern IntPtr GraphicsObjectArray_SWIGUpcast(IntPtr jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_GraphicsObjectArray_GetSize")]
-  public static extern int GraphicsObjectArray_GetSize(HandleRef jarg1);
-
-  [DllImport("fsdk", EntryPoint="CSharp_GraphicsObjectArray_GetAt")]
-  public static extern IntPtr GraphicsObjectArray_GetAt(HandleRef jarg1, int jarg2);
-
-  [DllImport("fsdk", EntryPoint="CSharp_ImageObject_SWIGUpcast")]
-  public static extern IntPtr ImageObject_SWIGUpcast(IntPtr jarg1);
 }
 
 }

@@ -79,6 +79,15 @@ public partial class FillerAssistCallback : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      InterFormModulePINVOKE.delete_FillerAssistCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
 
   public virtual void Release() {
     InterFormModulePINVOKE.FillerAssistCallback_Release(swigCPtr);

@@ -456,6 +456,294 @@ class InterFormModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_FieldArray_RemoveAll")]
   public static extern void FieldArray_RemoveAll(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_SWIGUpcast")]
+  public static extern IntPtr Filler_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Filler__SWIG_0")]
+  public static extern IntPtr new_Filler__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Filler__SWIG_1")]
+  public static extern IntPtr new_Filler__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_IsEmpty")]
+  public static extern bool Filler_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_Render")]
+  public static extern void Filler_Render(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnLButtonDown")]
+  public static extern bool Filler_OnLButtonDown(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnLButtonUp")]
+  public static extern bool Filler_OnLButtonUp(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnLButtonDoubleClick")]
+  public static extern bool Filler_OnLButtonDoubleClick(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnMouseMove")]
+  public static extern bool Filler_OnMouseMove(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnMouseEnter")]
+  public static extern bool Filler_OnMouseEnter(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnMouseHover")]
+  public static extern bool Filler_OnMouseHover(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnMouseLeave")]
+  public static extern bool Filler_OnMouseLeave(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnMouseWheel")]
+  public static extern bool Filler_OnMouseWheel(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4, int jarg5);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnRButtonDown")]
+  public static extern bool Filler_OnRButtonDown(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnRButtonUp")]
+  public static extern bool Filler_OnRButtonUp(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnRButtonDoubleClick")]
+  public static extern bool Filler_OnRButtonDoubleClick(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnWheelButtonDown")]
+  public static extern bool Filler_OnWheelButtonDown(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnWheelButtonUp")]
+  public static extern bool Filler_OnWheelButtonUp(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnWheelButtonDoubleClick")]
+  public static extern bool Filler_OnWheelButtonDoubleClick(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnKeyDown")]
+  public static extern bool Filler_OnKeyDown(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnKeyUp")]
+  public static extern bool Filler_OnKeyUp(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnChar")]
+  public static extern bool Filler_OnChar(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_SetFocus")]
+  public static extern bool Filler_SetFocus(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_KillFocus")]
+  public static extern bool Filler_KillFocus(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_HighlightFormFields__SWIG_0")]
+  public static extern void Filler_HighlightFormFields__SWIG_0(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_HighlightFormFields__SWIG_1")]
+  public static extern void Filler_HighlightFormFields__SWIG_1(HandleRef jarg1, bool jarg2, bool jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_SetHighlightColor")]
+  public static extern void Filler_SetHighlightColor(HandleRef jarg1, uint jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_ShowOverflowIndicator")]
+  public static extern void Filler_ShowOverflowIndicator(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnCut")]
+  public static extern bool Filler_OnCut(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnCopy")]
+  public static extern bool Filler_OnCopy(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnPaste")]
+  public static extern bool Filler_OnPaste(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnSelectAll")]
+  public static extern bool Filler_OnSelectAll(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_OnDelete")]
+  public static extern bool Filler_OnDelete(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Filler_GetEditingTextCaretPosition")]
+  public static extern IntPtr Filler_GetEditingTextCaretPosition(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_FillerAssistCallback")]
+  public static extern void delete_FillerAssistCallback(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_Release")]
+  public static extern void FillerAssistCallback_Release(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_GetVersionSwigExplicitFillerAssistCallback")]
+  public static extern int FillerAssistCallback_GetVersionSwigExplicitFillerAssistCallback(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_GetVersion")]
+  public static extern int FillerAssistCallback_GetVersion(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_Refresh")]
+  public static extern void FillerAssistCallback_Refresh(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_SetTimerCallback")]
+  public static extern bool FillerAssistCallback_SetTimerCallback(HandleRef jarg1, int jarg2, HandleRef jarg3, out int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_KillTimer")]
+  public static extern bool FillerAssistCallback_KillTimer(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_FocusGotOnControl")]
+  public static extern void FillerAssistCallback_FocusGotOnControl(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_FocusLostFromControl")]
+  public static extern void FillerAssistCallback_FocusLostFromControl(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_CreatePopupMenu")]
+  public static extern IntPtr FillerAssistCallback_CreatePopupMenu(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_AppendPopupMenuItem")]
+  public static extern bool FillerAssistCallback_AppendPopupMenuItem(HandleRef jarg1, IntPtr jarg2, int jarg3, string jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_EnablePopupMenuItem")]
+  public static extern bool FillerAssistCallback_EnablePopupMenuItem(HandleRef jarg1, IntPtr jarg2, int jarg3, bool jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_ShowPopupMenu")]
+  public static extern bool FillerAssistCallback_ShowPopupMenu(HandleRef jarg1, IntPtr jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_DestroyPopupMenu")]
+  public static extern void FillerAssistCallback_DestroyPopupMenu(HandleRef jarg1, IntPtr jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_SetClipboardText")]
+  public static extern void FillerAssistCallback_SetClipboardText(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_GetClipboardText")]
+  public static extern string FillerAssistCallback_GetClipboardText(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_ReportInvalidValue")]
+  public static extern void FillerAssistCallback_ReportInvalidValue(HandleRef jarg1, string jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_FillerAssistCallback")]
+  public static extern IntPtr new_FillerAssistCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_FillerAssistCallback_director_connect")]
+  public static extern void FillerAssistCallback_director_connect(HandleRef jarg1, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_0 jarg2, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_1 jarg3, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_2 jarg4, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_3 jarg5, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_4 jarg6, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_5 jarg7, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_6 jarg8, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_7 jarg9, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_8 jarg10, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_9 jarg11, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_10 jarg12, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_11 jarg13, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_12 jarg14, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_13 jarg15, evviria.pdf.interform.FillerAssistCallback.SwigDelegateFillerAssistCallback_14 jarg16);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_SWIGUpcast")]
+  public static extern IntPtr Form_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Form__SWIG_0")]
+  public static extern IntPtr new_Form__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_Form__SWIG_1")]
+  public static extern IntPtr new_Form__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_IsEmpty")]
+  public static extern bool Form_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetAlignment")]
+  public static extern int Form_GetAlignment(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_SetAlignment")]
+  public static extern void Form_SetAlignment(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_NeedConstructAppearances")]
+  public static extern bool Form_NeedConstructAppearances(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_SetConstructAppearances")]
+  public static extern void Form_SetConstructAppearances(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetControlAtDevicePoint")]
+  public static extern IntPtr Form_GetControlAtDevicePoint(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, float jarg4, int jarg5, HandleRef jarg6);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetControlAtPoint")]
+  public static extern IntPtr Form_GetControlAtPoint(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, float jarg4, int jarg5);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetDefaultAppearance")]
+  public static extern IntPtr Form_GetDefaultAppearance(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_SetDefaultAppearance")]
+  public static extern void Form_SetDefaultAppearance(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetDocument")]
+  public static extern IntPtr Form_GetDocument(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetFieldsInCalculationOrder")]
+  public static extern IntPtr Form_GetFieldsInCalculationOrder(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_SetFieldsInCalculationOrder")]
+  public static extern void Form_SetFieldsInCalculationOrder(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ValidateFieldName")]
+  public static extern bool Form_ValidateFieldName(HandleRef jarg1, int jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_RenameField")]
+  public static extern bool Form_RenameField(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_AddControl")]
+  public static extern IntPtr Form_AddControl(HandleRef jarg1, HandleRef jarg2, string jarg3, int jarg4, HandleRef jarg5);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_MoveControl")]
+  public static extern bool Form_MoveControl(HandleRef jarg1, HandleRef jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_RemoveField")]
+  public static extern void Form_RemoveField(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_RemoveControl")]
+  public static extern void Form_RemoveControl(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetFieldCount")]
+  public static extern int Form_GetFieldCount(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetField")]
+  public static extern IntPtr Form_GetField(HandleRef jarg1, int jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetControlCount")]
+  public static extern int Form_GetControlCount(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetControl")]
+  public static extern IntPtr Form_GetControl(HandleRef jarg1, HandleRef jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetFormFiller")]
+  public static extern IntPtr Form_GetFormFiller(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_Reset")]
+  public static extern bool Form_Reset(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ExportToXML__SWIG_0")]
+  public static extern bool Form_ExportToXML__SWIG_0(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ExportToXML__SWIG_1")]
+  public static extern bool Form_ExportToXML__SWIG_1(HandleRef jarg1, string jarg2, HandleRef jarg3, bool jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ExportToXML__SWIG_2")]
+  public static extern bool Form_ExportToXML__SWIG_2(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, bool jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ImportFromXML")]
+  public static extern bool Form_ImportFromXML(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ExportToCSV__SWIG_0")]
+  public static extern bool Form_ExportToCSV__SWIG_0(HandleRef jarg1, string jarg2, string jarg3, bool jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ExportToCSV__SWIG_1")]
+  public static extern bool Form_ExportToCSV__SWIG_1(HandleRef jarg1, HandleRef jarg2, string jarg3, bool jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ExportToHTML__SWIG_0")]
+  public static extern bool Form_ExportToHTML__SWIG_0(HandleRef jarg1, string jarg2, HandleRef jarg3, bool jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ExportToHTML__SWIG_1")]
+  public static extern bool Form_ExportToHTML__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, bool jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ExportToTXT__SWIG_0")]
+  public static extern bool Form_ExportToTXT__SWIG_0(HandleRef jarg1, string jarg2, HandleRef jarg3, bool jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_ExportToTXT__SWIG_1")]
+  public static extern bool Form_ExportToTXT__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, bool jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_GetDict")]
+  public static extern IntPtr Form_GetDict(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_Form_FixPageFields")]
+  public static extern void Form_FixPageFields(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_delete_TimerCallback")]
+  public static extern void delete_TimerCallback(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimerCallback_OnTimer")]
+  public static extern void TimerCallback_OnTimer(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_TimerCallback")]
+  public static extern IntPtr new_TimerCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_TimerCallback_director_connect")]
+  public static extern void TimerCallback_director_connect(HandleRef jarg1, evviria.pdf.interform.TimerCallback.SwigDelegateTimerCallback_0 jarg2);
 }
 
 }

@@ -20,6 +20,15 @@ public partial class TimerCallback : global::System.IDisposable {
   internal static HandleRef getCPtr(TimerCallback obj) { 
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr; 
   } 
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      InterFormModulePINVOKE.delete_TimerCallback(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
  
   public virtual void OnTimer(int timer) {
     InterFormModulePINVOKE.TimerCallback_OnTimer(swigCPtr, timer);

@@ -328,6 +328,129 @@ class ObjectsModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_PDFDictionary_RemoveAt")]
   public static extern void PDFDictionary_RemoveAt(HandleRef jarg1, string jarg2);
 
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_SWIGUpcast")]
+  public static extern IntPtr PDFDictionaryArray_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PDFDictionaryArray__SWIG_0")]
+  public static extern IntPtr new_PDFDictionaryArray__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PDFDictionaryArray__SWIG_1")]
+  public static extern IntPtr new_PDFDictionaryArray__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_GetSize")]
+  public static extern int PDFDictionaryArray_GetSize(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_GetUpperBound")]
+  public static extern int PDFDictionaryArray_GetUpperBound(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_SetSize")]
+  public static extern bool PDFDictionaryArray_SetSize(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_RemoveAll")]
+  public static extern void PDFDictionaryArray_RemoveAll(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_GetAt")]
+  public static extern IntPtr PDFDictionaryArray_GetAt(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_SetAt")]
+  public static extern bool PDFDictionaryArray_SetAt(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_SetAtGrow")]
+  public static extern bool PDFDictionaryArray_SetAtGrow(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_Add")]
+  public static extern bool PDFDictionaryArray_Add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_InsertAt__SWIG_0")]
+  public static extern bool PDFDictionaryArray_InsertAt__SWIG_0(HandleRef jarg1, int jarg2, HandleRef jarg3, int jarg4);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_RemoveAt")]
+  public static extern bool PDFDictionaryArray_RemoveAt(HandleRef jarg1, int jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_InsertAt__SWIG_1")]
+  public static extern bool PDFDictionaryArray_InsertAt__SWIG_1(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFDictionaryArray_Find")]
+  public static extern int PDFDictionaryArray_Find(HandleRef jarg1, HandleRef jarg2, int jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_SWIGUpcast")]
+  public static extern IntPtr PDFNameTree_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PDFNameTree__SWIG_0")]
+  public static extern IntPtr new_PDFNameTree__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PDFNameTree__SWIG_1")]
+  public static extern IntPtr new_PDFNameTree__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PDFNameTree__SWIG_2")]
+  public static extern IntPtr new_PDFNameTree__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_IsEmpty")]
+  public static extern bool PDFNameTree_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_GetType")]
+  public static extern int PDFNameTree_GetType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_HasName")]
+  public static extern bool PDFNameTree_HasName(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_GetCount")]
+  public static extern int PDFNameTree_GetCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_GetName")]
+  public static extern string PDFNameTree_GetName(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_GetObj")]
+  public static extern IntPtr PDFNameTree_GetObj(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_SetObj")]
+  public static extern bool PDFNameTree_SetObj(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_Rename")]
+  public static extern bool PDFNameTree_Rename(HandleRef jarg1, string jarg2, string jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_Add")]
+  public static extern bool PDFNameTree_Add(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_RemoveObj")]
+  public static extern bool PDFNameTree_RemoveObj(HandleRef jarg1, string jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNameTree_RemoveAllObjs")]
+  public static extern bool PDFNameTree_RemoveAllObjs(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNumberTree_SWIGUpcast")]
+  public static extern IntPtr PDFNumberTree_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PDFNumberTree__SWIG_0")]
+  public static extern IntPtr new_PDFNumberTree__SWIG_0(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PDFNumberTree__SWIG_1")]
+  public static extern IntPtr new_PDFNumberTree__SWIG_1();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PDFNumberTree__SWIG_2")]
+  public static extern IntPtr new_PDFNumberTree__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNumberTree_IsEmpty")]
+  public static extern bool PDFNumberTree_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNumberTree_GetType")]
+  public static extern int PDFNumberTree_GetType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNumberTree_HasNumber")]
+  public static extern bool PDFNumberTree_HasNumber(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNumberTree_GetObj")]
+  public static extern IntPtr PDFNumberTree_GetObj(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNumberTree_SetObj")]
+  public static extern bool PDFNumberTree_SetObj(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNumberTree_RemoveObj")]
+  public static extern bool PDFNumberTree_RemoveObj(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFNumberTree_RemoveAllObjs")]
+  public static extern bool PDFNumberTree_RemoveAllObjs(HandleRef jarg1);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_PDFObject")]
   public static extern void delete_PDFObject(HandleRef jarg1);
 
@@ -441,6 +564,117 @@ class ObjectsModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_PDFStream_ExportData")]
   public static extern IntPtr PDFStream_ExportData(HandleRef jarg1, bool jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFStructTree_SWIGUpcast")]
+  public static extern IntPtr PDFStructTree_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PDFStructTree__SWIG_0")]
+  public static extern IntPtr new_PDFStructTree__SWIG_0(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_PDFStructTree__SWIG_1")]
+  public static extern IntPtr new_PDFStructTree__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFStructTree_IsEmpty")]
+  public static extern bool PDFStructTree_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFStructTree_GetChildCount")]
+  public static extern int PDFStructTree_GetChildCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_PDFStructTree_GetChild")]
+  public static extern IntPtr PDFStructTree_GetChild(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructElement_SWIGUpcast")]
+  public static extern IntPtr StructElement_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructElement__SWIG_0")]
+  public static extern IntPtr new_StructElement__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructElement__SWIG_1")]
+  public static extern IntPtr new_StructElement__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructElement__SWIG_2")]
+  public static extern IntPtr new_StructElement__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructElement_GetStructureTypeName")]
+  public static extern string StructElement_GetStructureTypeName(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructElement_GetChildCount")]
+  public static extern int StructElement_GetChildCount(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructElement_GetChild")]
+  public static extern IntPtr StructElement_GetChild(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructElement_HasElementInfo")]
+  public static extern bool StructElement_HasElementInfo(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructElement_GetElementInfo")]
+  public static extern string StructElement_GetElementInfo(HandleRef jarg1, int jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructElement_GetParentElement")]
+  public static extern IntPtr StructElement_GetParentElement(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructMarkedContent_SWIGUpcast")]
+  public static extern IntPtr StructMarkedContent_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructMarkedContent__SWIG_0")]
+  public static extern IntPtr new_StructMarkedContent__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructMarkedContent__SWIG_1")]
+  public static extern IntPtr new_StructMarkedContent__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructMarkedContent__SWIG_2")]
+  public static extern IntPtr new_StructMarkedContent__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructMarkedContent_GetParentElement")]
+  public static extern IntPtr StructMarkedContent_GetParentElement(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructMarkedContent_GetMCID")]
+  public static extern int StructMarkedContent_GetMCID(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructMarkedContent_GetStmDict")]
+  public static extern IntPtr StructMarkedContent_GetStmDict(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructMarkedContent_GetStmOwnerDict")]
+  public static extern IntPtr StructMarkedContent_GetStmOwnerDict(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructObjectContent_SWIGUpcast")]
+  public static extern IntPtr StructObjectContent_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructObjectContent__SWIG_0")]
+  public static extern IntPtr new_StructObjectContent__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructObjectContent__SWIG_1")]
+  public static extern IntPtr new_StructObjectContent__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructObjectContent__SWIG_2")]
+  public static extern IntPtr new_StructObjectContent__SWIG_2(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructObjectContent_GetParentElement")]
+  public static extern IntPtr StructObjectContent_GetParentElement(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructObjectContent_GetObjectType")]
+  public static extern int StructObjectContent_GetObjectType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructObjectContent_GetDict")]
+  public static extern IntPtr StructObjectContent_GetDict(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructTreeEntity_SWIGUpcast")]
+  public static extern IntPtr StructTreeEntity_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructTreeEntity__SWIG_0")]
+  public static extern IntPtr new_StructTreeEntity__SWIG_0();
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_StructTreeEntity__SWIG_1")]
+  public static extern IntPtr new_StructTreeEntity__SWIG_1(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructTreeEntity_IsEmpty")]
+  public static extern bool StructTreeEntity_IsEmpty(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructTreeEntity_GetType")]
+  public static extern int StructTreeEntity_GetType(HandleRef jarg1);
+
+  [DllImport("fsdk", EntryPoint="CSharp_StructTreeEntity_GetPage")]
+  public static extern IntPtr StructTreeEntity_GetPage(HandleRef jarg1);
 }
 
 }

@@ -29,6 +29,15 @@ public partial class Excel2PDFConfig : IDisposable {
   ~Excel2PDFConfig() {
     Dispose();
   }
+
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      Office2PDFModulePINVOKE.delete_Excel2PDFConfig(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
   
   /** 
   * Constructor.

@@ -20,6 +20,15 @@ public partial class ConvertCallback : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDF2OfficeModulePINVOKE.delete_ConvertCallback(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Routes native calls into managed code only for methods a subclass overrides. A slot without an
   /// override is passed as null.

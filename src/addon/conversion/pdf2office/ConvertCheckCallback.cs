@@ -20,6 +20,15 @@ public partial class ConvertCheckCallback : global::System.IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDF2OfficeModulePINVOKE.delete_ConvertCheckCallback(swigCPtr);
+    }
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    global::System.GC.SuppressFinalize(this);
+  }
+
   /// <summary>
   /// Registers a CheckUserPermissions override with the native object. Without an override the
   /// delegate stays null.

@@ -32,6 +32,15 @@ public partial class PDF2OfficeSettingData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDF2OfficeModulePINVOKE.delete_PDF2OfficeSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PDF2OfficeSettingData() : this(PDF2OfficeModulePINVOKE.new_PDF2OfficeSettingData__SWIG_0(), true) {
   }
 

@@ -28,6 +28,15 @@ public partial class PDF2PowerPointSettingData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDF2OfficeModulePINVOKE.delete_PDF2PowerPointSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PDF2PowerPointSettingData() : this(PDF2OfficeModulePINVOKE.new_PDF2PowerPointSettingData__SWIG_0(), true) {
   }
 

@@ -27,6 +27,15 @@ public partial class PDF2WordSettingData : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    if (swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      PDF2OfficeModulePINVOKE.delete_PDF2WordSettingData(swigCPtr);
+    }
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    GC.SuppressFinalize(this);
+  }
+
   public PDF2WordSettingData() : this(PDF2OfficeModulePINVOKE.new_PDF2WordSettingData__SWIG_0(), true) {
   }
 

@@ -1,8 +1,0 @@
-namespace evviria.pdf {
-/// <summary>
-/// Empty class; calls in this file use FillSignModulePINVOKE instead.
-/// </summary>
-class FiilSignModulePINVOKE {
-}
-
-}
