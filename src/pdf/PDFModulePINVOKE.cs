@@ -2146,6 +2146,12 @@ class PDFModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_SearchCancelCallback_NeedToCancelNow")]
   public static extern bool SearchCancelCallback_NeedToCancelNow(HandleRef jarg1);
 
+  [DllImport("fsdk", EntryPoint="CSharp_new_SearchCancelCallback")]
+  public static extern IntPtr new_SearchCancelCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_SearchCancelCallback_director_connect")]
+  public static extern void SearchCancelCallback_director_connect(HandleRef jarg1, evviria.pdf.SearchCancelCallback.SwigDelegateSearchCancelCallback_0 jarg2);
+
   [DllImport("fsdk", EntryPoint="CSharp_SnappedPoint_SWIGUpcast")]
   public static extern IntPtr SnappedPoint_SWIGUpcast(IntPtr jarg1);
 

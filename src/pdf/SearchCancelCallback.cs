@@ -39,6 +39,32 @@ public partial class SearchCancelCallback : IDisposable {
 
   private HandleRef swigCPtr;
 protected bool swigCMemOwn;
+
+  public SearchCancelCallback() : this(PDFModulePINVOKE.new_SearchCancelCallback(), true) {
+    SwigDirectorConnect();
+  }
+
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("NeedToCancelNow", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateSearchCancelCallback_0(SwigDirectorNeedToCancelNow);
+    PDFModulePINVOKE.SearchCancelCallback_director_connect(swigCPtr, swigDelegate0);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(SearchCancelCallback));
+    return hasDerivedMethod;
+  }
+
+  private bool SwigDirectorNeedToCancelNow() {
+    return NeedToCancelNow();
+  }
+
+  public delegate bool SwigDelegateSearchCancelCallback_0();
+
+  private SwigDelegateSearchCancelCallback_0 swigDelegate0;
+
+  private static Type[] swigMethodTypes0 = new Type[] {  };
 }
 
 }

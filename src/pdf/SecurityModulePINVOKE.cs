@@ -510,6 +510,9 @@ class SecurityModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_new_CertificateSecurityHandler__SWIG_1")]
   public static extern IntPtr new_CertificateSecurityHandler__SWIG_1(HandleRef jarg1);
 
+  [DllImport("fsdk", EntryPoint="CSharp_CertificateSecurityHandler_Initialize")]
+  public static extern bool CertificateSecurityHandler_Initialize(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("fsdk", EntryPoint="CSharp_delete_SecurityCallback")]
   public static extern void delete_SecurityCallback(HandleRef jarg1);
 

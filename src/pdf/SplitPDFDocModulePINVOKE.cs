@@ -369,6 +369,12 @@ class SplitPDFDocModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_SplitPDFDocCallback_ResultNotify")]
   public static extern void SplitPDFDocCallback_ResultNotify(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("fsdk", EntryPoint="CSharp_new_SplitPDFDocCallback")]
+  public static extern IntPtr new_SplitPDFDocCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_SplitPDFDocCallback_director_connect")]
+  public static extern void SplitPDFDocCallback_director_connect(HandleRef jarg1, evviria.pdf.SplitPDFDocCallback.SwigDelegateSplitPDFDocCallback_0 jarg2, evviria.pdf.SplitPDFDocCallback.SwigDelegateSplitPDFDocCallback_1 jarg3, evviria.pdf.SplitPDFDocCallback.SwigDelegateSplitPDFDocCallback_2 jarg4);
 }
 
 }

@@ -890,5 +890,10 @@ class ConversionModulePINVOKE {
 
   [DllImport("fsdk", EntryPoint="CSharp_Word2PDFSettingData_disable_vba_code_get")]
   public static extern bool Word2PDFSettingData_disable_vba_code_get(HandleRef jarg1);
+  [DllImport("fsdk", EntryPoint="CSharp_new_DWG2PDFProgressCallback")]
+  public static extern IntPtr new_DWG2PDFProgressCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_DWG2PDFProgressCallback_director_connect")]
+  public static extern void DWG2PDFProgressCallback_director_connect(HandleRef jarg1, evviria.addon.conversion.DWG2PDFProgressCallback.SwigDelegateDWG2PDFProgressCallback_0 jarg2, evviria.addon.conversion.DWG2PDFProgressCallback.SwigDelegateDWG2PDFProgressCallback_1 jarg3);
 }
 }

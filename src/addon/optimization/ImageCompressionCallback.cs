@@ -68,6 +68,41 @@ public class ImageCompressionCallback : IDisposable {
     if (OptimizationModulePINVOKE.SWIGPendingException.Pending) throw OptimizationModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
+
+  public ImageCompressionCallback() : this(OptimizationModulePINVOKE.new_ImageCompressionCallback(), true) {
+    SwigDirectorConnect();
+  }
+
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("Release", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateImageCompressionCallback_0(SwigDirectorRelease);
+    if (SwigDerivedClassHasMethod("GetTemporaryFileStream", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateImageCompressionCallback_1(SwigDirectorGetTemporaryFileStream);
+    OptimizationModulePINVOKE.ImageCompressionCallback_director_connect(swigCPtr, swigDelegate0, swigDelegate1);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(ImageCompressionCallback));
+    return hasDerivedMethod;
+  }
+
+  private void SwigDirectorRelease() {
+    Release();
+  }
+
+  private IntPtr SwigDirectorGetTemporaryFileStream(IntPtr bitmap) {
+    return evviria.common.fxcrt.StreamCallback.getCPtr(GetTemporaryFileStream(new evviria.common.Bitmap(bitmap, false))).Handle;
+  }
+
+  public delegate void SwigDelegateImageCompressionCallback_0();
+  public delegate IntPtr SwigDelegateImageCompressionCallback_1(IntPtr bitmap);
+
+  private SwigDelegateImageCompressionCallback_0 swigDelegate0;
+  private SwigDelegateImageCompressionCallback_1 swigDelegate1;
+
+  private static Type[] swigMethodTypes0 = new Type[] {  };
+  private static Type[] swigMethodTypes1 = new Type[] { typeof(evviria.common.Bitmap) };
 }
 
 }

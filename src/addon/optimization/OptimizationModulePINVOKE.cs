@@ -337,6 +337,12 @@ class OptimizationModulePINVOKE {
   [DllImport("fsdk", EntryPoint="CSharp_ImageCompressionCallback_GetTemporaryFileStream")]
   public static extern IntPtr ImageCompressionCallback_GetTemporaryFileStream(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("fsdk", EntryPoint="CSharp_new_ImageCompressionCallback")]
+  public static extern IntPtr new_ImageCompressionCallback();
+
+  [DllImport("fsdk", EntryPoint="CSharp_ImageCompressionCallback_director_connect")]
+  public static extern void ImageCompressionCallback_director_connect(HandleRef jarg1, evviria.addon.optimization.ImageCompressionCallback.SwigDelegateImageCompressionCallback_0 jarg2, evviria.addon.optimization.ImageCompressionCallback.SwigDelegateImageCompressionCallback_1 jarg3);
+
   [DllImport("fsdk", EntryPoint="CSharp_ImageSettings_SWIGUpcast")]
   public static extern IntPtr ImageSettings_SWIGUpcast(IntPtr jarg1);
 

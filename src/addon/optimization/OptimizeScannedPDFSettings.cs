@@ -10,6 +10,8 @@ public class OptimizeScannedPDFSettings : evviria.common.Base {
   /// The base class receives the upcast pointer, while swigCPtr keeps the derived pointer used by
   /// the scanned-PDF setters.
   /// </summary>
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
   internal OptimizeScannedPDFSettings(global::System.IntPtr cPtr, bool cMemoryOwn) : base(OptimizationModulePINVOKE.OptimizeScannedPDFSettings_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }

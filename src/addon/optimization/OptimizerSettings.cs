@@ -8,6 +8,8 @@ public class OptimizerSettings : evviria.common.Base {
   /// Same ownership rule as Optimizer: the base keeps the upcast pointer, swigCPtr keeps the
   /// derived one.
   /// </summary>
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
   internal OptimizerSettings(global::System.IntPtr cPtr, bool cMemoryOwn) : base(OptimizationModulePINVOKE.OptimizerSettings_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }

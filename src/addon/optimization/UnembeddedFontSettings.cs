@@ -8,6 +8,8 @@ public class UnembeddedFontSettings : evviria.common.Base {
   /// Follows the same ownership pattern as the other settings wrappers, keeping the derived pointer
   /// in swigCPtr.
   /// </summary>
+  private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+
   internal UnembeddedFontSettings(global::System.IntPtr cPtr, bool cMemoryOwn) : base(OptimizationModulePINVOKE.UnembeddedFontSettings_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
   }

@@ -90,6 +90,49 @@ public partial class TableGeneratorCallback : global::System.IDisposable {
     return ret;
   }
 
+  public TableGeneratorCallback() : this(TableGeneratorModulePINVOKE.new_TableGeneratorCallback(), true) {
+    SwigDirectorConnect();
+  }
+
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("Release", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateTableGeneratorCallback_0(SwigDirectorRelease);
+    if (SwigDerivedClassHasMethod("GetTableTopMarginToPage", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateTableGeneratorCallback_1(SwigDirectorGetTableTopMarginToPage);
+    if (SwigDerivedClassHasMethod("GetNewPageBasicInfo", swigMethodTypes2))
+      swigDelegate2 = new SwigDelegateTableGeneratorCallback_2(SwigDirectorGetNewPageBasicInfo);
+    TableGeneratorModulePINVOKE.TableGeneratorCallback_director_connect(swigCPtr, swigDelegate0, swigDelegate1, swigDelegate2);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(TableGeneratorCallback));
+    return hasDerivedMethod;
+  }
+
+  private void SwigDirectorRelease() {
+    Release();
+  }
+
+  private float SwigDirectorGetTableTopMarginToPage(int page_index) {
+    return GetTableTopMarginToPage(page_index);
+  }
+
+  private IntPtr SwigDirectorGetNewPageBasicInfo(int page_index, float rest_table_height, float table_width) {
+    return evviria.pdf.PageBasicInfo.getCPtr(GetNewPageBasicInfo(page_index, rest_table_height, table_width)).Handle;
+  }
+
+  public delegate void SwigDelegateTableGeneratorCallback_0();
+  public delegate float SwigDelegateTableGeneratorCallback_1(int page_index);
+  public delegate IntPtr SwigDelegateTableGeneratorCallback_2(int page_index, float rest_table_height, float table_width);
+
+  private SwigDelegateTableGeneratorCallback_0 swigDelegate0;
+  private SwigDelegateTableGeneratorCallback_1 swigDelegate1;
+  private SwigDelegateTableGeneratorCallback_2 swigDelegate2;
+
+  private static Type[] swigMethodTypes0 = new Type[] {  };
+  private static Type[] swigMethodTypes1 = new Type[] { typeof(int) };
+  private static Type[] swigMethodTypes2 = new Type[] { typeof(int), typeof(float), typeof(float) };
 }
 
 }

@@ -200,6 +200,10 @@ namespace evviria.addon.tablegenerator {
         public static extern void delete_TableGenerator(global::System.Runtime.InteropServices.HandleRef jarg1);
         [global::System.Runtime.InteropServices.DllImport("fsdk", EntryPoint = "CSharp_foxitfaddonftablegenerator_TableGenerator_SWIGUpcast___")]
         public static extern global::System.IntPtr TableGenerator_SWIGUpcast(global::System.IntPtr jarg1);
+        [global::System.Runtime.InteropServices.DllImport("fsdk", EntryPoint = "CSharp_new_TableGeneratorCallback")]
+        public static extern global::System.IntPtr new_TableGeneratorCallback();
+        [global::System.Runtime.InteropServices.DllImport("fsdk", EntryPoint = "CSharp_TableGeneratorCallback_director_connect")]
+        public static extern void TableGeneratorCallback_director_connect(global::System.Runtime.InteropServices.HandleRef jarg1, evviria.addon.tablegenerator.TableGeneratorCallback.SwigDelegateTableGeneratorCallback_0 jarg2, evviria.addon.tablegenerator.TableGeneratorCallback.SwigDelegateTableGeneratorCallback_1 jarg3, evviria.addon.tablegenerator.TableGeneratorCallback.SwigDelegateTableGeneratorCallback_2 jarg4);
         /// <summary>
         /// The explicit static constructor runs before the first access to any static member,
         /// including the extern methods. Every callback is therefore registered before the first

@@ -32,6 +32,16 @@ public partial class CertificateSecurityHandler : SecurityHandler {
 		if (SecurityModulePINVOKE.SWIGPendingException.Pending) throw SecurityModulePINVOKE.SWIGPendingException.Retrieve();
 	}
 
+	/// <summary>
+	/// Initializes the handler with its encryption data, as every other security handler is, before
+	/// it is set on a document.
+	/// </summary>
+	public bool Initialize(CertificateEncryptData encrypt_data) {
+		bool ret = SecurityModulePINVOKE.CertificateSecurityHandler_Initialize(swigCPtr, CertificateEncryptData.getCPtr(encrypt_data));
+		if (SecurityModulePINVOKE.SWIGPendingException.Pending) throw SecurityModulePINVOKE.SWIGPendingException.Retrieve();
+		return ret;
+	}
+
 }
 
 }
