@@ -1,8 +1,10 @@
 using System;
 using evviria;
 using evviria.common;
+using evviria.common.fxcrt;
 using evviria.pdf;
 using Range = evviria.common.Range;
+using Path = evviria.common.Path;
 using Xunit;
 
 namespace evviria.tests {
@@ -78,6 +80,100 @@ public class CommonTests {
     var wide = new WStringArray();
     wide.Add("größe");
     Assert.Equal("größe", wide.GetAt(0));
+  }
+
+  [Fact]
+  public void BitmapsImagesAndCodecs() {
+    var bitmap = new Bitmap(64, 32, Bitmap.DIBFormat.e_DIBRgb32);
+    Assert.Equal(new[] { 64, 32 }, new[] { bitmap.GetWidth(), bitmap.GetHeight() });
+    Assert.Equal(Bitmap.DIBFormat.e_DIBRgb32, bitmap.GetFormat());
+    bitmap.FillRect(0xFFFFFFFF, new RectI(0, 0, 64, 32));
+    var image = new Image();
+    Assert.True(image.AddFrame(bitmap));
+    Assert.Equal(1, image.GetFrameCount());
+    var data = new byte[] { 1, 2, 3 };
+    var pinned = System.Runtime.InteropServices.GCHandle.Alloc(data, System.Runtime.InteropServices.GCHandleType.Pinned);
+    try {
+      Assert.NotNull(Codec.Base64Encode(pinned.AddrOfPinnedObject(), (uint)data.Length));
+    } finally {
+      pinned.Free();
+    }
+  }
+
+  class Pause : PauseCallback {
+    public int asked;
+    public override bool NeedToPauseNow() { asked++; return true; }
+  }
+
+  [Fact]
+  public void RenderingRunsThroughProgressiveWorkToItsEnd() {
+    var doc = new PDFDoc();
+    var page = doc.InsertPage(0, 612, 792);
+    var renderer = new Renderer(new Bitmap(612, 792, Bitmap.DIBFormat.e_DIBRgb32), false);
+    renderer.SetRenderContentFlags(1);
+    var pause = new Pause();
+    var progress = renderer.StartRender(page, page.GetDisplayMatrix(0, 0, 612, 792, Rotation.e_Rotation0), pause);
+    int steps = 0;
+    Progressive.State state;
+    while ((state = progress.Continue()) == Progressive.State.e_ToBeContinued) steps++;
+    Assert.Equal(Progressive.State.e_Finished, state);
+    Assert.Equal(100, progress.GetRateOfProgress());
+    Assert.Equal(1, steps);
+    Assert.Equal(1, pause.asked);
+    Assert.Equal(Progressive.State.e_Finished, renderer.StartQuickRender(page, new Matrix2D(), null).Continue());
+  }
+
+  [Fact]
+  public void ColorsFontsPathsAndGraphStates() {
+    var space = new ColorSpace(ColorSpaceType.e_ColorSpaceDeviceCMYK);
+    space.GetComponentCount();
+    var color = new Color(space);
+    var values = new FloatArray();
+    values.Add(0.5f);
+    color.SetValue(values);
+    Assert.Equal(0.5f, color.GetValue().GetAt(0));
+
+    var font = new Font("Helvetica", 0, Font.Charset.e_CharsetANSI, 400);
+    Assert.Equal("Helvetica", font.GetName());
+
+    var path = new Path();
+    path.MoveTo(new PointF(0, 0));
+    path.LineTo(new PointF(10, 0));
+    path.CubicBezierTo(new PointF(10, 5), new PointF(5, 10), new PointF(0, 10));
+    path.CloseFigure();
+    Assert.Equal(5, path.GetPointCount());
+    Assert.Equal(10, path.GetPoint(1).x);
+    Assert.Equal(Path.PointType.e_TypeLineTo, path.GetPointType(1));
+    Assert.Equal((Path.PointType)5, path.GetPointType(4));
+    var move = new Matrix2D();
+    move.Translate(1, 2, false);
+    path.Transform(move);
+    Assert.Equal(new[] { 11f, 2f }, new[] { path.GetPoint(1).x, path.GetPoint(1).y });
+    Assert.True(path.RemovePoint(0));
+    Assert.Equal(4, path.GetPointCount());
+    var paths = new PathArray();
+    paths.Add(path);
+    Assert.Equal(4, paths.GetAt(0).GetPointCount());
+
+    var dashes = new FloatArray();
+    dashes.Add(3);
+    var state = new GraphState(2, GraphState.LineJoinStyle.e_LineJoinRound, 10, GraphState.LineCapStyle.e_LineCapSquare, 0, dashes);
+    Assert.Equal(GraphState.LineCapStyle.e_LineCapSquare, state.line_cap);
+    Assert.Equal(3, state.dashes.GetAt(0));
+  }
+
+  [Fact]
+  public void PrintSettings() {
+    var margin = new RectF(10, 10, 10, 10);
+    var print = new PrintDeviceSettingData(2480, 3508, margin, PrintDeviceSettingData.OrientationFlag.e_Landscape, 300, 2);
+    Assert.Equal(new[] { 2480, 3508, 300, 2 }, new[] { print.device_width, print.device_height, print.resolution, print.copies });
+    Assert.Equal(PrintDeviceSettingData.OrientationFlag.e_Landscape, print.orientation);
+    var postscript = new PostScriptDeviceSettingData();
+    postscript.copies = 3;
+    postscript.device_margin = margin;
+    Assert.Equal(3, postscript.copies);
+    Assert.Equal(10, postscript.device_margin.left);
+    Assert.False(new Renderer(print, System.IO.Path.GetTempFileName()).IsEmpty());
   }
 }
 

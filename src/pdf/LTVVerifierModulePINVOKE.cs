@@ -262,7 +262,7 @@ class LTVVerifierModulePINVOKE {
   public static extern void delete_CertVerifyResult(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_new_CertVerifyResult__SWIG_0")]
-  public static extern IntPtr new_CertVerifyResult__SWIG_0(IntPtr jarg1, bool jarg2, bool jarg3, HandleRef jarg4, HandleRef jarg5, HandleRef jarg6, int jarg7, int jarg8, HandleRef jarg9, bool jarg10, HandleRef jarg11, bool jarg12, HandleRef jarg13, int jarg14);
+  public static extern IntPtr new_CertVerifyResult__SWIG_0([In] IntPtr jarg1, bool jarg2, bool jarg3, HandleRef jarg4, HandleRef jarg5, HandleRef jarg6, int jarg7, int jarg8, HandleRef jarg9, bool jarg10, HandleRef jarg11, bool jarg12, HandleRef jarg13, int jarg14);
 
   [DllImport("fsdk", EntryPoint="CSharp_new_CertVerifyResult__SWIG_1")]
   public static extern IntPtr new_CertVerifyResult__SWIG_1();
@@ -271,10 +271,10 @@ class LTVVerifierModulePINVOKE {
   public static extern IntPtr new_CertVerifyResult__SWIG_2(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_CertVerifyResult_Set")]
-  public static extern void CertVerifyResult_Set(HandleRef jarg1, IntPtr jarg2, bool jarg3, bool jarg4, HandleRef jarg5, HandleRef jarg6, HandleRef jarg7, int jarg8, int jarg9, HandleRef jarg10, bool jarg11, HandleRef jarg12, bool jarg13, HandleRef jarg14, int jarg15);
+  public static extern void CertVerifyResult_Set(HandleRef jarg1, [In] IntPtr jarg2, bool jarg3, bool jarg4, HandleRef jarg5, HandleRef jarg6, HandleRef jarg7, int jarg8, int jarg9, HandleRef jarg10, bool jarg11, HandleRef jarg12, bool jarg13, HandleRef jarg14, int jarg15);
 
   [DllImport("fsdk", EntryPoint="CSharp_CertVerifyResult_cert_set")]
-  public static extern void CertVerifyResult_cert_set(HandleRef jarg1, IntPtr jarg2);
+  public static extern void CertVerifyResult_cert_set(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_CertVerifyResult_cert_get")]
   public static extern IntPtr CertVerifyResult_cert_get(HandleRef jarg1);
@@ -418,7 +418,7 @@ class LTVVerifierModulePINVOKE {
   public static extern void delete_Response(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_new_Response__SWIG_0")]
-  public static extern IntPtr new_Response__SWIG_0(int jarg1, IntPtr jarg2);
+  public static extern IntPtr new_Response__SWIG_0(int jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_new_Response__SWIG_1")]
   public static extern IntPtr new_Response__SWIG_1();
@@ -427,7 +427,7 @@ class LTVVerifierModulePINVOKE {
   public static extern IntPtr new_Response__SWIG_2(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_Response_Set")]
-  public static extern void Response_Set(HandleRef jarg1, int jarg2, IntPtr jarg3);
+  public static extern void Response_Set(HandleRef jarg1, int jarg2, [In] IntPtr jarg3);
 
   [DllImport("fsdk", EntryPoint="CSharp_Response_type_set")]
   public static extern void Response_type_set(HandleRef jarg1, int jarg2);
@@ -475,49 +475,49 @@ class LTVVerifierModulePINVOKE {
   public static extern void RevocationCallback_Release(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetCertChainFromSignature")]
-  public static extern IntPtr RevocationCallback_GetCertChainFromSignature(HandleRef jarg1, IntPtr jarg2);
+  public static extern IntPtr RevocationCallback_GetCertChainFromSignature(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetResponseOnLineForSingleCert")]
   public static extern IntPtr RevocationCallback_GetResponseOnLineForSingleCert(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_VerifyOCSP")]
-  public static extern IntPtr RevocationCallback_VerifyOCSP(HandleRef jarg1, HandleRef jarg2, IntPtr jarg3);
+  public static extern IntPtr RevocationCallback_VerifyOCSP(HandleRef jarg1, HandleRef jarg2, [In] IntPtr jarg3);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_VerifyCRL")]
-  public static extern IntPtr RevocationCallback_VerifyCRL(HandleRef jarg1, HandleRef jarg2, IntPtr jarg3);
+  public static extern IntPtr RevocationCallback_VerifyCRL(HandleRef jarg1, HandleRef jarg2, [In] IntPtr jarg3);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_IsCA")]
-  public static extern bool RevocationCallback_IsCA(HandleRef jarg1, IntPtr jarg2);
+  public static extern bool RevocationCallback_IsCA(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetDTSTime")]
-  public static extern IntPtr RevocationCallback_GetDTSTime(HandleRef jarg1, IntPtr jarg2);
+  public static extern IntPtr RevocationCallback_GetDTSTime(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetTSTSignature")]
-  public static extern IntPtr RevocationCallback_GetTSTSignature(HandleRef jarg1, IntPtr jarg2);
+  public static extern IntPtr RevocationCallback_GetTSTSignature(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetTSTTime")]
-  public static extern IntPtr RevocationCallback_GetTSTTime(HandleRef jarg1, IntPtr jarg2);
+  public static extern IntPtr RevocationCallback_GetTSTTime(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetOCSPCertAndIssuer")]
-  public static extern IntPtr RevocationCallback_GetOCSPCertAndIssuer(HandleRef jarg1, IntPtr jarg2, HandleRef jarg3);
+  public static extern IntPtr RevocationCallback_GetOCSPCertAndIssuer(HandleRef jarg1, [In] IntPtr jarg2, HandleRef jarg3);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetOCSPProducedAtTime")]
-  public static extern IntPtr RevocationCallback_GetOCSPProducedAtTime(HandleRef jarg1, IntPtr jarg2);
+  public static extern IntPtr RevocationCallback_GetOCSPProducedAtTime(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_IsOCSPNeedCheck")]
-  public static extern bool RevocationCallback_IsOCSPNeedCheck(HandleRef jarg1, IntPtr jarg2);
+  public static extern bool RevocationCallback_IsOCSPNeedCheck(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetCertValidTimeRange")]
-  public static extern IntPtr RevocationCallback_GetCertValidTimeRange(HandleRef jarg1, IntPtr jarg2);
+  public static extern IntPtr RevocationCallback_GetCertValidTimeRange(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetOCSPSignature")]
-  public static extern IntPtr RevocationCallback_GetOCSPSignature(HandleRef jarg1, IntPtr jarg2);
+  public static extern IntPtr RevocationCallback_GetOCSPSignature(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetCRLSignature")]
-  public static extern IntPtr RevocationCallback_GetCRLSignature(HandleRef jarg1, IntPtr jarg2);
+  public static extern IntPtr RevocationCallback_GetCRLSignature(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_GetRevocationInfoFromSignatureData")]
-  public static extern IntPtr RevocationCallback_GetRevocationInfoFromSignatureData(HandleRef jarg1, IntPtr jarg2);
+  public static extern IntPtr RevocationCallback_GetRevocationInfoFromSignatureData(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_RevocationCallback_IsIssuerMatchCert")]
   public static extern bool RevocationCallback_IsIssuerMatchCert(HandleRef jarg1, HandleRef jarg2);
@@ -532,7 +532,7 @@ class LTVVerifierModulePINVOKE {
   public static extern void delete_CertIssuerPair(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_new_CertIssuerPair__SWIG_0")]
-  public static extern IntPtr new_CertIssuerPair__SWIG_0(IntPtr jarg1, IntPtr jarg2);
+  public static extern IntPtr new_CertIssuerPair__SWIG_0([In] IntPtr jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_new_CertIssuerPair__SWIG_1")]
   public static extern IntPtr new_CertIssuerPair__SWIG_1();
@@ -541,16 +541,16 @@ class LTVVerifierModulePINVOKE {
   public static extern IntPtr new_CertIssuerPair__SWIG_2(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_CertIssuerPair_Set")]
-  public static extern void CertIssuerPair_Set(HandleRef jarg1, IntPtr jarg2, IntPtr jarg3);
+  public static extern void CertIssuerPair_Set(HandleRef jarg1, [In] IntPtr jarg2, [In] IntPtr jarg3);
 
   [DllImport("fsdk", EntryPoint="CSharp_CertIssuerPair_cert_set")]
-  public static extern void CertIssuerPair_cert_set(HandleRef jarg1, IntPtr jarg2);
+  public static extern void CertIssuerPair_cert_set(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_CertIssuerPair_cert_get")]
   public static extern IntPtr CertIssuerPair_cert_get(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_CertIssuerPair_issuer_set")]
-  public static extern void CertIssuerPair_issuer_set(HandleRef jarg1, IntPtr jarg2);
+  public static extern void CertIssuerPair_issuer_set(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_CertIssuerPair_issuer_get")]
   public static extern IntPtr CertIssuerPair_issuer_get(HandleRef jarg1);
@@ -649,10 +649,10 @@ class LTVVerifierModulePINVOKE {
   public static extern void delete_TrustedCertStoreCallback(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_TrustedCertStoreCallback_IsCertTrusted")]
-  public static extern bool TrustedCertStoreCallback_IsCertTrusted(HandleRef jarg1, IntPtr jarg2);
+  public static extern bool TrustedCertStoreCallback_IsCertTrusted(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_TrustedCertStoreCallback_IsCertTrustedRoot")]
-  public static extern bool TrustedCertStoreCallback_IsCertTrustedRoot(HandleRef jarg1, IntPtr jarg2);
+  public static extern bool TrustedCertStoreCallback_IsCertTrustedRoot(HandleRef jarg1, [In] IntPtr jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_new_TrustedCertStoreCallback")]
   public static extern IntPtr new_TrustedCertStoreCallback();

@@ -190,13 +190,21 @@ Val newri(const R& r) {
 R norm(R r) { return {std::fmin(r.l, r.r), std::fmin(r.b, r.t), std::fmax(r.l, r.r), std::fmax(r.b, r.t)}; }
 
 // ---- callbacks handed in by callers ----
+std::map<std::string, std::string> base_of;
+
+bool isa(std::string cls, const std::string& of) {
+  for (int i = 0; !cls.empty() && i < 16; i++, cls = base_of[cls])
+    if (cls == of) return true;
+  return false;
+}
+
 // A director's connected callback at slot i of the first argument that is a record of class cls.
 void* director(const Call& c, const char* cls, size_t slot) {
   std::vector<Rec*> seen;
   std::function<void*(Rec*)> look = [&](Rec* r) -> void* {
     if (!r || std::find(seen.begin(), seen.end(), r) != seen.end()) return nullptr;
     seen.push_back(r);
-    if (r->cls == cls) return slot < r->dir.size() ? r->dir[slot] : nullptr;
+    if (isa(r->cls, cls)) return slot < r->dir.size() ? r->dir[slot] : nullptr;
     for (auto& a : r->ctor)
       if (void* p = look(rec(a))) return p;
     return nullptr;
@@ -243,8 +251,12 @@ int load(Call& c) {
   }
   auto size = (int32_t(*)())director(c, "FileReaderCallback", 1);
   auto read = (int32_t(*)(void*, int32_t, uint32_t))director(c, "FileReaderCallback", 2);
+  // An asynchronous reader is asked whether the data is there, and given a download hint if not.
+  auto avail = (int32_t(*)(int64_t, uint32_t))director(c, "AsyncReaderCallback", 3);
+  auto hint = (int32_t(*)(int64_t, uint32_t))director(c, "AsyncReaderCallback", 4);
   if (size && read) {
     std::string buf(std::max(0, size()), '\0');
+    if (a.size() > 1 && rb(a[1]) && avail && !avail(0, (uint32_t)buf.size()) && hint) hint(0, (uint32_t)buf.size());
     if (!buf.empty() && !read(&buf[0], 0, (uint32_t)buf.size())) return kFile;
     s->bytes = buf;
   }
@@ -269,6 +281,7 @@ Val progressive(Call& c) {
 }
 
 Val make(Call& c);
+bool out_of(const Call& c, int64_t i, size_t size);
 
 // A record made by a constructor or by Add<X>/Insert<X> also keeps each argument from `from` on as
 // the named value of its parameter: InsertPage(index, width, height) makes a page whose GetWidth
@@ -341,6 +354,73 @@ void init_handlers() {
     auto flush = stream && stream->dir.size() > 8 ? (int32_t(*)())stream->dir[8] : nullptr;
     return vi(!flush || flush() ? 0 : -2);
   };
+
+  // A Path keeps the points it is given, each with its point type.
+  auto add_point = [](Rec* path, Rec* p, int type) {
+    Rec* q = mk("PointF");
+    if (p) q->fields = p->fields;
+    path->lists["Point"].push_back(vp(q));
+    path->lists["PointType"].push_back(vi(type));
+  };
+  h["Path_MoveTo"] = [=](Call& c) { add_point(c.self, arg(c, 1), 1); return vi(1); };
+  h["Path_LineTo"] = [=](Call& c) { add_point(c.self, arg(c, 1), 2); return vi(1); };
+  h["Path_CubicBezierTo"] = [=](Call& c) {
+    for (int i = 1; i < 4; i++) add_point(c.self, arg(c, i), 4);
+    return vi(1);
+  };
+  h["Path_CloseFigure"] = [](Call& c) {
+    auto& t = c.self->lists["PointType"];
+    if (t.empty()) return vi(0);
+    t.back().i |= 1;
+    return vi(1);
+  };
+  h["Path_AppendRect"] = [=](Call& c) {
+    Rec* r = arg(c, 1);
+    if (!r) { raise(c, kHandle, "null rectangle"); return vi(0); }
+    R b = getr(r);
+    double xs[4] = {b.l, b.r, b.r, b.l}, ys[4] = {b.b, b.b, b.t, b.t};
+    for (int i = 0; i < 4; i++) {
+      Rec* p = mk("PointF");
+      SF(p, "x", xs[i]);
+      SF(p, "y", ys[i]);
+      add_point(c.self, p, i == 0 ? 1 : i == 3 ? 3 : 2);
+    }
+    return vi(1);
+  };
+  h["Path_GetPointType"] = [](Call& c) {
+    auto& t = c.self->lists["PointType"];
+    if (out_of(c, ri(c.v[1]), t.size())) return vi(0);
+    return t[ri(c.v[1])];
+  };
+  h["Path_SetPoint"] = [=](Call& c) {
+    auto& l = c.self->lists["Point"];
+    if (out_of(c, ri(c.v[1]), l.size())) return vi(0);
+    Rec* q = mk("PointF");
+    if (Rec* p = arg(c, 2)) q->fields = p->fields;
+    l[ri(c.v[1])] = vp(q);
+    c.self->lists["PointType"][ri(c.v[1])] = c.v[3];
+    return vi(1);
+  };
+  h["Path_RemovePoint"] = [](Call& c) {
+    auto& l = c.self->lists["Point"];
+    if (out_of(c, ri(c.v[1]), l.size())) return vi(0);
+    l.erase(l.begin() + ri(c.v[1]));
+    c.self->lists["PointType"].erase(c.self->lists["PointType"].begin() + ri(c.v[1]));
+    return vi(1);
+  };
+  h["Path_Transform"] = [](Call& c) {
+    Rec* m = arg(c, 1);
+    if (!m) return none();
+    for (auto& v : c.self->lists["Point"]) {
+      Rec* p = rec(v);
+      double x = F(p, "x"), y = F(p, "y");
+      point(getm(m), x, y);
+      SF(p, "x", x);
+      SF(p, "y", y);
+    }
+    return none();
+  };
+  h["Path_Clear"] = [](Call& c) { c.self->lists.clear(); return none(); };
 
   // Matrix2D
   h["Matrix2D_new"] = [](Call& c) {
@@ -806,6 +886,7 @@ void init() {
     exports.emplace(std::string(e.cls) + "_" + m, &e);
     if (ends(m, "_set")) fields_of[e.cls].push_back(m.substr(0, m.size() - 4));
   }
+  for (int i = 0; fsdk_bases[i][0]; i++) base_of[fsdk_bases[i][0]] = fsdk_bases[i][1];
   init_handlers();
 }
 
@@ -871,6 +952,16 @@ Val vw(const char16_t* s) {
   return v;
 }
 Val vp(void* p) { Val v; v.k = 'p'; v.p = p; return v; }
+// A byte string as the wrappers hand it over: a pointer to its length, then its data pointer.
+Val vb(const void* p) {
+  Val v;
+  if (!p) return v;
+  v.k = 'y';
+  int32_t len = *(const int32_t*)p;
+  const char* data = *(const char* const*)((const char*)p + sizeof(void*));
+  if (data && len > 0) v.s.assign(data, len);
+  return v;
+}
 int64_t ri(const Val& v) { return v.k == 'i' ? v.i : v.k == 'd' ? (int64_t)v.d : 0; }
 double rd(const Val& v) { return v.k == 'd' ? v.d : v.k == 'i' ? (double)v.i : 0; }
 int32_t rb(const Val& v) {

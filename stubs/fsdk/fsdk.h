@@ -30,6 +30,7 @@ struct Export {
 
 extern const Export fsdk_exports[];
 extern const int fsdk_export_count;
+extern const char* const fsdk_bases[][2];  // {class, the class it derives from}, ending in nulls
 
 Val fsdk_call(const Export* e, Val* v);
 
@@ -38,6 +39,7 @@ Val vd(double d);
 Val vs(const char* s);
 Val vw(const char16_t* s);
 Val vp(void* p);
+Val vb(const void* p);
 int64_t ri(const Val& v);
 double rd(const Val& v);
 int32_t rb(const Val& v);
