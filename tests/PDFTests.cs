@@ -126,6 +126,72 @@ public class PDFTests {
     Assert.True(fdf.SaveAs(path));
     doc.ImportFromFDF(new FDFDoc(path), (int)PDFDoc.DataType.e_Forms, new Range());
   }
+
+  class Cancel : SearchCancelCallback {
+    public int asked;
+    public override bool NeedToCancelNow() { asked++; return false; }
+  }
+
+  [Fact]
+  public void TextSearchAndLinks() {
+    var doc = new PDFDoc();
+    var page = doc.InsertPage(0, 612, 792);
+    var text = new TextPage(page, 0);
+    Assert.Equal(0, text.GetCharCount());
+    Assert.Equal("", text.GetText(TextPage.TextOrderFlag.e_TextDisplayOrder));
+    var info = new TextPageCharInfo();
+    info.font_size = 12;
+    Assert.Equal(12, info.font_size);
+    Assert.Equal(0, new PageTextLinks(text).GetTextLinkCount());
+
+    var cancel = new Cancel();
+    var search = new TextSearch(doc, cancel, 0);
+    Assert.True(search.SetPattern("needle", false));
+    Assert.False(search.FindNext());
+    Assert.Equal(1, cancel.asked);
+  }
+
+  class Strings : AnnotationSummaryCallback {
+    public override string GetLocalFontName() { return "Arial"; }
+  }
+
+  [Fact]
+  public void AnnotationSummaryRunsToItsEnd() {
+    var doc = new PDFDoc();
+    doc.InsertPage(0, 612, 792);
+    var settings = new AnnotationSummarySettings();
+    settings.SetSortType(AnnotationSummarySettings.SortType.e_TypeSortByDate);
+    settings.SetFileTitle("Comments");
+    var summary = new AnnotationSummary(doc);
+    summary.SetCallback(new Strings());
+    var progress = summary.StartSummarize(Temp("summary.pdf"), settings, null);
+    Assert.Equal(evviria.common.Progressive.State.e_Finished, progress.Continue());
+  }
+
+  [Fact]
+  public void AttachmentsAndFileSpecsEmbedWhatTheyAreGiven() {
+    var doc = new PDFDoc();
+    string path = Temp("notes.txt"), exported = Temp("exported.txt");
+    File.WriteAllText(path, "attached text");
+    var spec = new FileSpec(doc);
+    spec.SetFileName("notes.txt");
+    Assert.True(spec.Embed(path));
+    Assert.Equal(13, spec.GetFileSize());
+    Assert.False(new FileSpec(doc).Embed(Temp("missing.txt")));
+
+    var attachments = new Attachments(doc, null);
+    Assert.True(attachments.SetEmbeddedFile("notes", spec));
+    Assert.Equal("notes.txt", attachments.GetEmbeddedFile("notes").GetFileName());
+    Assert.True(attachments.GetEmbeddedFile("notes").ExportToFile(exported));
+    Assert.Equal("attached text", File.ReadAllText(exported));
+    Assert.True(attachments.RemoveEmbeddedFile("notes"));
+    Assert.False(attachments.RemoveEmbeddedFile("notes"));
+
+    var associated = new AssociatedFiles(doc);
+    associated.AssociateFile(doc.InsertPage(0, 100, 100), spec);
+    var fonts = doc.GetEmbeddedFontData();
+    Assert.NotNull(fonts.standard_font_name_array);
+  }
 }
 
 }

@@ -40,6 +40,7 @@ struct Rec {
   std::vector<void*> dir;
   std::string bytes;  // the content a document was loaded from or saved with
   int paused = 0;
+  Rec* origin = nullptr;  // the record this one was copied from
 };
 
 std::recursive_mutex mu;
@@ -345,6 +346,21 @@ void init_handlers() {
     return r;
   };
 
+  // A file spec embeds the file at a path and exports what it embedded.
+  h["FileSpec_Embed"] = [](Call& c) { return vi(c.v[1].k == 's' && read_file(c.v[1].s, c.self->bytes)); };
+  h["FileSpec_ExportToFile"] = [](Call& c) { return vi(write_file(c.v[1].s, c.self->bytes)); };
+  h["FileSpec_GetFileSize"] = [](Call& c) { return vi((int64_t)c.self->bytes.size()); };
+
+  // Text search finds nothing in documents it cannot parse, but asks its SearchCancelCallback first.
+  h["TextSearch_FindNext"] = [](Call& c) {
+    Call inner = c;
+    inner.v = c.self->ctor.data();
+    inner.n = (int)c.self->ctor.size();
+    if (auto cancel = (int32_t(*)())director(inner, "SearchCancelCallback", 0)) cancel();
+    return vi(0);
+  };
+  h["TextSearch_FindPrev"] = h["TextSearch_FindNext"];
+
   // The log goes to the file or StreamCallback last set; flushing it flushes that stream
   // (0: flushed, -1: no log set, -2: the stream could not be written).
   h["Library_FlushLog"] = [](Call& c) {
@@ -633,19 +649,21 @@ void init_handlers() {
 }
 
 // ---- generic answers ----
-Val copy_of(Rec* src) {
-  Rec* r = mk(src->cls);
-  std::string cls = r->cls;
+Val copy_of(Rec* src, const std::string& cls) {
+  Rec* r = mk(cls);
   *r = *src;
   r->cls = cls;
+  r->origin = src;
   return vp(r);
 }
 
 Val make(Call& c) {
   std::vector<Val> a = kept(c, 0);
+  // One argument of the same class, or of a class above or below it (a Circle made from an Annot),
+  // makes a copy.
   if (a.size() == 1) {
     Rec* o = rec(a[0]);
-    if (o && (o->cls == c.cls || o->cls.empty())) return copy_of(o);
+    if (o && (o->cls.empty() || isa(o->cls, c.cls) || isa(c.cls, o->cls))) return copy_of(o, c.cls);
   }
   Rec* r = mk(c.cls);
   name_args(r, c, 0);
@@ -775,12 +793,24 @@ Val container_op(Call& c) {
       l.erase(l.begin() + ri(c.v[1]));
       return ok(c);
     }
-    Rec* o = rec(c.v[1]);
-    for (size_t i = 0; i < l.size(); i++)
-      if (l[i].p == c.v[1].p || (o && o->ctor.size() == 1 && o->ctor[0].p == l[i].p)) {
+    if (c.v[1].k == 's') {  // a keyed value, as Set<X>(key, value) stored it
+      auto& en = c.self->named[m.substr(6)];
+      for (size_t i = 0; i < en.size(); i++)
+        if (en[i].keys.size() == 1 && same(en[i].keys[0], c.v[1])) {
+          en.erase(en.begin() + i);
+          return ok(c);
+        }
+      return vi(0);
+    }
+    // The element itself, or a copy made from it (a Note made from the Annot the page added).
+    for (size_t i = 0; i < l.size(); i++) {
+      bool match = l[i].p == c.v[1].p;
+      for (Rec* o = rec(c.v[1]); o && !match; o = o->origin) match = l[i].p == o->origin;
+      if (match) {
         l.erase(l.begin() + i);
         return ok(c);
       }
+    }
     return vi(0);
   }
   return Val{'x'};
