@@ -1,4 +1,5 @@
 using evviria.common;
+using evviria.pdf;
 using evviria.pdf.actions;
 using Xunit;
 using Range = evviria.common.Range;
@@ -52,6 +53,67 @@ public class ActionsTests {
     var button = new ButtonItem();
     button.name = "Run";
     Assert.Equal("Run", button.name);
+  }
+
+  [Fact]
+  public void EveryActionKindKeepsWhatItIsGiven() {
+    var doc = new PDFDoc();
+    var dest = Destination.CreateXYZ(doc, 2, 10, 700, 1.5f);
+    Assert.Equal(2, dest.GetPageIndex(doc));
+    Assert.Equal(700, dest.GetTop());
+
+    var go = new GotoAction(Action.Create(doc, Action.Type.e_TypeGoto));
+    go.SetDestination(dest);
+    Assert.Equal(Action.Type.e_TypeGoto, go.GetType());
+    Assert.Equal(1.5f, go.GetDestination().GetZoomFactor());
+    var uri = new URIAction(Action.Create(doc, Action.Type.e_TypeURI));
+    uri.SetURI("https://example.org/");
+    Assert.Equal("https://example.org/", uri.GetURI());
+    var script = new JavaScriptAction(Action.Create(doc, Action.Type.e_TypeJavaScript));
+    script.SetScript("app.alert(1)");
+    Assert.Equal("app.alert(1)", script.GetScript());
+    var named = new NamedAction(Action.Create(doc, Action.Type.e_TypeNamed));
+    named.SetName("NextPage");
+    Assert.Equal("NextPage", named.GetName());
+    var fields = new WStringArray();
+    fields.Add("name");
+    var hide = new HideAction(Action.Create(doc, Action.Type.e_TypeHide));
+    hide.SetFieldNames(fields);
+    hide.SetHideState(true);
+    Assert.True(hide.GetHideState());
+    var reset = new ResetFormAction(Action.Create(doc, Action.Type.e_TypeResetForm));
+    reset.SetFieldNames(fields);
+    Assert.Equal("name", reset.GetFieldNames().GetAt(0));
+    var submit = new SubmitFormAction(Action.Create(doc, Action.Type.e_TypeSubmitForm));
+    submit.SetURL("https://example.org/submit");
+    Assert.Equal("https://example.org/submit", submit.GetURL());
+    var spec = new FileSpec(doc);
+    spec.SetFileName("other.pdf");
+    var launch = new LaunchAction(Action.Create(doc, Action.Type.e_TypeLaunch));
+    launch.SetFileSpec(spec);
+    Assert.Equal("other.pdf", launch.GetFileSpec().GetFileName());
+    var import = new ImportDataAction(Action.Create(doc, Action.Type.e_TypeImportData));
+    import.SetFDFFileSpec(spec);
+    Assert.Equal("other.pdf", import.GetFDFFileSpec().GetFileName());
+    var remote = new RemoteGotoAction(Action.Create(doc, Action.Type.e_TypeGoToR));
+    remote.SetDestination(dest);
+    remote.SetDestinationName("chapter");
+    Assert.Equal(10, remote.GetDestination().GetLeft());
+    var target = new EmbeddedGotoTarget(doc);
+    target.SetRelationship("C");
+    target.SetAttachedFileName("inner.pdf");
+    var embedded = new EmbeddedGotoAction(Action.Create(doc, Action.Type.e_TypeGoToE));
+    embedded.SetTarget(target);
+    Assert.Equal("inner.pdf", embedded.GetTarget().GetAttachedFileName());
+    var rendition = new RenditionAction(Action.Create(doc, Action.Type.e_TypeRendition));
+    rendition.SetOperationType(RenditionAction.OperationType.e_OpTypeStop);
+    Assert.Equal(RenditionAction.OperationType.e_OpTypeStop, rendition.GetOperationType());
+    new SetOCGStateAction(Action.Create(doc, Action.Type.e_TypeSetOCGState)).SetRadioButtonStatePreserved(true);
+
+    go.InsertSubAction(0, uri);
+    Assert.Equal(1, go.GetSubActionCount());
+    go.RemoveSubAction(0);
+    Assert.Equal(0, go.GetSubActionCount());
   }
 }
 

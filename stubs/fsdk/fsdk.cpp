@@ -361,6 +361,83 @@ void init_handlers() {
   };
   h["TextSearch_FindPrev"] = h["TextSearch_FindNext"];
 
+  // A form's AddControl makes the control and, for a new name, its field; fields are counted and
+  // read with a name filter ("" for all), controls by page.
+  h["Form_AddControl"] = [](Call& c) {
+    Rec* control = mk("Control");
+    name_args(control, c, 1);
+    Rec* field = nullptr;
+    for (auto& f : c.self->lists["Field"])
+      for (auto& n : rec(f)->named["Name"])
+        if (n.v.s == c.v[2].s) field = rec(f);
+    if (!field) {
+      field = mk("Field");
+      field->named["Name"].push_back({{}, c.v[2]});
+      field->named["Type"].push_back({{}, c.v[3]});
+      c.self->lists["Field"].push_back(vp(field));
+    }
+    control->named["Field"].push_back({{}, vp(field)});
+    field->lists["Control"].push_back(vp(control));
+    c.self->lists["Control"].push_back(vp(control));
+    return vp(control);
+  };
+  auto fields = [](Call& c) {
+    std::vector<Val> out;
+    std::string filter = c.v[c.n - 1].s;
+    for (auto& f : c.self->lists["Field"]) {
+      auto& names = rec(f)->named["Name"];
+      std::string name = names.empty() ? "" : names.back().v.s;
+      if (filter.empty() || name == filter || starts(name, (filter + ".").c_str())) out.push_back(f);
+    }
+    return out;
+  };
+  h["Form_GetFieldCount"] = [=](Call& c) { return vi((int64_t)fields(c).size()); };
+  h["Form_GetField"] = [=](Call& c) {
+    auto l = fields(c);
+    if (out_of(c, ri(c.v[1]), l.size())) return none();
+    return l[ri(c.v[1])];
+  };
+  auto on_page = [](Call& c) {
+    std::vector<Val> out;
+    for (auto& k : c.self->lists["Control"]) {
+      auto& page = rec(k)->named["Page"];
+      if (!page.empty() && page.back().v.p == c.v[1].p) out.push_back(k);
+    }
+    return out;
+  };
+  h["Form_GetControlCount"] = [=](Call& c) { return vi((int64_t)on_page(c).size()); };
+  h["Form_GetControl"] = [=](Call& c) {
+    auto l = on_page(c);
+    if (out_of(c, ri(c.v[2]), l.size())) return none();
+    return l[ri(c.v[2])];
+  };
+
+  // A Filler tells its FillerAssistCallback when a control gets and loses the focus.
+  auto focus = [](Call& c, Val control, size_t slot) {
+    Call inner = c;
+    inner.v = c.self->ctor.data();
+    inner.n = (int)c.self->ctor.size();
+    auto notify = (void (*)(void*, const char*))director(inner, "FillerAssistCallback", slot);
+    std::string value;
+    if (Rec* k = rec(control))
+      for (auto& v : k->named["ExportValue"]) value = v.v.s;
+    if (notify && control.p) notify(control.p, value.c_str());
+  };
+  h["Filler_SetFocus"] = [=](Call& c) {
+    auto& now = c.self->named["Focus"];
+    if (!now.empty()) focus(c, now.back().v, 6);
+    now.assign(1, {{}, c.v[1]});
+    focus(c, c.v[1], 5);
+    return vi(1);
+  };
+  h["Filler_KillFocus"] = [=](Call& c) {
+    auto& now = c.self->named["Focus"];
+    if (now.empty()) return vi(0);
+    focus(c, now.back().v, 6);
+    now.clear();
+    return vi(1);
+  };
+
   // The log goes to the file or StreamCallback last set; flushing it flushes that stream
   // (0: flushed, -1: no log set, -2: the stream could not be written).
   h["Library_FlushLog"] = [](Call& c) {
@@ -860,6 +937,23 @@ Val named_op(Call& c) {
     return ok(c);
   }
   if (found) return found->v;
+  // Read with keys a value that was given without them (GetPageIndex(document) after
+  // CreateXYZ(document, page_index, ...)), or given under a longer name that ends in X
+  // (GetType after Create(document, action_type)), when only one such name is there.
+  if (!set) {
+    const Entry* plain = nullptr;
+    for (auto& en : entries)
+      if (en.keys.empty()) plain = &en;
+    if (!plain) {
+      int named_like = 0;
+      for (auto& n : c.self->named)
+        if (n.first.size() > x.size() && ends(n.first, x.c_str()))
+          for (auto& en : n.second)
+            if (en.keys.empty()) { plain = &en; named_like++; }
+      if (named_like != 1) plain = nullptr;
+    }
+    if (plain) return plain->v;
+  }
   if (c.e->ret == 'p') {
     Val v = vp(mk(""));
     entries.push_back({keys, v});
