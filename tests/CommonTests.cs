@@ -7,6 +7,9 @@ using Range = evviria.common.Range;
 using Path = evviria.common.Path;
 using Xunit;
 
+// Library keeps process-wide callbacks and settings, so tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace evviria.tests {
 
 public class CommonTests {

@@ -281,6 +281,47 @@ Val progressive(Call& c) {
   return vp(p);
 }
 
+// The last value a record keeps under a name without keys.
+Val last(Rec* r, const char* name) {
+  if (!r) return none();
+  auto& en = r->named[name];
+  for (auto it = en.rbegin(); it != en.rend(); ++it)
+    if (it->keys.empty()) return it->v;
+  return none();
+}
+
+// A byte string as native code hands it to a callback: its length, then its data pointer.
+struct Bytes {
+  int32_t len;
+  const void* data;
+  explicit Bytes(const std::string& s) : len((int32_t)s.size()), data(s.data()) {}
+};
+
+std::u16string utf16(const std::string& s) {
+  std::u16string out;
+  for (size_t i = 0; i < s.size();) {
+    unsigned char c = s[i];
+    uint32_t u = c < 0x80 ? c : c < 0xE0 ? c & 0x1F : c < 0xF0 ? c & 0x0F : c & 0x07;
+    int more = c < 0x80 ? 0 : c < 0xE0 ? 1 : c < 0xF0 ? 2 : 3;
+    for (i++; more-- > 0 && i < s.size(); i++) u = u << 6 | (s[i] & 0x3F);
+    if (u >= 0x10000) { out += (char16_t)(0xD800 + ((u - 0x10000) >> 10)); out += (char16_t)(0xDC00 + (u & 0x3FF)); }
+    else out += (char16_t)u;
+  }
+  return out;
+}
+
+// The callback registered with Library for these keys (RegisterSignatureCallback and the like).
+Rec* registered(const char* name, const std::vector<Val>& keys) {
+  auto it = statics.find("Library");
+  if (it == statics.end()) return nullptr;
+  for (auto& en : it->second->named[name])
+    if (en.keys.size() == keys.size() && std::equal(keys.begin(), keys.end(), en.keys.begin(), same))
+      return rec(en.v);
+  return nullptr;
+}
+
+void* slot(Rec* r, size_t i) { return r && i < r->dir.size() ? r->dir[i] : nullptr; }
+
 Val make(Call& c);
 bool out_of(const Call& c, int64_t i, size_t size);
 
@@ -436,6 +477,103 @@ void init_handlers() {
     focus(c, now.back().v, 6);
     now.clear();
     return vi(1);
+  };
+
+  // A document reports the encryption of the security handler set on it.
+  h["SecurityHandler_GetSecurityType"] = [](Call& c) {
+    static const std::map<std::string, int> types = {{"StdSecurityHandler", 1}, {"CertificateSecurityHandler", 2},
+        {"DRMSecurityHandler", 3}, {"CustomSecurityHandler", 4}, {"RMSSecurityHandler", 5}};
+    for (auto& t : types)
+      if (isa(c.self->cls, t.first)) return vi(t.second);
+    return vi(0);
+  };
+  h["PDFDoc_GetEncryptionType"] = [](Call& c) {
+    Rec* handler = rec(last(c.self, "SecurityHandler"));
+    Call ask = c;
+    ask.self = handler;
+    return handler ? handlers["SecurityHandler_GetSecurityType"](ask) : vi(0);
+  };
+  h["PDFDoc_IsEncrypted"] = [](Call& c) { return vi(ri(handlers["PDFDoc_GetEncryptionType"](c)) != 0); };
+  h["PDFDoc_RemoveSecurity"] = [](Call& c) { c.self->named.erase("SecurityHandler"); return vi(1); };
+
+  // Signing asks the SignatureCallback registered for the signature's filter and sub-filter to
+  // digest the document and sign the digest; the signed bytes are kept, and verifying asks the
+  // same callback to check them against the digest.
+  auto signer = [](Rec* sig) { return registered("SignatureCallback", {last(sig, "Filter"), last(sig, "SubFilter")}); };
+  h["Signature_StartSign"] = [=](Call& c) {
+    Rec* cb = signer(c.self);
+    void* client = c.v[5].p;
+    if (auto start = (int32_t(*)(void*, void*, int32_t, void*, void*))slot(cb, 1)) start(nullptr, nullptr, 0, c.self, client);
+    if (auto cont = (int32_t(*)(void*, void*))slot(cb, 2))
+      for (int i = 0; i < 16 && cont(client, nullptr) == kToBeContinued; i++) {}
+    Val digest;
+    if (auto get = (const void* (*)(void*))slot(cb, 3)) digest = vb(get(client));
+    const void* sig = nullptr;
+    if (c.v[1].k == 's') {
+      std::u16string path = utf16(c.v[1].s);
+      if (auto sign = (const void* (*)(const void*, int32_t, const char16_t*, void*, int32_t, void*))slot(cb, 4))
+        sig = sign(digest.s.data(), (int32_t)digest.s.size(), path.c_str(), nullptr, (int32_t)ri(c.v[3]), client);
+    } else if (auto sign = (const void* (*)(const void*, int32_t, void*, void*, int32_t, void*))slot(cb, 5)) {
+      sig = sign(digest.s.data(), (int32_t)digest.s.size(), c.v[1].p, nullptr, (int32_t)ri(c.v[3]), client);
+    }
+    c.self->named["Digest"].assign(1, {{}, digest});
+    c.self->named["SignedData"].assign(1, {{}, vb(sig)});
+    return progressive(c);
+  };
+  h["Signature_StartVerify"] = [=](Call& c) {
+    Rec* cb = signer(c.self);
+    Val digest = last(c.self, "Digest"), data = last(c.self, "SignedData");
+    if (auto verify = (uint32_t(*)(const void*, int32_t, const void*, int32_t, void*))slot(cb, 6))
+      c.self->named["State"].assign(1, {{}, vi(verify(digest.s.data(), (int32_t)digest.s.size(), data.s.data(), (int32_t)data.s.size(), c.v[1].p))});
+    return progressive(c);
+  };
+
+  // LTV verification hands a signature's signed bytes to the RevocationCallback for its
+  // certificate chain and time stamp, and each certificate of the chain to the
+  // TrustedCertStoreCallback; the results keep what came back.
+  h["LTVVerifier_VerifySignature"] = [](Call& c) {
+    Rec* revocation = rec(last(c.self, "RevocationCallback"));
+    Rec* store = rec(last(c.self, "TrustedCertStoreCallback"));
+    Bytes content(last(rec(c.v[1]), "SignedData").s);
+    Rec* result = mk("SignatureVerifyResult");
+    result->named["Signature"].push_back({{}, c.v[1]});
+    if (auto chain = (void* (*)(const void*))slot(revocation, 1)) {
+      Rec* certs = rec(vp(chain(&content)));
+      for (auto& cert : certs ? certs->lists[""] : std::vector<Val>()) {
+        Bytes b(cert.s);
+        Rec* r = mk("CertVerifyResult");
+        r->fields["cert"] = cert;
+        if (auto trusted = (int32_t(*)(const void*))slot(store, 0)) r->fields["is_trusted"] = vi(trusted(&b) != 0);
+        result->lists["CertificateVerifyResult"].push_back(vp(r));
+      }
+    }
+    if (auto tst = (const void* (*)(const void*))slot(revocation, 7))
+      result->named["SignatureHashValue"].push_back({{}, vb(tst(&content))});
+    Rec* array = mk("SignatureVerifyResultArray");
+    array->lists[""].push_back(vp(result));
+    return vp(array);
+  };
+  h["SignatureVerifyResult_GetCertificateVerifyResults"] = [](Call& c) {
+    Rec* array = mk("CertVerifyResultArray");
+    array->lists[""] = c.self->lists["CertificateVerifyResult"];
+    return vp(array);
+  };
+
+  // A time stamp server sends its request through the TimeStampCallback set on the library.
+  h["TimeStampServer_SendTimeStampRequest"] = [](Call& c) {
+    auto it = statics.find("Library");
+    Rec* cb = it == statics.end() ? nullptr : rec(last(it->second, "TimeStampCallback"));
+    auto send = (int32_t(*)(const char*))slot(cb, 1);
+    return vi(send ? send(c.v[1].s.c_str()) : 0);
+  };
+  h["TimeStampServer_GetTimeStampMessage"] = [](Call& c) {
+    auto it = statics.find("Library");
+    Rec* cb = it == statics.end() ? nullptr : rec(last(it->second, "TimeStampCallback"));
+    auto message = (char* (*)())slot(cb, 2);
+    char* m = message ? message() : nullptr;
+    Val v = vs(m);
+    free(m);
+    return v;
   };
 
   // The log goes to the file or StreamCallback last set; flushing it flushes that stream
@@ -825,6 +963,7 @@ bool has_list(const std::string& cls, const std::string& x) {
 
 Val container_op(Call& c) {
   const std::string& m = c.member;
+  const int s0 = c.e->self ? 1 : 0;  // the first argument after the object, if any
   if (m == "RemoveAll") {
     c.self->lists.clear();
     return ok(c);
@@ -833,12 +972,12 @@ Val container_op(Call& c) {
     if (!starts(m, verb) || m.size() == strlen(verb)) continue;
     std::string x = m.substr(strlen(verb));
     auto& l = c.self->lists[x];
-    int first = 1;
+    int first = s0;
     size_t at = l.size();
-    if (verb[0] == 'I' && c.n > 1 && c.v[1].k == 'i') {
-      int64_t i = ri(c.v[1]);
+    if (verb[0] == 'I' && c.n > s0 && c.v[s0].k == 'i') {
+      int64_t i = ri(c.v[s0]);
       if (i >= 0 && (size_t)i <= l.size()) at = i;
-      first = 2;
+      first = s0 + 1;
     }
     Val el;
     Rec* taken = nullptr;
@@ -858,22 +997,22 @@ Val container_op(Call& c) {
     std::string x = m.substr(3, m.size() - 8);
     if (!c.self->named.count(m.substr(3))) return vi((int64_t)c.self->lists[x].size());
   }
-  if (starts(m, "Get") && c.n == 2 && c.v[1].k == 'i' && has_list(c.cls, m.substr(3))) {
+  if (starts(m, "Get") && c.n == s0 + 1 && c.v[s0].k == 'i' && has_list(c.cls, m.substr(3))) {
     auto& l = c.self->lists[m.substr(3)];
-    if (out_of(c, ri(c.v[1]), l.size())) return none();
-    return l[ri(c.v[1])];
+    if (out_of(c, ri(c.v[s0]), l.size())) return none();
+    return l[ri(c.v[s0])];
   }
-  if (starts(m, "Remove") && m.size() > 6 && c.n == 2 && has_list(c.cls, m.substr(6))) {
+  if (starts(m, "Remove") && m.size() > 6 && c.n == s0 + 1 && has_list(c.cls, m.substr(6))) {
     auto& l = c.self->lists[m.substr(6)];
-    if (c.v[1].k == 'i') {
-      if (out_of(c, ri(c.v[1]), l.size())) return vi(0);
-      l.erase(l.begin() + ri(c.v[1]));
+    if (c.v[s0].k == 'i') {
+      if (out_of(c, ri(c.v[s0]), l.size())) return vi(0);
+      l.erase(l.begin() + ri(c.v[s0]));
       return ok(c);
     }
-    if (c.v[1].k == 's') {  // a keyed value, as Set<X>(key, value) stored it
+    if (c.v[s0].k == 's') {  // a keyed value, as Set<X>(key, value) stored it
       auto& en = c.self->named[m.substr(6)];
       for (size_t i = 0; i < en.size(); i++)
-        if (en[i].keys.size() == 1 && same(en[i].keys[0], c.v[1])) {
+        if (en[i].keys.size() == 1 && same(en[i].keys[0], c.v[s0])) {
           en.erase(en.begin() + i);
           return ok(c);
         }
@@ -881,8 +1020,8 @@ Val container_op(Call& c) {
     }
     // The element itself, or a copy made from it (a Note made from the Annot the page added).
     for (size_t i = 0; i < l.size(); i++) {
-      bool match = l[i].p == c.v[1].p;
-      for (Rec* o = rec(c.v[1]); o && !match; o = o->origin) match = l[i].p == o->origin;
+      bool match = l[i].p == c.v[s0].p;
+      for (Rec* o = rec(c.v[s0]); o && !match; o = o->origin) match = l[i].p == o->origin;
       if (match) {
         l.erase(l.begin() + i);
         return ok(c);
@@ -938,8 +1077,9 @@ Val named_op(Call& c) {
   }
   if (found) return found->v;
   // Read with keys a value that was given without them (GetPageIndex(document) after
-  // CreateXYZ(document, page_index, ...)), or given under a longer name that ends in X
-  // (GetType after Create(document, action_type)), when only one such name is there.
+  // CreateXYZ(document, page_index, ...)), or given under a longer name that ends in X (GetType
+  // after Create(document, action_type)) or a shorter one X begins with (GetTextDataArray after
+  // AddTextObject(text_data, ...)), when only one such name is there.
   if (!set) {
     const Entry* plain = nullptr;
     for (auto& en : entries)
@@ -947,7 +1087,7 @@ Val named_op(Call& c) {
     if (!plain) {
       int named_like = 0;
       for (auto& n : c.self->named)
-        if (n.first.size() > x.size() && ends(n.first, x.c_str()))
+        if ((n.first.size() > x.size() && ends(n.first, x.c_str())) || (n.first.size() >= 4 && n.first.size() < x.size() && starts(x, n.first.c_str())))
           for (auto& en : n.second)
             if (en.keys.empty()) { plain = &en; named_like++; }
       if (named_like != 1) plain = nullptr;
@@ -992,9 +1132,15 @@ Val dispatch(Call& c) {
       c.self->ctor = a;
     return none();
   }
+  // A module's or handler's Initialize keeps what it is given and succeeds; the library's own
+  // Initialize, which takes the licence, is refused above.
+  if (starts(m, "Initialize") && c.cls != "Library") {
+    name_args(c.self, c, c.e->self ? 1 : 0);
+    return c.e->ret == 'b' ? vi(1) : vi(kSuccess);
+  }
   Val r{'x'};
   if (ends(c.cls, "Array") && c.e->self) r = array_op(c);
-  if (r.k == 'x' && c.e->self) r = container_op(c);
+  if (r.k == 'x') r = container_op(c);
   if (r.k == 'x') r = named_op(c);
   return r.k == 'x' ? none() : r;
 }
