@@ -192,6 +192,92 @@ public class PDFTests {
     var fonts = doc.GetEmbeddedFontData();
     Assert.NotNull(fonts.standard_font_name_array);
   }
+
+  [Fact]
+  public void MetadataViewerPreferencesPageLabelsAndSchemaFields() {
+    var doc = new PDFDoc();
+    var metadata = new Metadata(doc);
+    var authors = new WStringArray();
+    authors.Add("Ada");
+    Assert.True(metadata.SetValues("Author", authors));
+    Assert.Equal("Ada", metadata.GetValues("Author").GetAt(0));
+    var prefs = new DocViewerPrefs(doc, null);
+    prefs.SetUIDisplayStatus(DocViewerPrefs.ViewerPref.e_HideToolbar, true);
+    Assert.True(prefs.GetUIDisplayStatus(DocViewerPrefs.ViewerPref.e_HideToolbar));
+    Assert.False(prefs.GetUIDisplayStatus(DocViewerPrefs.ViewerPref.e_HideMenubar));
+    prefs.SetPrintArea(PDFPage.BoxType.e_CropBox);
+    Assert.Equal(PDFPage.BoxType.e_CropBox, prefs.GetPrintArea());
+    new PageLabels(doc).SetPageLabel(0, PageLabels.Style.e_DecimalNums, 1, "A-");
+    var field = new SchemaField();
+    field.SetKeyName("size");
+    field.SetDisplayName("Size");
+    var fields = new SchemaFieldArray();
+    fields.Add(field);
+    Assert.Equal("size", fields.GetAt(0).GetKeyName());
+    Assert.Equal("Size", fields.GetAt(0).GetDisplayName());
+  }
+
+  [Fact]
+  public void HeadersAndFooters() {
+    var doc = new PDFDoc();
+    var generator = new HeaderFooterContentGenerator();
+    generator.AddString("Page ");
+    generator.AddPageNumber(HeaderFooterContentGenerator.PageNumberFormat.e_PageNumberFormatDefault);
+    Assert.NotNull(generator.GenerateContent());
+    var headerFooter = new HeaderFooter();
+    headerFooter.content = new HeaderFooterContent("left", "", "", "", "center", "");
+    headerFooter.text_size = 9;
+    Assert.Equal("center", headerFooter.content.footer_center_content);
+    Assert.False(doc.HasHeaderFooter());
+    doc.AddHeaderFooter(headerFooter);
+    Assert.True(doc.HasHeaderFooter());
+    Assert.True(doc.RemoveAllHeaderFooters());
+    Assert.False(doc.HasHeaderFooter());
+  }
+
+  [Fact]
+  public void PortfoliosKeepTheirFoldersAndFiles() {
+    var portfolio = Portfolio.CreatePortfolio();
+    portfolio.SetInitialViewMode(Portfolio.InitialViewMode.e_InitialViewTileMode);
+    Assert.Equal(Portfolio.InitialViewMode.e_InitialViewTileMode, portfolio.GetInitialViewMode());
+    var root = new PortfolioFolderNode(portfolio.GetRootNode());
+    var folder = root.AddSubFolder("reports");
+    Assert.Equal("reports", folder.GetName());
+    folder.SetDescription("yearly");
+    Assert.Equal("yearly", folder.GetDescription());
+    folder.AddPDFDoc(new PDFDoc(), "one.pdf");
+    root.RemoveSubNode(folder);
+    Assert.NotNull(root.GetSortedSubNodes());
+  }
+
+  [Fact]
+  public void ReflowAndPageTools() {
+    var doc = new PDFDoc();
+    var page = doc.InsertPage(0, 612, 792);
+    var reflow = new ReflowPage(page);
+    reflow.SetZoom(150);
+    Assert.Equal(evviria.common.Progressive.State.e_Finished, reflow.StartParse(null).Continue());
+
+    var preview = new OutputPreview(doc);
+    preview.SetCheckStatus("Cyan", true);
+    preview.SetShowType(OutputPreview.ShowType.e_ShowAll);
+    var tabs = new TabOrderMgr(page);
+    tabs.SetOrderType(TabOrderMgr.OrderType.e_Row);
+    Assert.Equal(TabOrderMgr.OrderType.e_Row, tabs.GetOrderType());
+    new SnapPointMgr(page).GetSnappedPointAtPos(new evviria.common.fxcrt.PointF(1, 1), 0);
+    var levels = new evviria.common.fxcrt.Int32Array();
+    levels.Add(1);
+    var toc = new TableOfContentsConfig("Contents", levels, true, false);
+    Assert.Equal("Contents", toc.title);
+    doc.AddTableOfContents(toc);
+    var hidden = new HiddenInfoSettingData();
+    hidden.enable_remove_metadata = true;
+    Assert.True(hidden.enable_remove_metadata);
+    doc.RemoveHiddenInfo(hidden);
+    var wrapper = new WrapperData(1, "type", "app", "uri", "wrapped");
+    Assert.Equal("wrapped", wrapper.description);
+    Assert.NotNull(doc.GetPayLoadData());
+  }
 }
 
 }

@@ -576,6 +576,104 @@ void init_handlers() {
     return v;
   };
 
+  // Pressure-sensitive ink keeps its points and asks its PSICallback to refresh around each.
+  h["PSI_AddPoint"] = [](Call& c) {
+    Rec* p = arg(c, 1);
+    double x = p ? F(p, "x") : 0, y = p ? F(p, "y") : 0, r = rd(last(c.self, "Diameter")) / 2;
+    Rec* q = mk("PointF");
+    SF(q, "x", x);
+    SF(q, "y", y);
+    c.self->lists["Point"].push_back(vp(q));
+    if (auto refresh = (void (*)(void*, void*))slot(rec(last(c.self, "Callback")), 1)) {
+      Rec* rect = mk("RectF");
+      setr(rect, {x - r, y - r, x + r, y + r});
+      refresh(c.self, rect);
+    }
+    return none();
+  };
+  h["PSI_GetContentsRect"] = [](Call& c) {
+    Rec* rect = mk("RectF");
+    auto& l = c.self->lists["Point"];
+    for (size_t i = 0; i < l.size(); i++) {
+      R p{F(rec(l[i]), "x"), F(rec(l[i]), "y"), F(rec(l[i]), "x"), F(rec(l[i]), "y")};
+      setr(rect, i ? unite(getr(rect), p) : p);
+    }
+    return vp(rect);
+  };
+
+  // Splitting reports each document of the array to the SplitPDFDocCallback, asking it whether to
+  // pause, and then the results: one output file per document, in the output folder.
+  h["SplitPDFDoc_StartSplitByFileSize"] = [](Call& c) {
+    Rec *settings = arg(c, 1), *docs = arg(c, 2), *cb = arg(c, 3);
+    auto pause = (int32_t(*)())slot(cb, 0);
+    auto progress = (void (*)(const char*, const char*, int32_t, int32_t))slot(cb, 1);
+    auto done = (void (*)(void*))slot(cb, 2);
+    std::string folder = settings ? settings->fields["output_folder_path"].s : "";
+    Rec* results = mk("SplitFileResultArray");
+    for (auto& d : docs ? docs->lists[""] : std::vector<Val>()) {
+      std::string name = last(rec(d), "FilePath").s;
+      if (name.empty()) name = last(rec(d), "FileName").s;
+      std::string out = folder + "/" + name.substr(name.find_last_of('/') + 1);
+      if (pause) pause();
+      if (progress) progress(name.c_str(), out.c_str(), 1, 1);
+      Rec *r = mk("SplitFileResult"), *paths = mk("WStringArray");
+      paths->lists[""].push_back(vs(out.c_str()));
+      r->fields["before_splitting_file_name"] = vs(name.c_str());
+      r->fields["after_split_files_paths"] = vp(paths);
+      r->fields["split_file_state"] = vi(0);
+      results->lists[""].push_back(vp(r));
+    }
+    if (done) done(results);
+    return progressive(c);
+  };
+
+  // A watermark inserted into a page is one of the page's watermarks.
+  h["Watermark_InsertToPage"] = [](Call& c) {
+    if (Rec* page = arg(c, 1)) page->lists["Watermark"].push_back(vp(c.self));
+    return vi(arg(c, 1) != nullptr);
+  };
+
+  // A dictionary keeps its elements by key and an array in order; a value set as a kind of its own
+  // (SetAtInteger, AddString, ...) becomes a PDFObject that answers it (GetInteger, GetString, ...).
+  auto element = [](Call& c, const std::string& kind, int at) {
+    if (kind.empty() || rec(c.v[at])) return c.v[at];
+    Rec* o = mk("PDFObject");
+    o->named[kind].push_back({{}, c.v[at]});
+    return vp(o);
+  };
+  h["PDFDictionary_GetElement"] = [](Call& c) {
+    for (auto& en : c.self->named["Element"])
+      if (same(en.keys[0], c.v[1])) return en.v;
+    return Val{'p'};
+  };
+  h["PDFDictionary_HasKey"] = [](Call& c) { return vi(rec(handlers["PDFDictionary_GetElement"](c)) != nullptr); };
+  h["PDFDictionary_RemoveAt"] = [](Call& c) {
+    auto& en = c.self->named["Element"];
+    for (size_t i = 0; i < en.size(); i++)
+      if (same(en[i].keys[0], c.v[1])) en.erase(en.begin() + i--);
+    return none();
+  };
+  h["PDFArray_GetElementCount"] = [](Call& c) { return vi((int64_t)c.self->lists[""].size()); };
+  h["PDFArray_GetElement"] = [](Call& c) {
+    auto& l = c.self->lists[""];
+    if (out_of(c, ri(c.v[1]), l.size())) return none();
+    return l[ri(c.v[1])];
+  };
+  for (int i = 0; i < fsdk_export_count; i++) {
+    std::string cls = fsdk_exports[i].cls, m = fsdk_exports[i].member;
+    if (cls == "PDFDictionary" && starts(m, "SetAt"))
+      h[cls + "_" + m] = [=](Call& c) {
+        handlers["PDFDictionary_RemoveAt"](c);
+        c.self->named["Element"].push_back({{c.v[1]}, element(c, m.substr(5), 2)});
+        return none();
+      };
+    if (cls == "PDFArray" && starts(m, "Add"))
+      h[cls + "_" + m] = [=](Call& c) {
+        c.self->lists[""].push_back(element(c, m == "AddElement" ? "" : m.substr(3), 1));
+        return none();
+      };
+  }
+
   // The log goes to the file or StreamCallback last set; flushing it flushes that stream
   // (0: flushed, -1: no log set, -2: the stream could not be written).
   h["Library_FlushLog"] = [](Call& c) {
@@ -995,7 +1093,15 @@ Val container_op(Call& c) {
   }
   if (starts(m, "Get") && ends(m, "Count") && m.size() > 8) {
     std::string x = m.substr(3, m.size() - 8);
+    // GetChildrenCount counts what AddChild added.
+    if (!c.self->lists.count(x))
+      for (auto& l : c.self->lists)
+        if (l.first.size() >= 4 && starts(x, l.first.c_str())) x = l.first;
     if (!c.self->named.count(m.substr(3))) return vi((int64_t)c.self->lists[x].size());
+  }
+  if (starts(m, "RemoveAll") && ends(m, "s") && m.size() > 10) {  // RemoveAllWatermarks
+    c.self->lists.erase(m.substr(9, m.size() - 10));
+    return ok(c);
   }
   if (starts(m, "Get") && c.n == s0 + 1 && c.v[s0].k == 'i' && has_list(c.cls, m.substr(3))) {
     auto& l = c.self->lists[m.substr(3)];
@@ -1077,9 +1183,11 @@ Val named_op(Call& c) {
   }
   if (found) return found->v;
   // Read with keys a value that was given without them (GetPageIndex(document) after
-  // CreateXYZ(document, page_index, ...)), or given under a longer name that ends in X (GetType
-  // after Create(document, action_type)) or a shorter one X begins with (GetTextDataArray after
-  // AddTextObject(text_data, ...)), when only one such name is there.
+  // CreateXYZ(document, page_index, ...)), or given under a longer name that ends or begins with X
+  // (GetType after Create(document, action_type), GetInteger after CreateFromInteger(integer_value))
+  // or a shorter one X begins with (GetTextDataArray after AddTextObject(text_data, ...)), when
+  // only one such name is there. Has<X> without a value tells whether list X holds anything.
+  if (starts(m, "Has") && !found && c.self->lists.count(x)) return vi(!c.self->lists[x].empty());
   if (!set) {
     const Entry* plain = nullptr;
     for (auto& en : entries)
@@ -1087,7 +1195,8 @@ Val named_op(Call& c) {
     if (!plain) {
       int named_like = 0;
       for (auto& n : c.self->named)
-        if ((n.first.size() > x.size() && ends(n.first, x.c_str())) || (n.first.size() >= 4 && n.first.size() < x.size() && starts(x, n.first.c_str())))
+        if ((n.first.size() > x.size() && (ends(n.first, x.c_str()) || starts(n.first, x.c_str()))) ||
+            (n.first.size() >= 4 && n.first.size() < x.size() && starts(x, n.first.c_str())))
           for (auto& en : n.second)
             if (en.keys.empty()) { plain = &en; named_like++; }
       if (named_like != 1) plain = nullptr;
