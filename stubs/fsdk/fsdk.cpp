@@ -674,6 +674,55 @@ void init_handlers() {
       };
   }
 
+  // Compliance work asks its ProgressCallback whether to cancel and, if not, reports it done; the
+  // result information tells which (0: success, 1: canceled).
+  for (int i = 0; i < fsdk_export_count; i++) {
+    const Export& e = fsdk_exports[i];
+    std::string m = e.member;
+    if (strcmp(e.module, "ComplianceModule") || !(m == "Verify" || m == "ConvertPDFFile" || m == "Analyze" || m == "AnalyzeAndFixup" || m == "GenerateReport")) continue;
+    h[std::string(e.cls) + "_" + m] = [](Call& c) {
+      auto cancel = (int32_t(*)())director(c, "ProgressCallback", 2);
+      auto progress = (void (*)(int32_t))director(c, "ProgressCallback", 1);
+      bool canceled = cancel && cancel();
+      if (!canceled && progress) progress(100);
+      if (c.e->ret != 'p') return vi(!canceled);
+      Rec* r = mk("ResultInformation");
+      r->named["ResultType"].push_back({{}, vi(canceled ? 1 : 0)});
+      return vp(r);
+    };
+  }
+
+  // A table inserted as pages asks its TableGeneratorCallback for the top margin and the size of
+  // the new page, and the page joins the document.
+  h["TableGenerator_InsertTablePagesToDocument"] = [](Call& c) {
+    Rec *doc = arg(c, 0), *data = arg(c, 4), *cb = rec(c.v[7]);
+    if (!doc) { raise(c, kHandle, "null document"); return vi(0); }
+    Rec* area = data ? rec(data->fields["rect"]) : nullptr;
+    R table = area ? getr(area) : R{0, 0, 0, 0};
+    Val width = c.v[2], height = c.v[3];
+    if (auto margin = (float (*)(int32_t))slot(cb, 1)) margin(0);
+    if (auto info = (void* (*)(int32_t, float, float))slot(cb, 2))
+      if (Rec* page_info = rec(vp(info(0, (float)(table.t - table.b), (float)(table.r - table.l))))) {
+        width = page_info->fields["width"];
+        height = page_info->fields["height"];
+      }
+    Rec* page = mk("PDFPage");
+    page->named["Width"].push_back({{}, width});
+    page->named["Height"].push_back({{}, height});
+    auto& pages = doc->lists["Page"];
+    pages.insert(pages.begin() + std::min<size_t>(std::max<int64_t>(0, ri(c.v[1])), pages.size()), vp(page));
+    return vi(1);
+  };
+
+  // Optimizing a scanned document asks its ImageCompressionCallback for a temporary stream for an
+  // image, and releases the callback when the compression is done.
+  h["Optimizer_OptimizeScannedPDF"] = [](Call& c) {
+    Rec* cb = arg(c, 2);
+    if (auto stream = (void* (*)(void*))slot(cb, 1)) stream(mk("Bitmap"));
+    if (auto release = (void (*)())slot(cb, 0)) release();
+    return progressive(c);
+  };
+
   // The log goes to the file or StreamCallback last set; flushing it flushes that stream
   // (0: flushed, -1: no log set, -2: the stream could not be written).
   h["Library_FlushLog"] = [](Call& c) {
