@@ -723,6 +723,52 @@ void init_handlers() {
     return progressive(c);
   };
 
+  // Conversions read their source file: one that cannot be read fails with e_ErrFile. Converting
+  // PDF to Office asks its ConvertCallback whether to pause and tells it the progress.
+  for (int i = 0; i < fsdk_export_count; i++) {
+    const Export& e = fsdk_exports[i];
+    std::string m = e.member, module = e.module;
+    bool source_first = (module == "ConversionModule" && (m == "FromWord" || m == "FromExcel" || m == "FromPowerPoint" || m == "FromTXT" ||
+                                                          m == "FromImage" || m == "FromOFD" || m == "ToOFD" || m == "ToXML")) ||
+                        (module == "Office2PDFModule" && starts(m, "ConvertFrom")) || (module == "PDF2OfficeModule" && starts(m, "StartConvertTo"));
+    if (!source_first && !(module == "ConversionModule" && m == "FromDWG")) continue;
+    int at = source_first ? 0 : 1;
+    h[std::string(e.cls) + "_" + m] = [at](Call& c) {
+      std::string bytes;
+      if (c.v[at].k == 's' && !read_file(c.v[at].s, bytes)) {
+        raise(c, kFile, "cannot read " + c.v[at].s);
+        return vi(0);
+      }
+      auto pause = (int32_t(*)())director(c, "ConvertCallback", 0);
+      auto progress = (void (*)(int32_t, int32_t))director(c, "ConvertCallback", 1);
+      if (pause) pause();
+      if (progress) progress(1, 1);
+      return c.e->ret == 'p' ? progressive(c) : vi(1);
+    };
+  }
+
+  // An OFD document opens its file: one that cannot be read fails with e_ErrFile.
+  h["OFDDoc_new"] = [](Call& c) {
+    Val r = make(c);
+    if (c.n == 2 && c.v[0].k == 's' && !read_file(c.v[0].s, rec(r)->bytes)) raise(c, kFile, "cannot open " + c.v[0].s);
+    return r;
+  };
+
+  // An XFA document's pages are those of the PDF document it is made from.
+  h["XFADoc_GetPageCount"] = [](Call& c) {
+    Rec* doc = c.self->ctor.empty() ? nullptr : rec(c.self->ctor[0]);
+    return vi(doc ? (int64_t)doc->lists["Page"].size() : 0);
+  };
+  h["XFADoc_GetPage"] = [](Call& c) {
+    Rec* doc = c.self->ctor.empty() ? nullptr : rec(c.self->ctor[0]);
+    auto& pages = doc ? doc->lists["Page"] : c.self->lists["Page"];
+    if (out_of(c, ri(c.v[1]), pages.size())) return none();
+    Rec* page = mk("XFAPage");
+    for (const char* n : {"Width", "Height"}) page->named[n].push_back({{}, last(rec(pages[ri(c.v[1])]), n)});
+    page->named["Index"].push_back({{}, c.v[1]});
+    return vp(page);
+  };
+
   // The log goes to the file or StreamCallback last set; flushing it flushes that stream
   // (0: flushed, -1: no log set, -2: the stream could not be written).
   h["Library_FlushLog"] = [](Call& c) {
