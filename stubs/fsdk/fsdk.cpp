@@ -127,7 +127,6 @@ std::vector<Val> kept(const Call& c, int from) {
 float F(Rec* r, const char* f) { return (float)rd(r->fields[f]); }
 void SF(Rec* r, const char* f, double x) { r->fields[f] = vd(x); }
 Rec* arg(const Call& c, int i) { return i < c.n ? rec(c.v[i]) : nullptr; }
-float fa(const Call& c, int i) { return (float)rd(c.v[i]); }
 
 struct M { double a, b, c, d, e, f; };
 M getm(Rec* r) { return {F(r, "a"), F(r, "b"), F(r, "c"), F(r, "d"), F(r, "e"), F(r, "f")}; }
@@ -170,7 +169,8 @@ R transform(const M& m, const R& r) {
   }
   return o;
 }
-// lo/hi name the two vertical fields in ascending order: bottom/top for RectF, top/bottom for RectI.
+// R's b and t are the lower and the upper vertical value: bottom and top for RectF, top and bottom
+// for RectI.
 R unite(R x, R y) { return {std::fmin(x.l, y.l), std::fmin(x.b, y.b), std::fmax(x.r, y.r), std::fmax(x.t, y.t)}; }
 R meet(R x, R y) {
   R o{std::fmax(x.l, y.l), std::fmax(x.b, y.b), std::fmin(x.r, y.r), std::fmin(x.t, y.t)};
@@ -566,7 +566,7 @@ void init_handlers() {
     auto send = (int32_t(*)(const char*))slot(cb, 1);
     return vi(send ? send(c.v[1].s.c_str()) : 0);
   };
-  h["TimeStampServer_GetTimeStampMessage"] = [](Call& c) {
+  h["TimeStampServer_GetTimeStampMessage"] = [](Call&) {
     auto it = statics.find("Library");
     Rec* cb = it == statics.end() ? nullptr : rec(last(it->second, "TimeStampCallback"));
     auto message = (char* (*)())slot(cb, 2);
@@ -1245,7 +1245,9 @@ Val named_op(Call& c) {
   else if (starts(m, "Is") && m.size() > 2) x = m.substr(2);
   else return Val{'x'};
   auto& entries = c.self->named[x];
-  std::vector<Val> keys = kept(c, c.e->self ? 1 : 0);
+  // Only what is stored is copied out of buffers; a lookup's arguments stay as they came.
+  const int s0 = c.e->self ? 1 : 0;
+  std::vector<Val> keys = set ? kept(c, s0) : std::vector<Val>(c.v + s0, c.v + c.n);
   Val v = keys.empty() ? vi(1) : keys.back();
   if (set && !keys.empty()) keys.pop_back();
   // The value is the last argument, unless the getter's keys match the last arguments instead:
