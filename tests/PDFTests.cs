@@ -251,13 +251,16 @@ public class PDFTests {
   }
 
   [Fact]
-  public void ReflowAndPageTools() {
-    var doc = new PDFDoc();
-    var page = doc.InsertPage(0, 612, 792);
-    var reflow = new ReflowPage(page);
+  public void ReflowPagesParse() {
+    var reflow = new ReflowPage(new PDFDoc().InsertPage(0, 612, 792));
     reflow.SetZoom(150);
     Assert.Equal(evviria.common.Progressive.State.e_Finished, reflow.StartParse(null).Continue());
+  }
 
+  [Fact]
+  public void PageToolsAndDocumentData() {
+    var doc = new PDFDoc();
+    var page = doc.InsertPage(0, 612, 792);
     var preview = new OutputPreview(doc);
     preview.SetCheckStatus("Cyan", true);
     preview.SetShowType(OutputPreview.ShowType.e_ShowAll);
