@@ -200,33 +200,33 @@ namespace evviria.common
     /// </summary>
     public enum ErrorCode
     {
-        /// <summary> Success, and no error occurs.</summary>
+        /// <summary> No error.</summary>
         e_ErrSuccess = 0,
-        /// <summary> File cannot be found or could not be opened.</summary>
+        /// <summary> A file could not be found, read or written.</summary>
         e_ErrFile = 1,
-        /// <summary> Format is invalid.</summary>
+        /// <summary> The data is not in a valid format.</summary>
         e_ErrFormat = 2,
-        /// <summary> Any handle or object is invalid.</summary>
+        /// <summary> An object is empty or invalid.</summary>
         e_ErrHandle = 3,
-        /// <summary> Any unknown error occurs.</summary>
+        /// <summary> An error of no other kind.</summary>
         e_ErrUnknown = 4,
-        /// <summary> Parameter error: value of any input parameter for a function is invalid.</summary>
+        /// <summary> A parameter is out of range, such as an index outside a list.</summary>
         e_ErrParam = 5,
-        /// <summary> Any parameter of the function is invalid.</summary>
+        /// <summary> A parameter is invalid.</summary>
         e_ErrInvalidParam = 6,
-        /// <summary> Some types are not supported.</summary>
+        /// <summary> The operation is not supported.</summary>
         e_ErrUnsupported = 7,
-        /// <summary> Out-of-memory error occurs.</summary>
+        /// <summary> Memory ran out.</summary>
         e_ErrOutOfMemory = 8,
-        /// <summary> The state is invalid for the operation.</summary>
+        /// <summary> The object's state does not allow the operation.</summary>
         e_ErrInvalidState = 9,
-        /// <summary> The operation is not permitted.</summary>
+        /// <summary> The document's permissions do not allow the operation.</summary>
         e_ErrNoPermission = 10,
-        /// <summary> The license is invalid.</summary>
+        /// <summary> The licence is invalid or does not cover the operation.</summary>
         e_ErrInvalidLicense = 11,
-        /// <summary> The file is linearized, and this is not supported for it.</summary>
+        /// <summary> The operation is not supported for a linearized file.</summary>
         e_ErrFileLinearizedUnsupported = 12,
-        /// <summary> The annotation is invalid for the tab order manager.</summary>
+        /// <summary> The tab order manager cannot use the annotation.</summary>
         e_ErrTabOrderMgrInvalidAnnot = 13,
     };
     /// <summary>
