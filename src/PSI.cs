@@ -21,6 +21,11 @@ public class PSI : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The simulate flag and the bitmap handle go to native code as given. A null bitmap becomes a
   /// zero handle.

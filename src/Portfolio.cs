@@ -33,6 +33,11 @@ public class Portfolio : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The wrapper is built before the pending check. On a native error it exists but is never
   /// returned, so only its finalizer reaches it.

@@ -21,6 +21,11 @@ public class PortfolioFileNode : PortfolioNode {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The managed side does no type check on this conversion. Confirm that GetNodeType() returns
   /// e_TypeFile before converting.

@@ -22,6 +22,11 @@ public class PortfolioFolderNode : PortfolioNode {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The managed side does no type check on this conversion. Confirm that GetNodeType() returns
   /// e_TypeFolder before converting.

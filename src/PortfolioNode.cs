@@ -21,6 +21,11 @@ public class PortfolioNode : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public PortfolioNode(PortfolioNode other) : this(PDFModulePINVOKE.new_PortfolioNode(PortfolioNode.getCPtr(other)), true) {
     if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
   }

@@ -44,6 +44,11 @@ public class XFAWidget : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
    * Bit enumerators of hit test area type.
    */

@@ -32,6 +32,11 @@ public partial class PolyLine : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Create an empty polyline.
   /// 
@@ -308,6 +313,11 @@ public partial class Popup : Annot {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Create an empty popup annotation.
   /// 
@@ -377,6 +387,11 @@ public partial class PSInk : Annot {
 
   ~PSInk() {
     Dispose();
+  }
+
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
   }
 
   /// <summary>
@@ -648,6 +663,11 @@ public partial class Redact : Markup {
 
   ~Redact() {
     Dispose();
+  }
+
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
   }
 
   /// <summary>

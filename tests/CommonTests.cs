@@ -103,6 +103,14 @@ public class CommonTests {
     }
   }
 
+  [Fact]
+  public void DisposedDerivedWrapperIsRefused() {
+    var bitmap = new Bitmap(16, 16, Bitmap.DIBFormat.e_DIBRgb32);
+    bitmap.Dispose();
+    var e = Assert.Throws<PDFException>(() => bitmap.Clone(new RectI(0, 0, 8, 8)));
+    Assert.Equal(ErrorCode.e_ErrHandle, e.GetErrorCode());
+  }
+
   class Pause : PauseCallback {
     public int asked;
     public override bool NeedToPauseNow() { asked++; return true; }

@@ -14,6 +14,11 @@ public class Bitmap : Base {
   ~Bitmap() {
     Dispose();
   }
+
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
   
   [global::System.Flags]
   public enum DIBFormat {

@@ -14,6 +14,11 @@ public class Codec : Base {
   ~Codec() {
     Dispose();
   }
+
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
   
   public static string Base64Encode(global::System.IntPtr data_buffer, uint length) {
     string ret = CommonModulePINVOKE.Codec_Base64Encode(data_buffer, length);

@@ -14,6 +14,11 @@ public class Color : Base {
   ~Color() {
     Dispose();
   }
+
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
   
   public Color() : this(CommonModulePINVOKE.new_Color__SWIG_0(), true) {
   }

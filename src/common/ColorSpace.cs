@@ -15,6 +15,11 @@ public class ColorSpace : Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   [global::System.Flags]
   public enum RenderingIntent {
     e_RenderIntentPerceptual  = 0,

@@ -18,6 +18,11 @@ namespace evviria.common {
       Dispose();
     }
 
+    public override void Dispose() {
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      base.Dispose();
+    }
+
     /// <summary>
     /// styles is an int built from Styles bits, and charset is passed as its int code. A native
     /// failure surfaces through the pending-exception check below.

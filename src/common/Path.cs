@@ -21,6 +21,11 @@ public partial class Path : global::evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Path() : this(CommonModulePINVOKE.new_Path__SWIG_0(), true) {
   }
 

@@ -19,6 +19,11 @@ public partial class Progressive : Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   [global::System.Flags]
   public enum State {
     e_Error = 0,

@@ -25,6 +25,11 @@ public class DocumentsSource : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The directory string is passed to native code as given. A native error during construction is
   /// rethrown here.

@@ -33,6 +33,11 @@ public class AnnotationSummary : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Constructor.
   /// </summary>

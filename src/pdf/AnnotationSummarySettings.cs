@@ -32,6 +32,11 @@ public class AnnotationSummarySettings : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Constructor.
   /// When this constructor is called, the new object is empty.

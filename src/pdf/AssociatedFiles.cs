@@ -31,6 +31,11 @@ public class AssociatedFiles : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Constructor.
   /// </summary>

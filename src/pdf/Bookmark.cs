@@ -26,6 +26,11 @@ public partial class Bookmark : global::evviria.common.Base {
 	  Dispose();
 	}
 
+	public override void Dispose() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+		base.Dispose();
+	}
+
 	/// <summary>
 	/// Despite the Flags attribute these values are consecutive choices, not bits: combining
 	/// e_PosPrevSibling (2) and e_PosFirstSibling (4) gives 6, which names no position.

@@ -26,6 +26,11 @@ public partial class Combination : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// These are true bit flags: each value is a distinct power of two, so they can be ORed together.
   /// Bookmark | Names gives 0x81.

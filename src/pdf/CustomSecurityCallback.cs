@@ -22,6 +22,11 @@ public class CustomSecurityCallback : SecurityCallback {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// When a subclass overrides this method, it calls the explicit base implementation to avoid
   /// re-entering the override through the native dispatch. Otherwise it calls the virtual native

@@ -18,6 +18,11 @@ public class CustomSecurityHandler : SecurityHandler {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Owns the native handler it creates, which the finalizer releases through Dispose.
   /// </summary>

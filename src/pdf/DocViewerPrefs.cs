@@ -26,6 +26,11 @@ public class DocViewerPrefs : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Reads and writes go through pdf_dict on the native side. A pending native error is rethrown
   /// after construction.

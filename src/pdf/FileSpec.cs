@@ -33,6 +33,11 @@ public class FileSpec : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Passing true makes this wrapper own the newly created native object.
   /// </summary>

@@ -29,6 +29,11 @@ public partial class FillSign : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public FillSign(PDFPage page) : this(FillSignModulePINVOKE.new_FillSign__SWIG_0(PDFPage.getCPtr(page)), true) {
     // Native errors are stashed as a pending exception during the call and rethrown here, after
     // the wrapper is built.

@@ -21,6 +21,11 @@ public class FillSignObject : evviria.common.Base {
   ~FillSignObject() {
     Dispose();
   }
+
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
 }
 
 }

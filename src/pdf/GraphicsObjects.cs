@@ -40,6 +40,11 @@ public class GraphicsObjects : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
 	* \~chinese
 	* @brief 带参数的构造函数

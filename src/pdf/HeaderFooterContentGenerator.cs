@@ -33,6 +33,11 @@ public class HeaderFooterContentGenerator : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
 	* \~chinese
 	* @brief 构造函数

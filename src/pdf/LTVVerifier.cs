@@ -18,6 +18,11 @@ public partial class LTVVerifier : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The values are sequential rather than bit masks, despite the Flags attribute.
   /// </summary>

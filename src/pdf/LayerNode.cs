@@ -30,6 +30,11 @@ public partial class LayerNode : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Copy constructor; the new wrapper owns its own native node, and a native error raised during
   /// the copy surfaces here as a managed exception.

@@ -18,6 +18,11 @@ public partial class LayerTree : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Although marked as flags, the values are consecutive, not bit masks, so they should not be
   /// combined.

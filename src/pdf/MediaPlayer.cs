@@ -32,6 +32,11 @@ public class MediaPlayer : Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public MediaPlayer(PDFDictionary media_player_dict) : this(PDFModulePINVOKE.new_MediaPlayer__SWIG_0(PDFDictionary.getCPtr(media_player_dict)), true) {
   }
 

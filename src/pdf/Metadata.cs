@@ -35,6 +35,11 @@ public class Metadata : Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Metadata(PDFDoc document) : this(PDFModulePINVOKE.new_Metadata__SWIG_0(PDFDoc.getCPtr(document)), true) {
     if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
   }

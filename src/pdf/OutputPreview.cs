@@ -30,6 +30,11 @@ public class OutputPreview : Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public OutputPreview(PDFDoc pdf_doc) : this(PDFModulePINVOKE.new_OutputPreview__SWIG_0(PDFDoc.getCPtr(pdf_doc)), true) {
   }
 

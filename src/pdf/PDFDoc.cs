@@ -36,6 +36,11 @@ public class PDFDoc : evviria.common.Base {
   Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   [System.Flags]
   public enum DataType {
     e_Forms = 1,

@@ -31,6 +31,11 @@ public class PDFPage : GraphicsObjects {
   ~PDFPage() {
     Dispose();
   }
+
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
   /// <summary>
   /// Enum values are passed to native code as plain ints, so the numeric values must match the
   /// native constants exactly.

@@ -29,6 +29,11 @@ public class PageLabels : Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public PageLabels(PDFDoc document) : this(PDFModulePINVOKE.new_PageLabels__SWIG_0(PDFDoc.getCPtr(document)), true) {
     if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
   }

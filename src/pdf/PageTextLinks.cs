@@ -29,6 +29,11 @@ public class PageTextLinks : Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// A null page becomes a zero pointer. Any native error is rethrown right after construction.
   /// </summary>

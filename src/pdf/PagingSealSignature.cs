@@ -27,6 +27,11 @@ namespace evviria.pdf
 		  Dispose();
 	  }
 
+	  public override void Dispose() {
+		  swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+		  base.Dispose();
+	  }
+
 	  [System.Flags]
 	  public enum PagingSealAPState : int
 	  {

@@ -11,6 +11,11 @@ public class RMSSecurityCallback : evviria.pdf.CustomSecurityCallback {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public override PDFDoc.EncryptType GetSecurityType() {
     // When a subclass overrides this method, the explicit native entry point is called so the base
     // implementation runs without re-entering the managed override through the director.

@@ -19,6 +19,11 @@ public class RMSSecurityHandler : evviria.pdf.SecurityHandler {
     Dispose(); 
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public RMSSecurityHandler() : this(SecurityModulePINVOKE.new_RMSSecurityHandler__SWIG_0(), true) {
   }
 

@@ -24,6 +24,11 @@ public class ReadingBookmark : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public ReadingBookmark(ReadingBookmark other) : this(PDFModulePINVOKE.new_ReadingBookmark(ReadingBookmark.getCPtr(other)), true) {
     if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
   }

@@ -22,6 +22,11 @@ public class ReflowPage : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Bit flags that combine with OR, so e_WithImage | e_NoTruncate is 3. e_Normal (0) sets no bit.
   /// </summary>

@@ -30,6 +30,11 @@ public partial class Rendition : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Native errors are not thrown across the call boundary. They are recorded and must be checked
   /// right after each call, or they would surface later from an unrelated call. Here a failure

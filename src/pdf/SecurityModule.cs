@@ -29,6 +29,11 @@ public class DRMSecurityCallback : SecurityCallback {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public override PDFDoc.EncryptType GetSecurityType() {
     // When a subclass overrides this, the explicit native version must be called. The plain one
     // would dispatch through the director back into the override and recurse.
@@ -188,6 +193,11 @@ public class DRMSecurityHandler : SecurityHandler {
 
   ~DRMSecurityHandler() {
     Dispose();
+  }
+
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
   }
 
   public DRMSecurityHandler() : this(SecurityModulePINVOKE.new_DRMSecurityHandler__SWIG_0(), true) {

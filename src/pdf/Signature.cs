@@ -32,6 +32,11 @@ public partial class Signature : evviria.pdf.interform.Field {
   ~Signature() {
     Dispose();
   }
+
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
   /// <summary>
   /// These are true bit flags. Combine them with | and pass the result to SetAppearanceFlags as an
   /// int. For example, Label|Reason|SigningTime = 0x2|0x4|0x8 = 0xE.

@@ -30,6 +30,11 @@ public partial class SignatureFillSignObject : FillSignObject {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Builds a signature object from a general fill-sign object. An error raised natively during
   /// construction is rethrown once the object is built.

@@ -29,6 +29,11 @@ public partial class SignatureVerifyResult : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   [Flags]
   public enum LTVState {
     e_LTVStateInactive = 0,

@@ -18,6 +18,11 @@ public partial class SnapPointMgr : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Single bits, meant to be ORed into the int flags of GetSnappedPointAtPos. For example,
   /// e_FlagEndpoint | e_FlagMidpoint gives 3.

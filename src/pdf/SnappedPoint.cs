@@ -18,6 +18,11 @@ public partial class SnappedPoint : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Compare with == only. 3 equals 1|2, so a bit test for e_TypeEndpoint also matches
   /// e_TypeIntersectionPoint.

@@ -21,6 +21,11 @@ public partial class SplitDocumentInfo : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The source is a file path. A native failure, such as an open that fails, is rethrown here.
   /// </summary>

@@ -22,6 +22,11 @@ namespace evviria.pdf {
             Dispose();
         }
 
+        public override void Dispose() {
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+            base.Dispose();
+        }
+
         /// <summary>
         /// Null arguments are passed to native code as zero handles.
         /// </summary>

@@ -28,6 +28,11 @@ public class StdSecurityHandler : SecurityHandler {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /** The flag to set whether or not to allow to modify user permission, user password and owner password, used to bitwise-or. (Note that setting this flag here is only for AES256. If is non-AES256 encryption the setting has no effect.) */
   [global::System.Flags]
   public enum ModifyFlag {

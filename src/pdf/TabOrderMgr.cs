@@ -28,6 +28,11 @@ public class TabOrderMgr : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /* Enumeration defining types of tab order. */
   [global::System.Flags]
   public enum OrderType {

@@ -26,6 +26,11 @@ public class TextFillSignObject : FillSignObject {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
    * <summary>Construct from a fill and sign object.</summary>
    * <param name="fillsign_object">A fill and sign object.</param>

@@ -26,6 +26,11 @@ public class TextFillSignObjectData : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
    * <summary>Constructor. This constructor is especially for text checker, which is only for the edit box of with small fonts.</summary>
    * <param name="text_state">Text state specified by pdf.graphics.TextState.</param>

@@ -26,6 +26,11 @@ public class TextLink : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
    * <summary>Construct from another TextLink object.</summary>
    * <param name="other">The specified link object.</param>

@@ -26,6 +26,11 @@ public class TextPage : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /* Text parse flag enumeration. */
   [global::System.Flags]
   public enum TextParseFlags {

@@ -27,6 +27,11 @@ public class TextSearch : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Values are single bits meant to be OR-ed, and e_SearchNormal is zero, meaning no option is
   /// set. For example, MatchCase | MatchWholeWord gives 0x3.

@@ -21,6 +21,11 @@ public class TimeStampServer : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Although marked Flags, these values are consecutive codes, not bits: 1 | 2 equals 3, which is
   /// e_SendResultFailToSendData. Compare with ==, since HasFlag(e_SendResultSuccess) is true for

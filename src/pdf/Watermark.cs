@@ -29,6 +29,11 @@ public class Watermark : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Watermark(PDFDoc document, string text, WatermarkTextProperties properties, WatermarkSettings settings) : this(WatermarkModulePINVOKE.new_Watermark__SWIG_0(PDFDoc.getCPtr(document), text, WatermarkTextProperties.getCPtr(properties), WatermarkSettings.getCPtr(settings)), true) {
     // Native errors are stored as pending and rethrown only after the call returns; passing true
     // makes this wrapper own the new object.

@@ -20,6 +20,11 @@ public partial class Comparison : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   [global::System.Flags]
   public enum CompareType {
     e_CompareTypeAll = 0,

@@ -33,6 +33,11 @@ public partial class PDFACompliance : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public PDFACompliance() : this(ComplianceModulePINVOKE.new_PDFACompliance__SWIG_0(), true) {
   }
 

@@ -28,6 +28,11 @@ public partial class PDFCompliance : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+    base.Dispose();
+  }
+
 /// <summary>
 /// This is the constructor of class PDFCompliance.
 /// </summary>

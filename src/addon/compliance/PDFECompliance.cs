@@ -28,6 +28,11 @@ public partial class PDFECompliance : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public PDFECompliance() : this(ComplianceModulePINVOKE.new_PDFECompliance__SWIG_0(), true) {
   }
 

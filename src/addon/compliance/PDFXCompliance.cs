@@ -28,6 +28,11 @@ public partial class PDFXCompliance : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public PDFXCompliance() : this(ComplianceModulePINVOKE.new_PDFXCompliance__SWIG_0(), true) {
   }
 

@@ -27,6 +27,11 @@ public partial class Preflight : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Preflight() : this(ComplianceModulePINVOKE.new_Preflight__SWIG_0(), true) {
   }
 

@@ -33,6 +33,11 @@ public partial class Convert : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// All conversion methods are static and need no Convert instance. Each checks for a pending
   /// exception straight after the native call. Without that check, the error would be thrown later

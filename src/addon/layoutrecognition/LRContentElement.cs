@@ -32,6 +32,11 @@ public class LRContentElement : LRElement {
      Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public LRContentElement() : this(LRModulePINVOKE.new_LRContentElement__SWIG_0(), true) {
   }
 

@@ -22,6 +22,11 @@ public class LRContext : evviria.common.Base {
      Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public LRContext(evviria.pdf.PDFPage page) : this(LRModulePINVOKE.new_LRContext__SWIG_0(evviria.pdf.PDFPage.getCPtr(page)), true) {
     if (LRModulePINVOKE.SWIGPendingException.Pending) throw LRModulePINVOKE.SWIGPendingException.Retrieve();
   }

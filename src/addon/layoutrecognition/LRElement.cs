@@ -22,6 +22,11 @@ public class LRElement : evviria.common.Base {
      Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public LRElement() : this(LRModulePINVOKE.new_LRElement__SWIG_0(), true) {
   }
 

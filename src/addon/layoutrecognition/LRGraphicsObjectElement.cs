@@ -21,6 +21,11 @@ public class LRGraphicsObjectElement : LRElement {
      Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public LRGraphicsObjectElement() : this(LRModulePINVOKE.new_LRGraphicsObjectElement__SWIG_0(), true) {
   }
 

@@ -32,6 +32,11 @@ public class LRStructureElement : LRElement {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
    * <summary>A structure element attribute value type.</summary>
    */

@@ -40,6 +40,11 @@ public partial class OCR : evviria.common.Base {
   ~OCR() {
     Dispose();
   }
+
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
   
   /** 
   * Constructor.

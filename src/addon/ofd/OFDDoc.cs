@@ -16,6 +16,11 @@ public class OFDDoc : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Even the empty constructor checks for a pending native error, because native allocation can
   /// fail.

@@ -16,6 +16,11 @@ public class OFDPage : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 }
 

@@ -30,6 +30,11 @@ public class OFDRenderer : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary> OFDRenderer Color mode. </summary>
   public enum ColorMode {
     e_ColorModeNormal = 0,

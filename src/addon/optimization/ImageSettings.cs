@@ -29,6 +29,11 @@ public class ImageSettings : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
    * <summary>Constructor</summary>
    */

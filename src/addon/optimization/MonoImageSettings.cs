@@ -25,6 +25,11 @@ public class MonoImageSettings : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
    * <summary>Constructor.</summary>
    */

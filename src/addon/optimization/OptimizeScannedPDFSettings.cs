@@ -24,6 +24,11 @@ public class OptimizeScannedPDFSettings : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /** 
    * Constructor.
    */

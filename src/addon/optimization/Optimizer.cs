@@ -28,6 +28,11 @@ public class Optimizer : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /** 
    * Optimize a PDF document.
    * 

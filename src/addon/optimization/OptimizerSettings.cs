@@ -26,6 +26,11 @@ public class OptimizerSettings : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /** 
    * Constructor.
    */

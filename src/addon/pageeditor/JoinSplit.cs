@@ -23,6 +23,11 @@ public class JoinSplit : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Copy constructor only; the native copy is owned by this wrapper and freed on dispose.
   /// </summary>

@@ -38,6 +38,11 @@ public class ParagraphEditing : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Copy constructor; the new wrapper always owns its native copy (cMemoryOwn is true),
   /// independent of who owns other.

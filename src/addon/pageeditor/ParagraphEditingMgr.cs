@@ -25,6 +25,11 @@ public class ParagraphEditingMgr : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The callback and document are passed as native handles, and the new manager owns its native
   /// object.

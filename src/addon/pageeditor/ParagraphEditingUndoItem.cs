@@ -25,6 +25,11 @@ public class ParagraphEditingUndoItem : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Copying creates a new native object that this wrapper owns. A null other is sent as a zero
   /// pointer.

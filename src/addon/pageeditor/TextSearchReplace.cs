@@ -24,6 +24,11 @@ public class TextSearchReplace : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// A null doc is sent as a zero pointer.
   /// </summary>

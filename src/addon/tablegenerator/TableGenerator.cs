@@ -62,6 +62,11 @@ public partial class TableGenerator : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /** 
     * RDK: Add a table to an existing page of a document. 
     * 

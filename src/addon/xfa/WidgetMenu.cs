@@ -37,6 +37,11 @@ public class WidgetMenu : Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Owns the new native menu (cMemoryOwn true); a native error is raised only after construction,
   /// through the pending-exception check.

@@ -27,6 +27,11 @@ public class XFADoc : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// These enums carry [Flags] but their values are sequential (0, 1, 2), so combining them with |
   /// yields another member rather than a set.

@@ -31,6 +31,11 @@ public class XFAPage : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The native copy is owned by this wrapper (true), so it is freed when this object is disposed.
   /// </summary>

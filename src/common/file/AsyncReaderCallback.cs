@@ -23,6 +23,11 @@ public class AsyncReaderCallback : FileReaderCallback {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// offset here is 64-bit, while ReadBlock takes a 32-bit int offset.
   /// </summary>

@@ -25,6 +25,11 @@ public partial class FloatArray : BasicArray {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public FloatArray() : this(FXCRTModulePINVOKE.new_FloatArray__SWIG_0(), true) {
   }
 

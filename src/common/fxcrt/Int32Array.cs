@@ -30,6 +30,11 @@ public partial class Int32Array : BasicArray {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Int32Array() : this(FXCRTModulePINVOKE.new_Int32Array__SWIG_0(), true) {
   }
 

@@ -28,6 +28,11 @@ public partial class PointFArray : BasicArray {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public PointFArray() : this(FXCRTModulePINVOKE.new_PointFArray__SWIG_0(), true) {
   }
 

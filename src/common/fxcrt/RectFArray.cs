@@ -26,6 +26,11 @@ public class RectFArray : BasicArray {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public RectFArray() : this(FXCRTModulePINVOKE.new_RectFArray__SWIG_0(), true) {
   }
 

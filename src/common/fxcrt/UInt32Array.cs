@@ -26,6 +26,11 @@ public class UInt32Array : BasicArray {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public UInt32Array() : this(FXCRTModulePINVOKE.new_UInt32Array__SWIG_0(), true) {
   }
 

@@ -23,6 +23,11 @@ public class Action : Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The values are explicit and are cast to int for native calls, so each one must keep its
   /// current number.

@@ -34,6 +34,11 @@ public class Destination : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   [System.Flags]
   public enum ZoomMode {
     e_ZoomXYZ = 1,

@@ -29,6 +29,11 @@ public class EmbeddedGotoAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Wraps a general Action as an embedded goto. Any native error, such as an action of another
   /// kind, is raised after the wrapper is built.

@@ -32,6 +32,11 @@ public class EmbeddedGotoTarget : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Each constructor checks for a pending native exception right after the native call and
   /// rethrows it as a managed exception.

@@ -21,6 +21,11 @@ public class GotoAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The pending-exception check reports a native failure, for example an action of a different
   /// type, as a managed exception.

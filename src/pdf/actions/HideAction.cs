@@ -21,6 +21,11 @@ public class HideAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public HideAction(Action action) : this(ActionsModulePINVOKE.new_HideAction(Action.getCPtr(action)), true) {
     if (ActionsModulePINVOKE.SWIGPendingException.Pending) throw ActionsModulePINVOKE.SWIGPendingException.Retrieve();
   }

@@ -21,6 +21,11 @@ public class ImportDataAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public ImportDataAction(Action action) : this(ActionsModulePINVOKE.new_ImportDataAction(Action.getCPtr(action)), true) {
     if (ActionsModulePINVOKE.SWIGPendingException.Pending) throw ActionsModulePINVOKE.SWIGPendingException.Retrieve();
   }

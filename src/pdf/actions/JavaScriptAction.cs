@@ -21,6 +21,11 @@ public class JavaScriptAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public JavaScriptAction(Action action) : this(ActionsModulePINVOKE.new_JavaScriptAction(Action.getCPtr(action)), true) {
     if (ActionsModulePINVOKE.SWIGPendingException.Pending) throw ActionsModulePINVOKE.SWIGPendingException.Retrieve();
   }

@@ -21,6 +21,11 @@ public class LaunchAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public LaunchAction(Action action) : this(ActionsModulePINVOKE.new_LaunchAction(Action.getCPtr(action)), true) {
     if (ActionsModulePINVOKE.SWIGPendingException.Pending) throw ActionsModulePINVOKE.SWIGPendingException.Retrieve();
   }

@@ -26,6 +26,11 @@ public partial class NamedAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Wraps an existing Action as a named action. Native code reports a wrong action type or other
   /// failure as the pending exception.

@@ -22,6 +22,11 @@ public class RemoteGotoAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Converts a generic action into this type; if the native conversion fails, the pending
   /// exception is thrown and the object is not returned.

@@ -35,6 +35,11 @@ public class RenditionAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Builds a typed view of a generic action; a native failure surfaces as an exception thrown from
   /// the constructor.

@@ -21,6 +21,11 @@ public class ResetFormAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public ResetFormAction(Action action) : this(ActionsModulePINVOKE.new_ResetFormAction(Action.getCPtr(action)), true) {
     if (ActionsModulePINVOKE.SWIGPendingException.Pending) throw ActionsModulePINVOKE.SWIGPendingException.Retrieve();
   }

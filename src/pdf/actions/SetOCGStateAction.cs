@@ -28,6 +28,11 @@ public class SetOCGStateAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Wraps an existing action as this type. Native errors are queued during the call and rethrown
   /// here, which is why every native call below checks the pending exception before returning.

@@ -23,6 +23,11 @@ public class SubmitFormAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Wraps an existing action as a submit-form action. A pending native error is rethrown before
   /// the wrapper is returned.

@@ -23,6 +23,11 @@ public class URIAction : Action {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Wraps an existing action as a URI action. A pending native error is rethrown before the
   /// wrapper is returned.

@@ -26,6 +26,11 @@ public class Annot : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// A pending exception is thrown only after the wrapper exists. The finalizer then releases
   /// whatever the native constructor produced.

@@ -29,6 +29,11 @@ public partial class Caret : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
 
   /**
    * \~english Constructor.

@@ -25,6 +25,11 @@ public partial class Circle : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
 
   /**
    * \~english Constructor.

@@ -26,6 +26,11 @@ public partial class FreeText : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
 
   /**
    * \~english Constructor.

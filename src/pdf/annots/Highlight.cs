@@ -33,6 +33,11 @@ public partial class Highlight : TextMarkup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
 
   /**
    * \~english Constructor.

@@ -26,6 +26,11 @@ public partial class Ink : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Ink() : this(AnnotsModulePINVOKE.new_Ink__SWIG_0(), true) {
   }
 

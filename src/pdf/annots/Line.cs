@@ -32,6 +32,11 @@ namespace evviria.pdf.annots {
       Dispose();
     }
 
+    public override void Dispose() {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+      base.Dispose();
+    }
+
     [System.FlagsAttribute]
     public enum CapPos {
       e_CapPosInline = 0,

@@ -22,6 +22,11 @@ namespace evviria.pdf.annots {
       Dispose();
     }
 
+    public override void Dispose() {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+      base.Dispose();
+    }
+
     public Link() : this(AnnotsModulePINVOKE.new_Link__SWIG_0(), true) {
     }
 

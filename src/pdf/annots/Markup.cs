@@ -29,6 +29,11 @@ public class Markup : Annot {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Members count up from 0 and are not separate bits. Pass exactly one, because OR-ing two gives
   /// another member: e_MeasureTypeY | e_MeasureTypeD is 1 | 2 = 3, which is e_MeasureTypeA.

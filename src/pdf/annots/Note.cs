@@ -20,6 +20,11 @@ public class Note : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The parameterless form needs no pending-exception check after the call. The Annot form below
   /// does, because the native side can reject the given annotation.

@@ -19,6 +19,11 @@ public class PagingSeal : Annot {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The only public constructor. A PagingSeal can be made only from an existing Annot, and the
   /// native side can refuse it.

@@ -19,6 +19,11 @@ public class Polygon : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Polygon() : this(AnnotsModulePINVOKE.new_Polygon__SWIG_0(), true) {
   }
 

@@ -30,6 +30,11 @@ public partial class Screen : Annot {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Screen() : this(AnnotsModulePINVOKE.new_Screen__SWIG_0(), true) {
   }
 

@@ -22,6 +22,11 @@ public partial class Sound : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Sound() : this(AnnotsModulePINVOKE.new_Sound__SWIG_0(), true) {
   }
 

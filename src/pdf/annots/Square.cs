@@ -22,6 +22,11 @@ public partial class Square : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Square() : this(AnnotsModulePINVOKE.new_Square__SWIG_0(), true) {
   }
 

@@ -24,6 +24,11 @@ public partial class Squiggly : TextMarkup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Squiggly() : this(AnnotsModulePINVOKE.new_Squiggly__SWIG_0(), true) {
   }
 

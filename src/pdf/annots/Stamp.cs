@@ -36,6 +36,11 @@ public class Stamp : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
 * @brief Constructor, with uninitialized stamp object.
 */

@@ -24,6 +24,11 @@ public partial class StrikeOut : TextMarkup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public StrikeOut() : this(AnnotsModulePINVOKE.new_StrikeOut__SWIG_0(), true) {
   }
 

@@ -26,6 +26,11 @@ public class TextMarkup : Markup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
 * @brief Constructor, with uninitialized text markup object.
 */

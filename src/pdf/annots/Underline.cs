@@ -24,6 +24,11 @@ public partial class Underline : TextMarkup {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Underline() : this(AnnotsModulePINVOKE.new_Underline__SWIG_0(), true) {
   }
 

@@ -35,6 +35,11 @@ public class Widget : Annot {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Members take the implicit values 0 to 4 in declaration order, and SetLineSpacing sends those
   /// integers to native code; inserting or reordering members changes what native code receives.

@@ -23,6 +23,11 @@ public class ColorState : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
 /** 
  * @brief Constructor of %ColorState.
  *@param other A given %ColorState for copy construction.

@@ -14,6 +14,11 @@ public class FormXObject : GraphicsObject {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
 /** 
  * @brief Create the %FormXObject object.
  *

@@ -21,6 +21,11 @@ public class GraphicsObjectArray : evviria.common.fxcrt.BasicArray {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public int GetSize() {
     int ret = GraphicsModulePINVOKE.GraphicsObjectArray_GetSize(swigCPtr);
     return ret;

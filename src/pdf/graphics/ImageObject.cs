@@ -16,6 +16,11 @@ public class ImageObject : GraphicsObject {
   internal static HandleRef getCPtr(ImageObject obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
+
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
 }
 
 }

@@ -24,6 +24,11 @@ public class TextObject : GraphicsObject {
   internal static HandleRef getCPtr(TextObject obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
+
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
   public static TextObject Create() {
     IntPtr cPtr = GraphicsModulePINVOKE.TextObject_Create();
     // A zero pointer becomes null rather than a wrapper. The wrapper is created without memory

@@ -25,6 +25,11 @@ public class TextObjectArray : evviria.common.fxcrt.BasicArray {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public TextObjectArray() : this(GraphicsModulePINVOKE.new_TextObjectArray__SWIG_0(), true) {
   }
 

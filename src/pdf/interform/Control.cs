@@ -26,6 +26,11 @@ public class Control : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Creates an owning copy of another control handle; a native error raised during the copy
   /// surfaces as an exception.

@@ -25,6 +25,11 @@ public class Field : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Several members share bits 8 to 10. Their meaning depends on the field type; for example 1
   /// &lt;&lt; 8 is both e_FlagTextMultiline and e_FlagComboEdit. Test a bit only after checking

@@ -47,6 +47,11 @@ public class Filler : Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /**
    * @brief Constructor, with an existing form object and an assistant callback to create a new Filler object.
    * 

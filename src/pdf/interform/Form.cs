@@ -29,6 +29,11 @@ public class Form : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public Form(PDFDoc document) : this(InterFormModulePINVOKE.new_Form__SWIG_0(PDFDoc.getCPtr(document)), true) {
     // Errors during construction are stored as pending and thrown here, after the base constructor
     // has already run with ownership set to true.

@@ -32,6 +32,11 @@ public class PDFArray : PDFObject {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public static PDFArray Create() {
     IntPtr cPtr = ObjectsModulePINVOKE.PDFArray_Create();
     // Passes false for ownership, so this wrapper never frees the native array. A zero native

@@ -26,6 +26,11 @@ public class PDFDictionary : PDFObject {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public static PDFDictionary Create() {
     IntPtr cPtr = ObjectsModulePINVOKE.PDFDictionary_Create();
     // Passes false for ownership, so the wrapper never frees the native dictionary. A zero native

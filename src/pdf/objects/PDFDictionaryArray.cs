@@ -30,6 +30,11 @@ public class PDFDictionaryArray : evviria.common.fxcrt.BasicArray {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public PDFDictionaryArray() : this(ObjectsModulePINVOKE.new_PDFDictionaryArray__SWIG_0(), true) {
   }
 

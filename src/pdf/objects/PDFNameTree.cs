@@ -22,6 +22,11 @@ public class PDFNameTree : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Each value crosses to native code as its int, so every number here must match its native
   /// counterpart.

@@ -22,6 +22,11 @@ public class PDFNumberTree : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// The value crosses to native code as its int, so it must match the native counterpart.
   /// </summary>

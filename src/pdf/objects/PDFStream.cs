@@ -29,6 +29,11 @@ public class PDFStream : PDFObject {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public static PDFStream Create(PDFDictionary dictionary) {
     IntPtr cPtr = ObjectsModulePINVOKE.PDFStream_Create(PDFDictionary.getCPtr(dictionary));
     PDFStream ret = (cPtr == IntPtr.Zero) ? null : new PDFStream(cPtr, false);

@@ -22,6 +22,11 @@ public class PDFStructTree : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   /// <summary>
   /// Built with ownership true, so this wrapper owns the tree handle it creates.
   /// </summary>

@@ -27,6 +27,11 @@ public class StructElement : StructTreeEntity {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public StructElement() : this(ObjectsModulePINVOKE.new_StructElement__SWIG_0(), true) {
   }
 

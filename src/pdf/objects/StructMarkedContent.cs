@@ -26,6 +26,11 @@ public class StructMarkedContent : StructTreeEntity {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public StructMarkedContent() : this(ObjectsModulePINVOKE.new_StructMarkedContent__SWIG_0(), true) {
   }
 

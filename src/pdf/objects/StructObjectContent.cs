@@ -26,6 +26,11 @@ public class StructObjectContent : StructTreeEntity {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public StructObjectContent() : this(ObjectsModulePINVOKE.new_StructObjectContent__SWIG_0(), true) {
   }
 

@@ -26,6 +26,11 @@ public class StructTreeEntity : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
+
   public StructTreeEntity() : this(ObjectsModulePINVOKE.new_StructTreeEntity__SWIG_0(), true) {
   }
 

@@ -22,6 +22,11 @@ public class CertificateSecurityCallback : SecurityCallback {
 		return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
 	}
 
+	public override void Dispose() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+		base.Dispose();
+	}
+
 	/// <summary>
 	/// A null key from an override becomes a null pointer for the native caller.
 	/// </summary>

@@ -21,6 +21,11 @@ public partial class CertificateSecurityHandler : SecurityHandler {
 	  Dispose();
 	}
 
+	public override void Dispose() {
+		swigCPtr = new HandleRef(null, IntPtr.Zero);
+		base.Dispose();
+	}
+
 	public CertificateSecurityHandler() : this(SecurityModulePINVOKE.new_CertificateSecurityHandler__SWIG_0(), true) {
 	}
 

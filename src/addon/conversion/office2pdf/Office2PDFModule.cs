@@ -35,6 +35,11 @@ public partial class Office2PDF : evviria.common.Base {
   ~Office2PDF() {
     Dispose();
   }
+
+  public override void Dispose() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+    base.Dispose();
+  }
   
   /** 
   * Initialize library for converting Microsoft Office file to PDF function.

@@ -22,6 +22,11 @@ public class PDF2Office : evviria.common.Base {
     Dispose();
   }
 
+  public override void Dispose() {
+    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    base.Dispose();
+  }
+
   public static void Initialize(string library_path, string fx_engine_path) {
     PDF2OfficeModulePINVOKE.PDF2Office_Initialize(library_path, fx_engine_path);
     // Native errors are queued during the call and raised here after it returns.
