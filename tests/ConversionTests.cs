@@ -8,6 +8,11 @@ using Path = System.IO.Path;
 namespace evviria.tests {
 
 public class ConversionTests {
+  class DWGProgress : DWG2PDFProgressCallback {
+    public System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+    public override void OnProgress(string message, float progress) { messages.Add(message); }
+  }
+
   [Fact]
   public void FilesAreConvertedWithTheirSettings() {
     string word = Path.GetTempFileName(), saved = Path.GetTempFileName();
@@ -30,7 +35,10 @@ public class ConversionTests {
     Assert.True(Convert.FromOFD(word, "", saved, new OFDConvertParam()));
     var dwg = new DWG2PDFSettingData();
     dwg.is_output_progress = true;
+    var progress = new DWGProgress();
+    dwg.progress_callback = progress;
     Assert.True(Convert.FromDWG("/opt/engine", word, saved, dwg));
+    Assert.Equal(new[] { word }, progress.messages);
     new PowerPoint2PDFSettingData();
     new Excel2PDFSettingData();
   }

@@ -17,6 +17,8 @@ public class GraphicsTests {
     var state = new TextState();
     state.font_size = 14;
     Assert.Equal(14, new TextState(state).font_size);
+    state.Set(1, null, 14, 0, 0, TextState.Mode.e_ModeFill, new PointF(), new float[] { 2, 0, 0, 2, 10, 20 });
+    Assert.Equal(new float[] { 2, 0, 0, 2, 10, 20 }, state.textmatrix);
     text.SetTextState(page, state, false, 400);
     long position = page.InsertGraphicsObject(0, text);
     Assert.Equal(1, page.GetGraphicsObjectCount());

@@ -106,10 +106,12 @@ bool is_int(char k) { return k == 'i' || k == 'u' || k == 'l' || k == 'L'; }
 
 // The arguments from index `from` on, as they are kept: a buffer that is not a record, followed by
 // its length, is copied into one byte string ('y'), since the caller frees the buffer afterwards.
-std::vector<Val> kept(const Call& c, int from) {
+// `at`, if given, receives the index of the argument each kept value came from.
+std::vector<Val> kept(const Call& c, int from, std::vector<int>* at = nullptr) {
   std::vector<Val> out;
   for (int i = from; i < c.n; i++) {
     const Val& v = c.v[i];
+    if (at) at->push_back(i);
     if (v.k == 'p' && v.p && !recs.count(v.p) && i + 1 < c.n && is_int(c.e->args[i + 1])) {
       Val y;
       y.k = 'y';
@@ -120,6 +122,26 @@ std::vector<Val> kept(const Call& c, int from) {
       out.push_back(v);
     }
   }
+  return out;
+}
+
+// The parameter names of the wrapper method that makes the call, one per argument.
+std::vector<std::string> param_names(const Call& c) {
+  std::vector<std::string> names;
+  std::string cur;
+  for (const char* p = c.e->params; ; p++) {
+    if (*p == ',' || !*p) { names.push_back(cur); cur.clear(); if (!*p) break; }
+    else cur += *p;
+  }
+  return names;
+}
+
+// A name without its underscores, in lower case: the field font_size and the parameter FontSize
+// are one name.
+std::string plain(const std::string& s) {
+  std::string out;
+  for (char ch : s)
+    if (ch != '_') out += (char)tolower((unsigned char)ch);
   return out;
 }
 
@@ -323,18 +345,15 @@ Rec* registered(const char* name, const std::vector<Val>& keys) {
 void* slot(Rec* r, size_t i) { return r && i < r->dir.size() ? r->dir[i] : nullptr; }
 
 Val make(Call& c);
+Val set_fields(Call& c);
+bool fill_fields(Rec* r, const Call& c, int from);
 bool out_of(const Call& c, int64_t i, size_t size);
 
 // A record made by a constructor or by Add<X>/Insert<X> also keeps each argument from `from` on as
 // the named value of its parameter: InsertPage(index, width, height) makes a page whose GetWidth
 // answers width.
 void name_args(Rec* r, const Call& c, int from) {
-  std::vector<std::string> names;
-  std::string cur;
-  for (const char* p = c.e->params; ; p++) {
-    if (*p == ',' || !*p) { names.push_back(cur); cur.clear(); if (!*p) break; }
-    else cur += *p;
-  }
+  std::vector<std::string> names = param_names(c);
   for (int i = from; i < c.n && i < (int)names.size(); i++) {
     const Val& v = c.v[i];
     if (names[i].empty() || (v.k == 'p' && !rec(v))) continue;
@@ -743,6 +762,10 @@ void init_handlers() {
       auto progress = (void (*)(int32_t, int32_t))director(c, "ConvertCallback", 1);
       if (pause) pause();
       if (progress) progress(1, 1);
+      // Converting a DWG file reports its progress to the callback of its settings.
+      Rec* settings = strcmp(c.e->member, "FromDWG") ? nullptr : arg(c, 3);
+      if (auto on_progress = (void (*)(const char*, float))slot(settings ? rec(settings->fields["progress_callback"]) : nullptr, 1))
+        on_progress(c.v[1].s.c_str(), 100);
       return c.e->ret == 'p' ? progressive(c) : vi(1);
     };
   }
@@ -767,6 +790,37 @@ void init_handlers() {
     for (const char* n : {"Width", "Height"}) page->named[n].push_back({{}, last(rec(pages[ri(c.v[1])]), n)});
     page->named["Index"].push_back({{}, c.v[1]});
     return vp(page);
+  };
+
+  // A text state keeps its own copy of the six floats of its text matrix, not the caller's buffer,
+  // and hands back a pointer to that copy.
+  auto keep_matrix = [](Rec* t) {
+    Val& m = t->fields["textmatrix"];
+    if (m.k != 'p' || !m.p || rec(m)) return;
+    Val y;
+    y.k = 'y';
+    y.s.assign((const char*)m.p, 6 * sizeof(float));
+    m = y;
+  };
+  h["TextState_new"] = [=](Call& c) {
+    Val r = make(c);
+    keep_matrix(rec(r));
+    return r;
+  };
+  h["TextState_Set"] = [=](Call& c) {
+    set_fields(c);
+    keep_matrix(c.self);
+    return none();
+  };
+  h["TextState_textmatrix_set"] = [=](Call& c) {
+    c.self->fields["textmatrix"] = c.v[1];
+    keep_matrix(c.self);
+    return none();
+  };
+  h["TextState_textmatrix_get_native"] = [](Call& c) {
+    static const float none[6] = {0, 0, 0, 0, 0, 0};
+    const Val& m = c.self->fields["textmatrix"];
+    return vp(m.k == 'y' && m.s.size() == sizeof none ? (void*)m.s.data() : (void*)none);
   };
 
   // The log goes to the file or StreamCallback last set; flushing it flushes that stream
@@ -1075,12 +1129,31 @@ Val make(Call& c) {
   }
   Rec* r = mk(c.cls);
   name_args(r, c, 0);
-  auto& fs = fields_of[c.cls];
-  if (!a.empty() && a.size() == fs.size())
-    for (size_t i = 0; i < a.size(); i++) r->fields[fs[i]] = a[i];
-  else
-    r->ctor = a;
+  if (!fill_fields(r, c, 0)) r->ctor = a;
   return vp(r);
+}
+
+// Sets a struct's fields from the call's arguments from `from` on: all of them in order when the
+// call has one value per field, else those that the call's parameters name. Answers whether it was
+// all of them in order.
+bool fill_fields(Rec* r, const Call& c, int from) {
+  auto& fs = fields_of[c.cls];
+  std::vector<int> at;
+  std::vector<Val> a = kept(c, from, &at);
+  if (!a.empty() && a.size() == fs.size()) {
+    for (size_t i = 0; i < a.size(); i++) r->fields[fs[i]] = a[i];
+    return true;
+  }
+  std::vector<std::string> names = param_names(c);
+  for (size_t i = 0; i < a.size(); i++)
+    for (auto& f : fs)
+      if (at[i] < (int)names.size() && !names[at[i]].empty() && plain(f) == plain(names[at[i]])) r->fields[f] = a[i];
+  return false;
+}
+
+Val set_fields(Call& c) {
+  if (!fill_fields(c.self, c, 1)) c.self->ctor = kept(c, 1);
+  return none();
 }
 
 Val answer_index(const Call& c, const std::vector<Val>& l, size_t i) {
@@ -1329,15 +1402,7 @@ Val dispatch(Call& c) {
     auto it = c.self->fields.find(f);
     return it == c.self->fields.end() ? none() : it->second;
   }
-  if (m == "Set" && c.e->self) {
-    auto& fs = fields_of[c.cls];
-    std::vector<Val> a = kept(c, 1);
-    if (a.size() == fs.size())
-      for (size_t i = 0; i < a.size(); i++) c.self->fields[fs[i]] = a[i];
-    else
-      c.self->ctor = a;
-    return none();
-  }
+  if (m == "Set" && c.e->self) return set_fields(c);
   // A module's or handler's Initialize keeps what it is given and succeeds; the library's own
   // Initialize, which takes the licence, is refused above.
   if (starts(m, "Initialize") && c.cls != "Library") {

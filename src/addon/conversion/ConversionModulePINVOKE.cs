@@ -423,7 +423,7 @@ class ConversionModulePINVOKE {
   /// The progress callback crosses as a raw pointer, with no managed wrapper and no ownership.
   /// </summary>
   [DllImport("fsdk", EntryPoint="CSharp_DWG2PDFSettingData_progress_callback_set")]
-  public static extern void DWG2PDFSettingData_progress_callback_set(HandleRef jarg1, IntPtr jarg2);
+  public static extern void DWG2PDFSettingData_progress_callback_set(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("fsdk", EntryPoint="CSharp_DWG2PDFSettingData_progress_callback_get")]
   public static extern IntPtr DWG2PDFSettingData_progress_callback_get(HandleRef jarg1);

@@ -212,17 +212,17 @@ public partial class DWG2PDFSettingData : global::System.IDisposable {
   }
 
   /// <summary>
-  /// Raw pointer to a native callback object. This property neither wraps nor owns it, so nothing
-  /// here keeps that object alive.
+  /// The callback that Convert.FromDWG reports its progress to. The getter wraps the native object
+  /// without owning it, so nothing here keeps that object alive; a zero pointer gives null.
   /// </summary>
-  public IntPtr progress_callback {
+  public DWG2PDFProgressCallback progress_callback {
     set {
-      ConversionModulePINVOKE.DWG2PDFSettingData_progress_callback_set(swigCPtr, value);
+      ConversionModulePINVOKE.DWG2PDFSettingData_progress_callback_set(swigCPtr, DWG2PDFProgressCallback.getCPtr(value));
     } 
     get {
-      IntPtr ret = ConversionModulePINVOKE.DWG2PDFSettingData_progress_callback_get(swigCPtr);
-      IntPtr objectRef = ret;
-      return objectRef;
+      IntPtr cPtr = ConversionModulePINVOKE.DWG2PDFSettingData_progress_callback_get(swigCPtr);
+      DWG2PDFProgressCallback ret = (cPtr == IntPtr.Zero) ? null : new DWG2PDFProgressCallback(cPtr, false);
+      return ret;
     } 
   }
 

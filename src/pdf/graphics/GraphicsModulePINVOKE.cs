@@ -404,7 +404,15 @@ class GraphicsModulePINVOKE {
   public static extern IntPtr TextState_origin_position_get(HandleRef jarg1);
 
   [DllImport("fsdk", EntryPoint="CSharp_TextState_textmatrix_get")]
-  public static extern float[] TextState_textmatrix_get(HandleRef jarg1);
+  public static extern IntPtr TextState_textmatrix_get_native(HandleRef jarg1);
+
+  // P/Invoke cannot return an array: the engine answers a pointer to the six floats of the matrix,
+  // which are copied out here.
+  public static float[] TextState_textmatrix_get(HandleRef jarg1) {
+    float[] ret = new float[6];
+    Marshal.Copy(TextState_textmatrix_get_native(jarg1), ret, 0, 6);
+    return ret;
+  }
 
   [DllImport("fsdk", EntryPoint="CSharp_TextState_textmatrix_set")]
   public static extern void TextState_textmatrix_set(HandleRef jarg1, float[] jarg2);
