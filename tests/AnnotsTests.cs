@@ -21,6 +21,7 @@ public class AnnotsTests {
     note.SetContent("a note");
     Assert.Equal("Comment", note.GetIconName());
     Assert.Equal("a note", note.GetContent());
+    Assert.Equal("a note", page.GetAnnot(0).GetContent());
     Assert.Equal(Annot.Type.e_Note, note.GetType());
 
     var link = new Link(Add(Annot.Type.e_Link));

@@ -40,7 +40,9 @@ public class ConversionTests {
     Assert.True(Convert.FromDWG("/opt/engine", word, saved, dwg));
     Assert.Equal(new[] { word }, progress.messages);
     new PowerPoint2PDFSettingData();
-    new Excel2PDFSettingData();
+    var excel = new Excel2PDFSettingData();
+    excel.Set(true, Excel2PDFSettingData.ConvertQuality.e_ConvertQualityStandard, false, Excel2PDFSettingData.ScaleType.e_ScaleTypeNone, true);
+    Assert.True(excel.convert_to_pdfa);
   }
 }
 

@@ -60,6 +60,8 @@ public class FXCRTTests {
     Assert.Equal(-1, ints.Find(7, 0));
     ints.RemoveAt(0, 1);
     Assert.Equal(new[] { 2, 3 }, new[] { ints.GetAt(0), ints.GetAt(1) });
+    // GetAt looks for no error, so past the end it answers 0 and leaves none for the next good call.
+    Assert.Equal(0, ints.GetAt(5));
 
     var points = new PointFArray();
     points.Add(new PointF(1, 1));

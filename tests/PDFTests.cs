@@ -74,6 +74,7 @@ public class PDFTests {
   public void BookmarksAndReadingBookmarks() {
     var doc = new PDFDoc();
     var root = doc.CreateRootBookmark();
+    Assert.Equal("", root.GetTitle());
     var chapter = root.Insert("Chapter 1", Bookmark.Position.e_PosLastChild);
     Assert.Equal("Chapter 1", chapter.GetTitle());
     chapter.SetColor(0xFF0000);
@@ -98,6 +99,8 @@ public class PDFTests {
     var rendition = new Rendition(doc, null);
     rendition.SetRenditionName("intro");
     Assert.Equal("intro", rendition.GetRenditionName());
+    rendition.SetVolume(70, Rendition.MediaOptionType.e_MediaOptionMustBeHonored);
+    Assert.Equal(70, rendition.GetVolume());
     var player = new MediaPlayer((evviria.pdf.objects.PDFDictionary)null);
     player.SetSoftwareURI("uri:player");
     Assert.Equal("uri:player", player.GetSoftwareURI());

@@ -20,11 +20,12 @@ public class SplitPDFDocTests {
   public void SplittingReportsToItsCallback() {
     var documents = new SplitDocumentInfoArray();
     documents.Add(new SplitDocumentInfo("/in/big.pdf", ""));
+    documents.Add(new SplitDocumentInfo(new PDFDoc(), "memo.pdf"));
     var settings = new SplitOutputSettingData("/out", true, "part", "_", true);
     var reports = new Reports();
     var progress = SplitPDFDoc.StartSplitByFileSize(1024, settings, documents, reports);
     Assert.Equal(Progressive.State.e_Finished, progress.Continue());
-    Assert.Equal(new[] { "/in/big.pdf -> /out/big.pdf" }, reports.progress);
+    Assert.Equal(new[] { "/in/big.pdf -> /out/big.pdf", "memo.pdf -> /out/memo.pdf" }, reports.progress);
     var result = reports.results.GetAt(0);
     Assert.Equal("/in/big.pdf", result.before_splitting_file_name);
     Assert.Equal("/out/big.pdf", result.after_split_files_paths.GetAt(0));

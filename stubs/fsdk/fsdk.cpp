@@ -54,6 +54,7 @@ std::unordered_map<std::string, const Export*> exports;     // by <Class>_<Membe
 Rec* mk(const std::string& cls) {
   Rec* r = new Rec;
   r->cls = cls;
+  r->data = r->bytes.data();  // an empty byte string points at zero bytes, never null
   recs.insert(r);
   return r;
 }
@@ -95,7 +96,9 @@ struct Call {
   std::string cls, member;
 };
 
+// An error is raised only where the wrapper looks for one; elsewhere the call answers an empty value.
 void raise(const Call& c, int code, const std::string& msg) {
+  if (!c.e->checks) return;
   auto cb = pdf_errors.find(c.e->module);
   if (cb != pdf_errors.end() && cb->second) cb->second(code, msg.c_str());
 }
@@ -1115,6 +1118,7 @@ Val copy_of(Rec* src, const std::string& cls) {
   Rec* r = mk(cls);
   *r = *src;
   r->cls = cls;
+  r->data = r->bytes.data();
   r->origin = src;
   return vp(r);
 }
@@ -1123,9 +1127,15 @@ Val make(Call& c) {
   std::vector<Val> a = kept(c, 0);
   // One argument of the same class, or of a class above or below it (a Circle made from an Annot),
   // makes a copy.
+  // A struct's copy is a value of its own; any other object made from one of its family (a Note
+  // from the Annot a page added) is that same object, seen as the new class.
   if (a.size() == 1) {
     Rec* o = rec(a[0]);
-    if (o && (o->cls.empty() || isa(o->cls, c.cls) || isa(c.cls, o->cls))) return copy_of(o, c.cls);
+    if (o && (o->cls.empty() || isa(o->cls, c.cls) || isa(c.cls, o->cls))) {
+      if (!fields_of[c.cls].empty()) return copy_of(o, c.cls);
+      if (o->cls.empty() || isa(c.cls, o->cls)) o->cls = c.cls;
+      return vp(o);
+    }
   }
   Rec* r = mk(c.cls);
   name_args(r, c, 0);
@@ -1325,11 +1335,16 @@ Val named_op(Call& c) {
   if (set && !keys.empty()) keys.pop_back();
   // The value is the last argument, unless the getter's keys match the last arguments instead:
   // SetDateTime(date_time, is_creation_date) pairs with GetDateTime(is_creation_date).
+  // When the getter takes no keys, the first argument is the value: SetVolume(volume, opt_type)
+  // pairs with GetVolume().
   auto getter = exports.find(c.cls + "_Get" + x);
   if (set && getter != exports.end() && !keys.empty()) {
     std::string gk = getter->second->args + (getter->second->self ? 1 : 0);
     std::string all = c.e->args + (c.e->self ? 1 : 0);
-    if (gk.size() + 1 == all.size() && all.compare(0, gk.size(), gk) != 0 && all.compare(1, gk.size(), gk) == 0) {
+    if (gk.empty()) {
+      v = kept(c, s0).front();
+      keys.clear();
+    } else if (gk.size() + 1 == all.size() && all.compare(0, gk.size(), gk) != 0 && all.compare(1, gk.size(), gk) == 0) {
       keys.push_back(v);
       v = keys.front();
       keys.erase(keys.begin());

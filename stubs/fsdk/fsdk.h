@@ -15,8 +15,9 @@ struct Val {
 
 // One DllImport declaration: its module (the PINVOKE class without the suffix), the wrapper class
 // and member its SWIG name splits into, the managed name, the argument kinds, the return kind (see
-// gen/Program.cs), whether the first argument is the object the method is called on, and the
-// parameter names of the wrapper method that makes the call, comma-separated.
+// gen/Program.cs), whether the first argument is the object the method is called on, the
+// parameter names of the wrapper method that makes the call, comma-separated, and whether that
+// wrapper checks for a pending error right after the call.
 struct Export {
   const char* module;
   const char* cls;
@@ -26,6 +27,7 @@ struct Export {
   char ret;
   int self;
   const char* params;
+  int checks;
 };
 
 extern const Export fsdk_exports[];

@@ -3,10 +3,12 @@
 // its arguments to the generic runtime in fsdk.cpp together with a description of the call.
 // Usage: gen <evviria.dll> <out.cpp>
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.InteropServices;
 using System.Text;
 
 var asm = Assembly.LoadFrom(args[0]);
+var opcodes = typeof(OpCodes).GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => (OpCode)f.GetValue(null)).ToDictionary(o => o.Value);
 var types = asm.GetTypes();
 var classNames = new HashSet<string>(types.Select(t => t.Name));
 var byName = types.GroupBy(t => t.Name).ToDictionary(g => g.Key, g => g.ToList());
@@ -14,6 +16,29 @@ var sb = new StringBuilder();
 var table = new StringBuilder();
 int id = 0;
 const BindingFlags all = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+const BindingFlags every = all | BindingFlags.Instance;
+bool IsExtern(MethodBase m) => m.GetCustomAttribute<DllImportAttribute>()?.Value == "fsdk";
+bool IsPending(MethodBase m) => m.Name == "get_Pending" && m.DeclaringType?.Name == "SWIGPendingException";
+
+// Who calls each declaration, read from the IL of every method of the library; a helper of a
+// PINVOKE class that calls declarations stands for them. A declaration is checked when a wrapper
+// looks at SWIGPendingException.Pending right after calling it: only those raise errors.
+var methods = types.SelectMany(t => t.GetMethods(every).Cast<MethodBase>().Concat(t.GetConstructors(every))).ToList();
+var helpers = methods.Where(m => !IsExtern(m) && m.DeclaringType.Name.EndsWith("PINVOKE"))
+  .ToDictionary(m => m, m => Calls(m).Where(IsExtern).ToList());
+var callers = new Dictionary<MethodBase, List<MethodBase>>();
+var checkedCalls = new HashSet<MethodBase>();
+foreach (var m in methods) {
+  var seq = Calls(m).Where(x => IsExtern(x) || IsPending(x) || helpers.TryGetValue(x, out var l) && l.Count > 0).ToList();
+  for (int i = 0; i < seq.Count; i++) {
+    if (IsPending(seq[i])) continue;
+    foreach (var e in IsExtern(seq[i]) ? new List<MethodBase> { seq[i] } : helpers[seq[i]]) {
+      if (!callers.TryGetValue(e, out var l)) callers[e] = l = new List<MethodBase>();
+      l.Add(m);
+      if (i + 1 < seq.Count && IsPending(seq[i + 1])) checkedCalls.Add(e);
+    }
+  }
+}
 
 foreach (var t in types) {
   foreach (var m in t.GetMethods(all)) {
@@ -28,8 +53,8 @@ foreach (var t in types) {
     var kinds = string.Concat(ps.Select(Kind));
     var ret = Kind(m.ReturnParameter);
     bool self = ps.Length > 0 && ps[0].ParameterType == typeof(HandleRef) && member != "new" && member != "delete" && !IsStatic(cls, member);
-    var pnames = ParamNames(cls, member, ps.Length - (self ? 1 : 0), self);
-    table.Append($"  {{\"{module}\", \"{cls}\", \"{member}\", \"{name}\", \"{kinds}\", '{ret}', {(self ? 1 : 0)}, \"{pnames}\"}},\n");
+    var pnames = ParamNames(m, cls, ps.Length - (self ? 1 : 0), self);
+    table.Append($"  {{\"{module}\", \"{cls}\", \"{member}\", \"{name}\", \"{kinds}\", '{ret}', {(self ? 1 : 0)}, \"{pnames}\", {(checkedCalls.Contains(m) ? 1 : 0)}}},\n");
     var cparams = string.Join(", ", ps.Select((p, i) => CType(Kind(p)) + " a" + i));
     var vals = string.Join(", ", ps.Select((p, i) => Wrap(Kind(p), "a" + i)));
     var call = $"fsdk_call(&fsdk_exports[{id}], v)";
@@ -59,12 +84,9 @@ Console.WriteLine($"gen: {id} exports");
 
 // The parameter names of the wrapper method (or constructor) that makes this call, in CamelCase and
 // aligned with the call's arguments ("" for the object the method is called on).
-string ParamNames(string cls, string member, int n, bool self) {
-  if (!byName.TryGetValue(cls, out var ts)) return "";
-  const BindingFlags inst = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
-  MethodBase m = member == "new"
-    ? ts.SelectMany(t => t.GetConstructors(inst)).FirstOrDefault(c => c.IsPublic && c.GetParameters().Length == n)
-    : ts.SelectMany(t => t.GetMethods(inst)).FirstOrDefault(x => x.Name == member && x.GetParameters().Length == n);
+string ParamNames(MethodBase e, string cls, int n, bool self) {
+  var m = callers.GetValueOrDefault(e, new List<MethodBase>()).Where(c => c.IsPublic && c.GetParameters().Length == n)
+    .OrderBy(c => c.DeclaringType.Name == cls ? 0 : 1).FirstOrDefault();
   if (m == null) return "";
   var names = m.GetParameters().Select(p => string.Concat(p.Name.Split('_').Select(w => w.Length == 0 ? "" : char.ToUpperInvariant(w[0]) + w[1..])));
   return (self ? "," : "") + string.Join(",", names);
@@ -74,6 +96,31 @@ bool IsStatic(string cls, string member) {
   if (!byName.TryGetValue(cls, out var ts)) return false;
   var ms = ts.SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly)).Where(x => x.Name == member).ToList();
   return ms.Count > 0 && ms.All(x => x.IsStatic);
+}
+
+// The methods a method calls, in the order of its IL.
+List<MethodBase> Calls(MethodBase m) {
+  var found = new List<MethodBase>();
+  var il = m.GetMethodBody()?.GetILAsByteArray();
+  for (int i = 0; il != null && i < il.Length;) {
+    short v = il[i++];
+    if (v == 0xFE) v = unchecked((short)(0xFE00 | il[i++]));
+    var op = opcodes[v];
+    if (op.OperandType == OperandType.InlineMethod)
+      try {
+        found.Add(m.Module.ResolveMethod(BitConverter.ToInt32(il, i), m.DeclaringType.IsGenericType ? m.DeclaringType.GetGenericArguments() : null,
+                                         m.IsGenericMethod ? m.GetGenericArguments() : null));
+      } catch (ArgumentException) {
+      }
+    i += op.OperandType switch {
+      OperandType.InlineNone => 0,
+      OperandType.ShortInlineBrTarget or OperandType.ShortInlineI or OperandType.ShortInlineVar => 1,
+      OperandType.InlineVar => 2,
+      OperandType.InlineI8 or OperandType.InlineR => 8,
+      OperandType.InlineSwitch => 4 + 4 * BitConverter.ToInt32(il, i),
+      _ => 4 };
+  }
+  return found;
 }
 
 // p pointer, y byte string ([In] IntPtr: its length, then its data pointer), b bool, c 8-bit, h 16-bit, i int, u uint, l long, L ulong, f float, d double, s UTF-8 string, w UTF-16 string, v void
