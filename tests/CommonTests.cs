@@ -37,6 +37,7 @@ public class CommonTests {
   public void LibraryWideCallbacksAndSettings() {
     Assert.True(Library.SetNotifierCallback(new Notifier()));
     Assert.True(Library.SetDocEventCallback(new DocEvents()));
+    Library.SetDocEventCallback(null);
     Assert.True(Library.SetActionCallback(new Actions()));
     Assert.True(Library.SetFontMapperCallback(new Fonts()));
     Assert.True(Library.SetTimeStampCallback(new Stamps()));

@@ -19,6 +19,7 @@ public class FillSignTests {
     Assert.False(text.IsCombFieldMode());
     new SignatureFillSignObject(fillSign.AddObject(FillSign.FillSignObjectType.e_FillSignObjectTypeSignature, new PointF(0, 0), 80, 30, Rotation.e_Rotation0));
     Assert.True(fillSign.RemoveObject(check));
+    Assert.True(fillSign.RemoveObject(text));
     Assert.False(fillSign.RemoveObject(check));
   }
 }

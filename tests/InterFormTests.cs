@@ -10,6 +10,9 @@ public class InterFormTests {
     public string focused = "", left = "";
     public override void FocusGotOnControl(Control control, string value) { focused = value; }
     public override void FocusLostFromControl(Control control, string value) { left = value; }
+    public int killed;
+    public override bool SetTimerCallback(int elapse, TimerCallback timer, out int out_timer_id) { out_timer_id = timer == null ? 0 : 7; return true; }
+    public override bool KillTimer(int timer_id) { killed = timer_id; return true; }
   }
 
   [Fact]
@@ -46,6 +49,9 @@ public class InterFormTests {
     Assert.Equal("Yes", assist.focused);
     Assert.True(filler.KillFocus());
     Assert.Equal("Yes", assist.left);
+    Assert.True(filler.SetFocus(name));
+    Assert.True(filler.KillFocus());
+    Assert.Equal(7, assist.killed);
     new TimerCallback().OnTimer(1);
   }
 }

@@ -50,6 +50,7 @@ public class LTVVerifierTests {
     var verifier = new LTVVerifier(doc, true, false, false, LTVVerifier.TimeType.e_SignatureCreationTime);
     verifier.SetRevocationCallback(revocation);
     verifier.SetTrustedCertStoreCallback(store);
+    Assert.Equal(1u, verifier.Verify().GetSize());
     var result = verifier.VerifySignature(signature).GetAt(0);
     Assert.Equal(new byte[] { 0x30, 0x00, 0xFF, 0x7F }, revocation.content);
     Assert.Equal(new byte[] { 0x7F, 0xFF, 0x00, 0x30 }, result.GetSignatureHashValue());

@@ -13,6 +13,11 @@ public class PDF2OfficeTests {
     public override void ProgressNotify(int converted_count, int total_count) { converted = converted_count; total = total_count; }
   }
 
+  class Check : ConvertCheckCallback {
+    public int asked;
+    public override bool CheckUserPermissions(int user_permissions) { asked++; return asked == 1; }
+  }
+
   [Fact]
   public void ConvertingToOfficeAsksTheCallback() {
     PDF2Office.Initialize("/opt/pdf2office", "");
@@ -25,7 +30,13 @@ public class PDF2OfficeTests {
     Assert.Equal(Progressive.State.e_Finished, progress.Continue());
     Assert.Equal(1, callback.paused);
     Assert.Equal(new[] { 1, 1 }, new[] { callback.converted, callback.total });
+    var check = new Check();
+    PDF2Office.SetConvertCheckCallback(check);
     PDF2Office.StartConvertToExcel(Path.GetTempFileName(), "", Path.GetTempFileName(), settings, null);
+    Assert.Equal(1, check.asked);
+    var refused = Assert.Throws<evviria.PDFException>(() => PDF2Office.StartConvertToExcel(Path.GetTempFileName(), "", Path.GetTempFileName(), settings, null));
+    Assert.Equal(ErrorCode.e_ErrNoPermission, refused.GetErrorCode());
+    PDF2Office.SetConvertCheckCallback(null);
     PDF2Office.Release();
   }
 }

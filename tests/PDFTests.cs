@@ -17,6 +17,14 @@ public class PDFTests {
     return Path.Combine(Path.GetTempPath(), "evviria-" + Guid.NewGuid().ToString("N") + "-" + name);
   }
 
+  class DocEvents : DocEventCallback {
+    public System.Collections.Generic.List<string> events = new System.Collections.Generic.List<string>();
+    public override void OnDocWillOpen() { events.Add("will open"); }
+    public override void OnDocOpened(PDFDoc document, ErrorCode error_code) { events.Add("opened " + error_code); }
+    public override void OnDocWillSave(PDFDoc document) { events.Add("will save"); }
+    public override void OnDocSaved(PDFDoc document, ErrorCode error_code) { events.Add("saved " + error_code); }
+  }
+
   [Fact]
   public void DocumentsOpenLoadAndSave() {
     Assert.Equal(ErrorCode.e_ErrFile, new PDFDoc(Temp("missing.pdf")).LoadW(""));
@@ -26,11 +34,15 @@ public class PDFTests {
     var bytes = System.Text.Encoding.ASCII.GetBytes("%PDF-1.7 kept as it is");
     string path = Temp("in.pdf"), saved = Temp("out.pdf");
     File.WriteAllBytes(path, bytes);
+    var events = new DocEvents();
+    Library.SetDocEventCallback(events);
     var doc = new PDFDoc(path);
     Assert.Equal(ErrorCode.e_ErrSuccess, doc.LoadW(""));
     Assert.False(doc.IsEncrypted());
     Assert.Equal(PDFDoc.EncryptType.e_EncryptNone, doc.GetEncryptionType());
     Assert.True(doc.SaveAs(saved, 0));
+    Library.SetDocEventCallback(null);
+    Assert.Equal(new[] { "will open", "opened e_ErrSuccess", "will save", "saved e_ErrSuccess" }, events.events);
     Assert.Equal(bytes, File.ReadAllBytes(saved));
 
     var handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
@@ -155,7 +167,10 @@ public class PDFTests {
   }
 
   class Strings : AnnotationSummaryCallback {
-    public override string GetLocalFontName() { return "Arial"; }
+    public int fontAsked;
+    public System.Collections.Generic.List<AnnotationSummaryStringID> loaded = new System.Collections.Generic.List<AnnotationSummaryStringID>();
+    public override string GetLocalFontName() { fontAsked++; return "Arial"; }
+    public override string LoadString(AnnotationSummaryStringID id) { loaded.Add(id); return id.ToString(); }
   }
 
   [Fact]
@@ -166,9 +181,12 @@ public class PDFTests {
     settings.SetSortType(AnnotationSummarySettings.SortType.e_TypeSortByDate);
     settings.SetFileTitle("Comments");
     var summary = new AnnotationSummary(doc);
-    summary.SetCallback(new Strings());
+    var strings = new Strings();
+    summary.SetCallback(strings);
     var progress = summary.StartSummarize(Temp("summary.pdf"), settings, null);
     Assert.Equal(evviria.common.Progressive.State.e_Finished, progress.Continue());
+    Assert.Equal(1, strings.fontAsked);
+    Assert.Contains(AnnotationSummaryCallback.AnnotationSummaryStringID.e_AnnotationSummaryStringIDAuthor, strings.loaded);
   }
 
   [Fact]
@@ -184,6 +202,7 @@ public class PDFTests {
 
     var attachments = new Attachments(doc, null);
     Assert.True(attachments.SetEmbeddedFile("notes", spec));
+    Assert.False(attachments.AddFromFilePath("missing", Temp("missing.txt")));
     Assert.Equal("notes.txt", attachments.GetEmbeddedFile("notes").GetFileName());
     Assert.True(attachments.GetEmbeddedFile("notes").ExportToFile(exported));
     Assert.Equal("attached text", File.ReadAllText(exported));

@@ -18,6 +18,7 @@ public class SecurityTests {
     Assert.True(doc.SetSecurityHandler(handler));
     Assert.True(doc.IsEncrypted());
     Assert.Equal(PDFDoc.EncryptType.e_EncryptPassword, doc.GetEncryptionType());
+    Assert.Equal(16, doc.GetStdEncryptData().key_length);
     Assert.True(doc.RemoveSecurity());
     Assert.Equal(PDFDoc.EncryptType.e_EncryptNone, doc.GetEncryptionType());
   }
@@ -37,6 +38,7 @@ public class SecurityTests {
     var doc = new PDFDoc();
     doc.SetSecurityHandler(handler);
     Assert.Equal(PDFDoc.EncryptType.e_EncryptCertificate, doc.GetEncryptionType());
+    Assert.Equal(new byte[] { 0x30, 0x82 }, doc.GetCertificateEncryptData().envelopes.GetBytesAt(0));
     Assert.True(Library.RegisterSecurityCallback("Adobe.PubSec", new Keys()));
   }
 

@@ -20,7 +20,7 @@
 
 namespace {
 
-enum Err { kSuccess = 0, kFile = 1, kHandle = 3, kParam = 5, kInvalidLicense = 11 };
+enum Err { kSuccess = 0, kFile = 1, kHandle = 3, kParam = 5, kNoPermission = 10, kInvalidLicense = 11 };
 enum State { kToBeContinued = 1, kFinished = 2 };
 
 struct Entry {
@@ -348,6 +348,8 @@ Rec* registered(const char* name, const std::vector<Val>& keys) {
 void* slot(Rec* r, size_t i) { return r && i < r->dir.size() ? r->dir[i] : nullptr; }
 
 Val make(Call& c);
+Val container_op(Call& c);
+Val copy_of(Rec* src, const std::string& cls);
 Val set_fields(Call& c);
 bool fill_fields(Rec* r, const Call& c, int from);
 bool out_of(const Call& c, int64_t i, size_t size);
@@ -391,16 +393,33 @@ void init_handlers() {
   h["Progressive_GetRateOfProgress"] = [](Call& c) { return vi(c.self && c.self->paused == 1 ? 50 : 100); };
 
   // Documents load from their source and save what they hold; progressive forms finish on Continue.
-  h["PDFDoc_LoadW"] = [](Call& c) { return vi(load(c)); };
-  h["PDFDoc_StartLoadW"] = [](Call& c) {
+  // Loading and saving a PDF document tell the DocEventCallback set on the library.
+  auto doc_event = [](size_t i) {
+    auto it = statics.find("Library");
+    return slot(it == statics.end() ? nullptr : rec(last(it->second, "DocEventCallback")), i);
+  };
+  auto loaded = [=](Call& c) {
+    if (auto will = (void (*)())doc_event(1)) will();
     int code = load(c);
+    if (auto opened = (void (*)(void*, int32_t))doc_event(2)) opened(c.self, code);
+    return code;
+  };
+  auto saved = [=](Call& c) {
+    if (auto will = (void (*)(void*))doc_event(4)) will(c.self);
+    bool done = save(c);
+    if (auto after = (void (*)(void*, int32_t))doc_event(5)) after(c.self, done ? kSuccess : kFile);
+    return done;
+  };
+  h["PDFDoc_LoadW"] = [=](Call& c) { return vi(loaded(c)); };
+  h["PDFDoc_StartLoadW"] = [=](Call& c) {
+    int code = loaded(c);
     if (code != kSuccess) raise(c, code, "the document's source cannot be read");
     return progressive(c);
   };
-  h["PDFDoc_SaveAs"] = [](Call& c) { return vi(save(c)); };
-  h["FDFDoc_SaveAs"] = h["PDFDoc_SaveAs"];
-  h["PDFDoc_StartSaveAs"] = [](Call& c) {
-    if (!save(c)) raise(c, kFile, "the document cannot be written");
+  h["PDFDoc_SaveAs"] = [=](Call& c) { return vi(saved(c)); };
+  h["FDFDoc_SaveAs"] = [](Call& c) { return vi(save(c)); };
+  h["PDFDoc_StartSaveAs"] = [=](Call& c) {
+    if (!saved(c)) raise(c, kFile, "the document cannot be written");
     return progressive(c);
   };
   h["FDFDoc_new"] = [](Call& c) {
@@ -413,6 +432,17 @@ void init_handlers() {
   h["FileSpec_Embed"] = [](Call& c) { return vi(c.v[1].k == 's' && read_file(c.v[1].s, c.self->bytes)); };
   h["FileSpec_ExportToFile"] = [](Call& c) { return vi(write_file(c.v[1].s, c.self->bytes)); };
   h["FileSpec_GetFileSize"] = [](Call& c) { return vi((int64_t)c.self->bytes.size()); };
+  h["Attachments_AddFromFilePath"] = [](Call& c) {
+    std::string bytes;
+    return read_file(c.v[2].s, bytes) ? container_op(c) : vi(0);
+  };
+
+  // A documents source over a folder that does not exist is refused.
+  h["DocumentsSource_new"] = [](Call& c) {
+    struct stat st;
+    if (c.n == 1 && c.v[0].k == 's' && (stat(c.v[0].s.c_str(), &st) != 0 || !S_ISDIR(st.st_mode))) raise(c, kFile, "no folder " + c.v[0].s);
+    return make(c);
+  };
 
   // Text search finds nothing in documents it cannot parse, but asks its SearchCancelCallback first.
   h["TextSearch_FindNext"] = [](Call& c) {
@@ -486,11 +516,38 @@ void init_handlers() {
       for (auto& v : k->named["ExportValue"]) value = v.v.s;
     if (notify && control.p) notify(control.p, value.c_str());
   };
+  // A text control with the focus asks for a caret timer, which fires once; losing the focus kills it.
+  auto assist = [](Call& c, size_t i) {
+    Call inner = c;
+    inner.v = c.self->ctor.data();
+    inner.n = (int)c.self->ctor.size();
+    return director(inner, "FillerAssistCallback", i);
+  };
+  auto start_timer = [=](Call& c, Val control) {
+    Rec* field = rec(last(rec(control), "Field"));
+    auto set_timer = (int32_t(*)(int32_t, void*, int32_t*))assist(c, 3);
+    if (ri(last(field, "Type")) != 6 || !set_timer) return;
+    Rec* timer = mk("TimerCallback");
+    int32_t id = 0;
+    if (!set_timer(500, timer, &id)) return;
+    c.self->named["Timer"].assign(1, {{}, vi(id)});
+    if (auto on_timer = (void (*)(int32_t))slot(timer, 0)) on_timer(id);
+  };
+  auto kill_timer = [=](Call& c) {
+    auto& timer = c.self->named["Timer"];
+    if (timer.empty()) return;
+    if (auto kill = (int32_t(*)(int32_t))assist(c, 4)) kill((int32_t)ri(timer.back().v));
+    timer.clear();
+  };
   h["Filler_SetFocus"] = [=](Call& c) {
     auto& now = c.self->named["Focus"];
-    if (!now.empty()) focus(c, now.back().v, 6);
+    if (!now.empty()) {
+      focus(c, now.back().v, 6);
+      kill_timer(c);
+    }
     now.assign(1, {{}, c.v[1]});
     focus(c, c.v[1], 5);
+    start_timer(c, c.v[1]);
     return vi(1);
   };
   h["Filler_KillFocus"] = [=](Call& c) {
@@ -498,6 +555,7 @@ void init_handlers() {
     if (now.empty()) return vi(0);
     focus(c, now.back().v, 6);
     now.clear();
+    kill_timer(c);
     return vi(1);
   };
 
@@ -516,6 +574,15 @@ void init_handlers() {
     return handler ? handlers["SecurityHandler_GetSecurityType"](ask) : vi(0);
   };
   h["PDFDoc_IsEncrypted"] = [](Call& c) { return vi(ri(handlers["PDFDoc_GetEncryptionType"](c)) != 0); };
+  // A document answers the encrypt data its security handler was initialized with.
+  for (int i = 0; i < fsdk_export_count; i++) {
+    std::string m = fsdk_exports[i].member;
+    if (strcmp(fsdk_exports[i].cls, "PDFDoc") || !starts(m, "Get") || !ends(m, "EncryptData")) continue;
+    h["PDFDoc_" + m] = [m](Call& c) {
+      Rec* data = rec(last(rec(last(c.self, "SecurityHandler")), "EncryptData"));
+      return data && isa(data->cls, m.substr(3)) ? copy_of(data, data->cls) : none();
+    };
+  }
   h["PDFDoc_RemoveSecurity"] = [](Call& c) { c.self->named.erase("SecurityHandler"); return vi(1); };
 
   // Signing asks the SignatureCallback registered for the signature's filter and sub-filter to
@@ -525,6 +592,7 @@ void init_handlers() {
   h["Signature_StartSign"] = [=](Call& c) {
     Rec* cb = signer(c.self);
     void* client = c.v[5].p;
+    const void* password = c.v[2].p;
     if (auto start = (int32_t(*)(void*, void*, int32_t, void*, void*))slot(cb, 1)) start(nullptr, nullptr, 0, c.self, client);
     if (auto cont = (int32_t(*)(void*, void*))slot(cb, 2))
       for (int i = 0; i < 16 && cont(client, nullptr) == kToBeContinued; i++) {}
@@ -533,10 +601,10 @@ void init_handlers() {
     const void* sig = nullptr;
     if (c.v[1].k == 's') {
       std::u16string path = utf16(c.v[1].s);
-      if (auto sign = (const void* (*)(const void*, int32_t, const char16_t*, void*, int32_t, void*))slot(cb, 4))
-        sig = sign(digest.s.data(), (int32_t)digest.s.size(), path.c_str(), nullptr, (int32_t)ri(c.v[3]), client);
-    } else if (auto sign = (const void* (*)(const void*, int32_t, void*, void*, int32_t, void*))slot(cb, 5)) {
-      sig = sign(digest.s.data(), (int32_t)digest.s.size(), c.v[1].p, nullptr, (int32_t)ri(c.v[3]), client);
+      if (auto sign = (const void* (*)(const void*, int32_t, const char16_t*, const void*, int32_t, void*))slot(cb, 4))
+        sig = sign(digest.s.data(), (int32_t)digest.s.size(), path.c_str(), password, (int32_t)ri(c.v[3]), client);
+    } else if (auto sign = (const void* (*)(const void*, int32_t, void*, const void*, int32_t, void*))slot(cb, 5)) {
+      sig = sign(digest.s.data(), (int32_t)digest.s.size(), c.v[1].p, password, (int32_t)ri(c.v[3]), client);
     }
     c.self->named["Digest"].assign(1, {{}, digest});
     c.self->named["SignedData"].assign(1, {{}, vb(sig)});
@@ -575,10 +643,42 @@ void init_handlers() {
     array->lists[""].push_back(vp(result));
     return vp(array);
   };
+  h["LTVVerifier_Verify"] = [](Call& c) {
+    Rec* all = mk("SignatureVerifyResultArray");
+    Rec* doc = rec(last(c.self, "Document"));
+    for (auto& sig : doc ? doc->lists["Signature"] : std::vector<Val>()) {
+      Call one = c;
+      Val v[2] = {c.v[0], sig};
+      one.v = v;
+      one.n = 2;
+      for (auto& r : rec(handlers["LTVVerifier_VerifySignature"](one))->lists[""]) all->lists[""].push_back(r);
+    }
+    return vp(all);
+  };
   h["SignatureVerifyResult_GetCertificateVerifyResults"] = [](Call& c) {
     Rec* array = mk("CertVerifyResultArray");
     array->lists[""] = c.self->lists["CertificateVerifyResult"];
     return vp(array);
+  };
+
+  // A signature added to a page is one of its document's signatures.
+  h["PDFPage_AddSignature"] = [](Call& c) {
+    Val sig = container_op(c);
+    for (void* p : recs) {
+      auto pages = static_cast<Rec*>(p)->lists.find("Page");
+      if (pages == static_cast<Rec*>(p)->lists.end()) continue;
+      for (auto& page : pages->second)
+        if (page.p == c.self) static_cast<Rec*>(p)->lists["Signature"].push_back(sig);
+    }
+    return sig;
+  };
+
+  // The time stamp server manager answers a server's index in its list (-1 if it is not there).
+  h["TimeStampServerMgr_GetServerIndex"] = [](Call& c) {
+    auto& l = c.self->lists["Server"];
+    for (size_t i = 0; i < l.size(); i++)
+      if (l[i].p == c.v[0].p) return vi((int64_t)i);
+    return vi(-1);
   };
 
   // A time stamp server sends its request through the TimeStampCallback set on the library.
@@ -646,6 +746,24 @@ void init_handlers() {
       results->lists[""].push_back(vp(r));
     }
     if (done) done(results);
+    return progressive(c);
+  };
+
+  // A fill-and-sign text object is one of its objects, as AddObject files them.
+  h["FillSign_AddTextObject"] = [](Call& c) {
+    Call add = c;
+    add.member = "AddObject";
+    return container_op(add);
+  };
+
+  // An annotation summary asks its AnnotationSummaryCallback for the locale, the local font name and
+  // the strings it writes.
+  h["AnnotationSummary_StartSummarize"] = [](Call& c) {
+    Rec* cb = rec(last(c.self, "Callback"));
+    if (auto locale = (int32_t(*)())slot(cb, 1)) locale();
+    if (auto font = (char* (*)())slot(cb, 2)) free(font());
+    if (auto load_string = (char* (*)(int32_t))slot(cb, 3))
+      for (int32_t id = 0; id <= 8; id++) free(load_string(id));
     return progressive(c);
   };
 
@@ -761,6 +879,14 @@ void init_handlers() {
         raise(c, kFile, "cannot read " + c.v[at].s);
         return vi(0);
       }
+      // Converting PDF to Office first asks the ConvertCheckCallback set on PDF2Office.
+      auto check_it = statics.find("PDF2Office");
+      Rec* check = !strcmp(c.e->module, "PDF2OfficeModule") && check_it != statics.end() ? rec(last(check_it->second, "ConvertCheckCallback")) : nullptr;
+      if (auto allowed = (int32_t(*)(int32_t))slot(check, 0))
+        if (!allowed(-1)) {
+          raise(c, kNoPermission, "the conversion is not permitted");
+          return c.e->ret == 'p' ? none() : vi(0);
+        }
       auto pause = (int32_t(*)())director(c, "ConvertCallback", 0);
       auto progress = (void (*)(int32_t, int32_t))director(c, "ConvertCallback", 1);
       if (pause) pause();
