@@ -65,11 +65,16 @@ public class CommonTests {
     Assert.Equal(1, copy.utc_hour_offset);
 
     var range = new Range();
-    range.AddSegment(1, 5, Range.Filter.e_All);
-    range.AddSegment(12, 14, Range.Filter.e_Even);
-    Assert.Equal(2, range.GetSegmentCount());
+    range.AddSegment(0, 9, Range.Filter.e_Even);
+    range.AddSegment(20, 29, Range.Filter.e_Odd);
+    range.AddSingle(40);
+    Assert.Equal(3, range.GetSegmentCount());
+    Assert.Equal(new[] { 20, 29, 40, 40 }, new[] { range.GetSegmentStart(1), range.GetSegmentEnd(1), range.GetSegmentStart(2), range.GetSegmentEnd(2) });
+    Assert.Equal(new[] { 1, 1 }, new[] { new Range(3).GetSegmentCount(), new Range(3, 8, Range.Filter.e_Odd).GetSegmentCount() });
+    Assert.Equal(ErrorCode.e_ErrParam, Assert.Throws<PDFException>(() => new Range(3).GetSegmentStart(4)).GetErrorCode());
     range.RemoveAll();
     Assert.Equal(0, range.GetSegmentCount());
+    Assert.True(range.IsEmpty());
 
     var strings = new StringArray();
     strings.Add("one");
@@ -95,10 +100,19 @@ public class CommonTests {
     var image = new Image();
     Assert.True(image.AddFrame(bitmap));
     Assert.Equal(1, image.GetFrameCount());
-    var data = new byte[] { 1, 2, 3 };
+    var hello = System.Text.Encoding.ASCII.GetBytes("hello hello hello");
+    var zipped = new System.IO.MemoryStream();
+    using (var z = new System.IO.Compression.ZLibStream(zipped, System.IO.Compression.CompressionLevel.Optimal)) z.Write(hello);
+    Assert.Equal("aGVsbG8gaGVsbG8gaGVsbG8=", Coded(Codec.Base64Encode, hello));
+    Assert.Equal("hello hello hello", Coded(Codec.Base64Decode, System.Text.Encoding.ASCII.GetBytes("aGVsbG8gaGVsbG8gaGVsbG8=")));
+    Assert.Equal("hello hello hello", Coded(Codec.FlateDecompress, zipped.ToArray()));
+    Assert.StartsWith("x", Coded(Codec.FlateCompress, hello));
+  }
+
+  static string Coded(Func<IntPtr, uint, string> codec, byte[] data) {
     var pinned = System.Runtime.InteropServices.GCHandle.Alloc(data, System.Runtime.InteropServices.GCHandleType.Pinned);
     try {
-      Assert.NotNull(Codec.Base64Encode(pinned.AddrOfPinnedObject(), (uint)data.Length));
+      return codec(pinned.AddrOfPinnedObject(), (uint)data.Length);
     } finally {
       pinned.Free();
     }

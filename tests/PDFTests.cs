@@ -66,10 +66,13 @@ public class PDFTests {
     Assert.Equal(400, doc.GetPage(1).GetHeight());
     first.SetRotation(Rotation.e_Rotation90);
     Assert.Equal(Rotation.e_Rotation90, doc.GetPage(0).GetRotation());
-    doc.MovePageTo(first, 1);
+    var third = doc.InsertPage(2, 100, 100);
+    Assert.True(doc.MovePageTo(third, 0));
+    Assert.True(doc.MovePageTo(first, 10));
+    Assert.Equal(new[] { 100f, 300, 612 }, new[] { doc.GetPage(0).GetWidth(), doc.GetPage(1).GetWidth(), doc.GetPage(2).GetWidth() });
     first.Flatten(true, 0);
     Assert.True(doc.RemovePage(0));
-    Assert.Equal(1, doc.GetPageCount());
+    Assert.Equal(2, doc.GetPageCount());
     var e = Assert.Throws<PDFException>(() => doc.GetPage(5));
     Assert.Equal(ErrorCode.e_ErrParam, e.GetErrorCode());
 
@@ -116,8 +119,13 @@ public class PDFTests {
     var player = new MediaPlayer((evviria.pdf.objects.PDFDictionary)null);
     player.SetSoftwareURI("uri:player");
     Assert.Equal("uri:player", player.GetSoftwareURI());
+    var other = new MediaPlayer((evviria.pdf.objects.PDFDictionary)null);
+    other.SetSoftwareURI("uri:other");
     rendition.AddMediaPlayer(Rendition.MediaPlayerType.e_MediaPlayerAvailable, player);
-    Assert.Equal(1, rendition.GetMediaPlayerCount(Rendition.MediaPlayerType.e_MediaPlayerAvailable));
+    rendition.AddMediaPlayer(Rendition.MediaPlayerType.e_MediaPlayerAvailable, other);
+    Assert.Equal(2, rendition.GetMediaPlayerCount(Rendition.MediaPlayerType.e_MediaPlayerAvailable));
+    Assert.Equal(0, rendition.GetMediaPlayerCount(Rendition.MediaPlayerType.e_MediaPlayerNotUsed));
+    Assert.Equal("uri:other", rendition.GetMediaPlayer(Rendition.MediaPlayerType.e_MediaPlayerAvailable, 1).GetSoftwareURI());
 
     var settings = new MediaSettings();
     settings.volume = 80;
@@ -203,14 +211,25 @@ public class PDFTests {
     var attachments = new Attachments(doc, null);
     Assert.True(attachments.SetEmbeddedFile("notes", spec));
     Assert.False(attachments.AddFromFilePath("missing", Temp("missing.txt")));
+    Assert.True(attachments.AddFromFilePath("copy", path));
+    Assert.Equal(2, attachments.GetCount());
+    Assert.Equal("copy", attachments.GetKey(1));
     Assert.Equal("notes.txt", attachments.GetEmbeddedFile("notes").GetFileName());
     Assert.True(attachments.GetEmbeddedFile("notes").ExportToFile(exported));
     Assert.Equal("attached text", File.ReadAllText(exported));
     Assert.True(attachments.RemoveEmbeddedFile("notes"));
     Assert.False(attachments.RemoveEmbeddedFile("notes"));
+    Assert.Equal("copy", attachments.GetKey(0));
+    Assert.True(attachments.RemoveAllEmbeddedFiles());
+    Assert.Equal(0, attachments.GetCount());
 
     var associated = new AssociatedFiles(doc);
-    associated.AssociateFile(doc.InsertPage(0, 100, 100), spec);
+    var page = doc.InsertPage(0, 100, 100);
+    associated.AssociateFile(page, spec);
+    Assert.Equal(1, associated.GetAssociatedFilesCount(page.GetDict()));
+    Assert.Equal("notes.txt", associated.GetAssociatedFile(page.GetDict(), 0).GetFileName());
+    associated.RemoveAssociatedFile(page.GetDict(), 0);
+    Assert.Equal(0, associated.GetAssociatedFilesCount(page.GetDict()));
     var fonts = doc.GetEmbeddedFontData();
     Assert.NotNull(fonts.standard_font_name_array);
   }
@@ -229,7 +248,19 @@ public class PDFTests {
     Assert.False(prefs.GetUIDisplayStatus(DocViewerPrefs.ViewerPref.e_HideMenubar));
     prefs.SetPrintArea(PDFPage.BoxType.e_CropBox);
     Assert.Equal(PDFPage.BoxType.e_CropBox, prefs.GetPrintArea());
-    new PageLabels(doc).SetPageLabel(0, PageLabels.Style.e_DecimalNums, 1, "A-");
+    var labels = new PageLabels(doc);
+    labels.SetPageLabel(1, PageLabels.Style.e_DecimalNums, 3, "A-");
+    labels.SetPageLabel(5, PageLabels.Style.e_UpperRomanNums, 1, "");
+    labels.SetPageLabel(7, PageLabels.Style.e_LowerLetters, 27, "");
+    Assert.False(labels.HasPageLabel(0));
+    Assert.Equal(new[] { "A-4", "II", "aa" }, new[] { labels.GetPageLabelTitle(2), labels.GetPageLabelTitle(6), labels.GetPageLabelTitle(7) });
+    Assert.Equal(PageLabels.Style.e_DecimalNums, labels.GetPageLabelStyle(2));
+    Assert.Equal("A-", labels.GetPageLabelPrefix(1));
+    Assert.Equal(3, labels.GetPageLabelStart(1));
+    labels.RemovePageLabel(1);
+    Assert.False(labels.HasPageLabel(2));
+    labels.RemoveAll();
+    Assert.False(labels.HasPageLabel(6));
     var field = new SchemaField();
     field.SetKeyName("size");
     field.SetDisplayName("Size");
@@ -269,14 +300,27 @@ public class PDFTests {
     Assert.Equal("yearly", folder.GetDescription());
     folder.AddPDFDoc(new PDFDoc(), "one.pdf");
     root.RemoveSubNode(folder);
-    Assert.NotNull(root.GetSortedSubNodes());
+    Assert.Equal(0u, root.GetSortedSubNodes().GetSize());
+    root.AddSubFolder("Invoices").SetDescription("b");
+    var contracts = root.AddSubFolder("Contracts");
+    contracts.SetDescription("a");
+    root.AddSubFolder("Archive").SetDescription("c");
+    portfolio.SetSortingFieldKeyName("Description");
+    Assert.Equal("Contracts", new PortfolioFolderNode(root.GetSortedSubNodes().GetAt(0)).GetName());
+    root.RemoveSubNode(contracts);
+    portfolio.SetSortingOrder(false);
+    var nodes = root.GetSortedSubNodes();
+    Assert.Equal(2u, nodes.GetSize());
+    Assert.Equal("Invoices", new PortfolioFolderNode(nodes.GetAt(1)).GetName());
   }
 
   [Fact]
   public void ReflowPagesParse() {
     var reflow = new ReflowPage(new PDFDoc().InsertPage(0, 612, 792));
     reflow.SetZoom(150);
+    Assert.False(reflow.IsParsed());
     Assert.Equal(evviria.common.Progressive.State.e_Finished, reflow.StartParse(null).Continue());
+    Assert.True(reflow.IsParsed());
   }
 
   [Fact]
@@ -285,6 +329,8 @@ public class PDFTests {
     var page = doc.InsertPage(0, 612, 792);
     var preview = new OutputPreview(doc);
     preview.SetCheckStatus("Cyan", true);
+    Assert.True(preview.IsChecked("Cyan"));
+    Assert.False(preview.IsChecked("Magenta"));
     preview.SetShowType(OutputPreview.ShowType.e_ShowAll);
     var tabs = new TabOrderMgr(page);
     tabs.SetOrderType(TabOrderMgr.OrderType.e_Row);

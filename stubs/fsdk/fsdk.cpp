@@ -13,10 +13,12 @@
 #include <functional>
 #include <map>
 #include <mutex>
+#include <openssl/evp.h>
 #include <sys/stat.h>
 #include <unordered_map>
 #include <unordered_set>
 #include <vector>
+#include <zlib.h>
 
 namespace {
 
@@ -41,6 +43,7 @@ struct Rec {
   std::string bytes;  // the content a document was loaded from or saved with
   int paused = 0;
   Rec* origin = nullptr;  // the record this one was copied from
+  Rec* owner = nullptr;   // the record whose Get<X> or Add<X> made this one
 };
 
 std::recursive_mutex mu;
@@ -349,6 +352,7 @@ void* slot(Rec* r, size_t i) { return r && i < r->dir.size() ? r->dir[i] : nullp
 
 Val make(Call& c);
 Val container_op(Call& c);
+Val named_op(Call& c);
 Val copy_of(Rec* src, const std::string& cls);
 Val set_fields(Call& c);
 bool fill_fields(Rec* r, const Call& c, int from);
@@ -432,10 +436,157 @@ void init_handlers() {
   h["FileSpec_Embed"] = [](Call& c) { return vi(c.v[1].k == 's' && read_file(c.v[1].s, c.self->bytes)); };
   h["FileSpec_ExportToFile"] = [](Call& c) { return vi(write_file(c.v[1].s, c.self->bytes)); };
   h["FileSpec_GetFileSize"] = [](Call& c) { return vi((int64_t)c.self->bytes.size()); };
-  h["Attachments_AddFromFilePath"] = [](Call& c) {
-    std::string bytes;
-    return read_file(c.v[2].s, bytes) ? container_op(c) : vi(0);
+  // Attachments keep their files under their keys, in the order first added.
+  auto attach = [](Rec* a, const Val& key, const Val& spec) {
+    auto& en = a->named["EmbeddedFile"];
+    for (auto& e : en)
+      if (e.keys.size() == 1 && same(e.keys[0], key)) { e.v = spec; return vi(1); }
+    en.push_back({{key}, spec});
+    return vi(1);
   };
+  h["Attachments_SetEmbeddedFile"] = [=](Call& c) { return attach(c.self, c.v[1], c.v[2]); };
+  h["Attachments_AddEmbeddedFile"] = h["Attachments_SetEmbeddedFile"];
+  h["Attachments_AddFromFilePath"] = [=](Call& c) {
+    Rec* spec = mk("FileSpec");
+    if (!read_file(c.v[2].s, spec->bytes)) return vi(0);
+    spec->data = spec->bytes.data();
+    return attach(c.self, c.v[1], vp(spec));
+  };
+  h["Attachments_GetCount"] = [](Call& c) { return vi((int64_t)c.self->named["EmbeddedFile"].size()); };
+  h["Attachments_GetKey"] = [](Call& c) {
+    auto& en = c.self->named["EmbeddedFile"];
+    return out_of(c, ri(c.v[1]), en.size()) ? none() : en[ri(c.v[1])].keys[0];
+  };
+  h["Attachments_RemoveAllEmbeddedFiles"] = [](Call& c) { c.self->named.erase("EmbeddedFile"); return vi(1); };
+
+  // Files are associated with the object they are given with; a page is its own dictionary.
+  h["PDFPage_GetDict"] = [](Call& c) { return vp(c.self); };
+  auto associated = [](Call& c) -> std::vector<Val>* { Rec* o = arg(c, 1); return o ? &o->lists["AssociatedFile"] : nullptr; };
+  h["AssociatedFiles_AssociateFile"] = [=](Call& c) {
+    if (auto* l = associated(c)) l->push_back(c.v[c.n - 1]);
+    return none();
+  };
+  h["AssociatedFiles_GetAssociatedFilesCount"] = [=](Call& c) { auto* l = associated(c); return vi(l ? (int64_t)l->size() : 0); };
+  h["AssociatedFiles_GetAssociatedFile"] = [=](Call& c) {
+    auto* l = associated(c);
+    return !l || out_of(c, ri(c.v[2]), l->size()) ? none() : (*l)[ri(c.v[2])];
+  };
+  h["AssociatedFiles_RemoveAssociatedFile"] = [=](Call& c) {
+    auto* l = associated(c);
+    if (l && !out_of(c, ri(c.v[2]), l->size())) l->erase(l->begin() + ri(c.v[2]));
+    return none();
+  };
+
+  // Page labels: SetPageLabel starts a range at its page, and a page takes the range that starts
+  // at or before it. A title is the range's prefix and the page's number written in its style.
+  auto label_range = [](Call& c) -> Rec* {
+    Rec* best = nullptr;
+    for (auto& v : c.self->lists["PageLabel"]) {
+      Rec* r = rec(v);
+      if (ri(r->ctor[0]) <= ri(c.v[1]) && (!best || ri(r->ctor[0]) > ri(best->ctor[0]))) best = r;
+    }
+    return best;
+  };
+  h["PageLabels_RemovePageLabel"] = [](Call& c) {
+    auto& l = c.self->lists["PageLabel"];
+    l.erase(std::remove_if(l.begin(), l.end(), [&](const Val& v) { return ri(rec(v)->ctor[0]) == ri(c.v[1]); }), l.end());
+    return none();
+  };
+  h["PageLabels_SetPageLabel"] = [](Call& c) {
+    handlers["PageLabels_RemovePageLabel"](c);
+    Rec* r = mk("");
+    r->ctor.assign(c.v + 1, c.v + 5);
+    c.self->lists["PageLabel"].push_back(vp(r));
+    return none();
+  };
+  h["PageLabels_HasPageLabel"] = [=](Call& c) { return vi(label_range(c) != nullptr); };
+  h["PageLabels_GetPageLabelStyle"] = [=](Call& c) { Rec* r = label_range(c); return r ? r->ctor[1] : vi(0); };
+  h["PageLabels_GetPageLabelStart"] = [=](Call& c) { Rec* r = label_range(c); return r ? r->ctor[2] : vi(0); };
+  h["PageLabels_GetPageLabelPrefix"] = [=](Call& c) { Rec* r = label_range(c); return r ? r->ctor[3] : vs(""); };
+  h["PageLabels_GetPageLabelTitle"] = [=](Call& c) {
+    Rec* r = label_range(c);
+    if (!r) return vs("");
+    int64_t n = ri(r->ctor[2]) + ri(c.v[1]) - ri(r->ctor[0]), style = ri(r->ctor[1]);
+    std::string number;
+    if (style == 1) number = std::to_string(n);
+    if ((style == 2 || style == 3) && n > 0) {
+      static const std::pair<int, const char*> parts[] = {{1000, "m"}, {900, "cm"}, {500, "d"}, {400, "cd"}, {100, "c"}, {90, "xc"},
+                                                          {50, "l"}, {40, "xl"}, {10, "x"}, {9, "ix"}, {5, "v"}, {4, "iv"}, {1, "i"}};
+      int64_t left = n;
+      for (auto& p : parts)
+        for (; left >= p.first; left -= p.first) number += p.second;
+    }
+    if ((style == 4 || style == 5) && n > 0) number.assign((n - 1) / 26 + 1, (char)('a' + (n - 1) % 26));
+    if (style == 2 || style == 4) std::transform(number.begin(), number.end(), number.begin(), ::toupper);
+    return vs((r->ctor[3].s + number).c_str());
+  };
+
+  // A page moves to an index in its document; an index at or past the count puts it last.
+  h["PDFDoc_MovePageTo"] = [](Call& c) {
+    auto& l = c.self->lists["Page"];
+    auto it = std::find_if(l.begin(), l.end(), [&](const Val& v) { return v.p == c.v[1].p; });
+    if (it == l.end() || ri(c.v[2]) < 0) { raise(c, kParam, "no such page or index"); return vi(0); }
+    Val page = *it;
+    l.erase(it);
+    l.insert(l.begin() + std::min<int64_t>(ri(c.v[2]), l.size()), page);
+    return vi(1);
+  };
+
+  // An output preview's plate is checked as SetCheckStatus set it.
+  h["OutputPreview_IsChecked"] = [](Call& c) { c.member = "GetCheckStatus"; return named_op(c); };
+
+  // A portfolio folder keeps its files and sub-folders in one list, in the order they were added,
+  // and sorts them by the portfolio's sorting field where every node carries that field.
+  for (const char* m : {"AddFile", "AddPDFDoc", "AddSubFolder"})
+    h[std::string("PortfolioFolderNode_") + m] = [](Call& c) { c.member = "AddSubNode"; return container_op(c); };
+  h["PortfolioFolderNode_RemoveSubNode"] = [](Call& c) {
+    auto& l = c.self->lists["SubNode"];
+    l.erase(std::remove_if(l.begin(), l.end(), [&](const Val& v) { return v.p == c.v[1].p; }), l.end());
+    return none();
+  };
+  h["PortfolioFolderNode_GetSortedSubNodes"] = [](Call& c) {
+    std::vector<Val> nodes = c.self->lists["SubNode"];
+    Rec* p = c.self;
+    while (p && p->cls != "Portfolio") p = p->owner;
+    std::string key = plain(last(p, "SortingFieldKeyName").s);
+    auto field = [&](const Val& node) -> const Val* {
+      for (auto& n : rec(node)->named)
+        if (plain(n.first) == key && !n.second.empty()) return &n.second.back().v;
+      return nullptr;
+    };
+    if (!key.empty() && std::all_of(nodes.begin(), nodes.end(), field)) {
+      bool ascending = last(p, "SortingOrder").k == 0 || rb(last(p, "SortingOrder"));
+      std::stable_sort(nodes.begin(), nodes.end(), [&](const Val& x, const Val& y) {
+        const Val *a = field(ascending ? x : y), *b = field(ascending ? y : x);
+        return a->k == 's' || b->k == 's' ? a->s < b->s : rd(*a) < rd(*b);
+      });
+    }
+    Rec* array = mk("PortfolioNodeArray");
+    array->lists[""] = nodes;
+    return vp(array);
+  };
+
+  // A rendition keeps one list of media players for each player type.
+  auto players = [](Call& c) -> std::vector<Val>& { return c.self->lists["MediaPlayer" + std::to_string(ri(c.v[1]))]; };
+  h["Rendition_AddMediaPlayer"] = [=](Call& c) {
+    players(c).push_back(c.v[2]);
+    return vi((int64_t)players(c).size() - 1);
+  };
+  h["Rendition_GetMediaPlayerCount"] = [=](Call& c) { return vi((int64_t)players(c).size()); };
+  h["Rendition_GetMediaPlayer"] = [=](Call& c) { return out_of(c, ri(c.v[2]), players(c).size()) ? none() : players(c)[ri(c.v[2])]; };
+  h["Rendition_RemoveMediaPlayer"] = [=](Call& c) {
+    auto& l = players(c);
+    l.erase(std::remove_if(l.begin(), l.end(), [&](const Val& v) { return v.p == c.v[2].p; }), l.end());
+    return none();
+  };
+
+  // A reflow page is parsed once the work StartParse hands out has finished.
+  h["ReflowPage_StartParse"] = [](Call& c) {
+    Val work = progressive(c);
+    c.self->named["Parse"].push_back({{}, work});
+    return work;
+  };
+  h["ReflowPage_IsParsed"] = [](Call& c) { Rec* work = rec(last(c.self, "Parse")); return vi(work && work->paused == 2); };
 
   // A documents source over a folder that does not exist is refused.
   h["DocumentsSource_new"] = [](Call& c) {
@@ -1225,6 +1376,69 @@ void init_handlers() {
     return vi(inside(r, recti(o)));
   };
 
+  // A range's segments, as its constructors, AddSegment and AddSingle give them: start, end, filter.
+  auto segment = [](Rec* r, const Val& start, const Val& end, const Val& filter) {
+    Rec* s = mk("");
+    s->ctor = {start, end, filter};
+    r->lists["Segment"].push_back(vp(s));
+  };
+  h["Range_new"] = [=](Call& c) {
+    Rec* r = mk("Range");
+    if (Rec* other = arg(c, 0)) r->lists = other->lists;
+    else if (c.n == 1 && c.v[0].k == 'i') segment(r, c.v[0], c.v[0], vi(0));
+    else if (c.n == 3) segment(r, c.v[0], c.v[1], c.v[2]);
+    return vp(r);
+  };
+  h["Range_AddSegment"] = [=](Call& c) { segment(c.self, c.v[1], c.v[2], c.v[3]); return none(); };
+  h["Range_AddSingle"] = [=](Call& c) { segment(c.self, c.v[1], c.v[1], vi(0)); return none(); };
+  h["Range_IsEmpty"] = [](Call& c) { return vi(c.self->lists["Segment"].empty()); };
+  for (int end : {0, 1})
+    h[end ? "Range_GetSegmentEnd" : "Range_GetSegmentStart"] = [end](Call& c) {
+      auto& l = c.self->lists["Segment"];
+      return out_of(c, ri(c.v[1]), l.size()) ? vi(0) : rec(l[ri(c.v[1])])->ctor[end];
+    };
+
+  // Codecs: Base64 through OpenSSL's libcrypto, Flate through zlib. The answers are strings, as the
+  // wrappers declare them.
+  auto input = [](const Call& c) { return c.v[0].p ? std::string((const char*)c.v[0].p, std::max<int64_t>(0, ri(c.v[1]))) : std::string(); };
+  auto text = [](const std::string& s) { Val v; v.k = 's'; v.s = s; return v; };
+  h["Codec_Base64Encode"] = [=](Call& c) {
+    std::string in = input(c), out(4 * ((in.size() + 2) / 3) + 1, '\0');
+    out.resize(EVP_EncodeBlock((unsigned char*)&out[0], (const unsigned char*)in.data(), (int)in.size()));
+    return text(out);
+  };
+  h["Codec_Base64Decode"] = [=](Call& c) {
+    std::string in = input(c), out(in.size() / 4 * 3 + 3, '\0');
+    int n = EVP_DecodeBlock((unsigned char*)&out[0], (const unsigned char*)in.data(), (int)in.size());
+    for (size_t i = in.size(); n > 0 && i > 0 && in[i - 1] == '='; i--) n--;  // the padding decodes to zeros
+    out.resize(std::max(0, n));
+    return text(out);
+  };
+  h["Codec_FlateCompress"] = [=](Call& c) {
+    std::string in = input(c), out(compressBound(in.size()), '\0');
+    uLongf n = out.size();
+    if (compress((Bytef*)&out[0], &n, (const Bytef*)in.data(), in.size()) != Z_OK) return text("");
+    out.resize(n);
+    return text(out);
+  };
+  h["Codec_FlateDecompress"] = [=](Call& c) {
+    std::string in = input(c), out;
+    z_stream z{};
+    if (inflateInit(&z) != Z_OK) return text("");
+    z.next_in = (Bytef*)in.data();
+    z.avail_in = (uInt)in.size();
+    int status = Z_OK;
+    while (status == Z_OK) {
+      char chunk[16384];
+      z.next_out = (Bytef*)chunk;
+      z.avail_out = sizeof chunk;
+      status = inflate(&z, Z_NO_FLUSH);
+      out.append(chunk, sizeof chunk - z.avail_out);
+    }
+    inflateEnd(&z);
+    return text(status == Z_STREAM_END ? out : "");
+  };
+
   // PointF and Point
   for (std::string p : {"PointF", "Point"}) {
     h[p + "_Add"] = [](Call& c) { SF(c.self, "x", F(c.self, "x") + rd(c.v[1])); SF(c.self, "y", F(c.self, "y") + rd(c.v[2])); return none(); };
@@ -1388,6 +1602,7 @@ Val container_op(Call& c) {
     if (c.e->ret != 'p' && taken) el = vp(taken);
     else {
       Rec* r = mk("");
+      r->owner = c.self;
       r->ctor = a;
       name_args(r, c, first);
       el = vp(r);
@@ -1516,6 +1731,7 @@ Val named_op(Call& c) {
   }
   if (c.e->ret == 'p') {
     Val v = vp(mk(""));
+    rec(v)->owner = c.self;
     entries.push_back({keys, v});
     return v;
   }
