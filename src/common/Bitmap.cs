@@ -113,7 +113,7 @@ public class Bitmap : Base {
   }
 
   public Bitmap ConvertFormat(Bitmap.DIBFormat format, global::System.IntPtr icc_transform) {
-    Bitmap ret = new Bitmap(CommonModulePINVOKE.Bitmap_ConvertFormat(swigCPtr, (int)format, icc_transform), false);
+    Bitmap ret = new Bitmap(CommonModulePINVOKE.Bitmap_ConvertFormat(swigCPtr, (int)format, icc_transform), true);
     if (CommonModulePINVOKE.SWIGPendingException.Pending) throw CommonModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
