@@ -36,6 +36,10 @@ public class ObjectsTests {
 
     var stream = PDFStream.Create(dict);
     Assert.Equal(System.Text.Encoding.ASCII.GetBytes("report"), stream.GetDictionary().GetElement("Title").GetString());
+    var released = PDFObject.CreateFromString("report");
+    released.Dispose();
+    e = Assert.Throws<PDFException>(() => released.GetString());
+    Assert.Equal(ErrorCode.e_ErrHandle, e.GetErrorCode());
 
     var doc = new PDFDoc();
     var names = new PDFNameTree(doc, PDFNameTree.Type.e_Dests);

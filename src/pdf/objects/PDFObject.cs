@@ -193,6 +193,7 @@ public partial class PDFObject : System.IDisposable {
 
   public byte[] GetString() {
     IntPtr cPtr = ObjectsModulePINVOKE.PDFObject_GetString(swigCPtr);
+    if (ObjectsModulePINVOKE.SWIGPendingException.Pending) throw ObjectsModulePINVOKE.SWIGPendingException.Retrieve();
 	// The native call returns a pointer to a length-and-data pair. The bytes are copied into a new
 	// managed array, so a length of 5 gives a 5-byte array that no longer refers to the native
 	// buffer.
