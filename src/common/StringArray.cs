@@ -97,9 +97,9 @@ public partial class StringArray : IDisposable {
 
   public byte[] GetBytesAt(uint index) {
     // The bytes are copied into a new managed array.
-    BasicTypesModulePINVOKE.BasicTypesModule_ByteArray WRAPON_return_value = Marshal.PtrToStructure<BasicTypesModulePINVOKE.BasicTypesModule_ByteArray>(BasicTypesModulePINVOKE.StringArray_GetBytesAt(swigCPtr, index));
-    byte[] retByteArr = new byte[WRAPON_return_value.length];
-    Marshal.Copy(WRAPON_return_value.value, retByteArr, 0, WRAPON_return_value.length);
+    BasicTypesModulePINVOKE.BasicTypesModule_ByteArray byte_array = Marshal.PtrToStructure<BasicTypesModulePINVOKE.BasicTypesModule_ByteArray>(BasicTypesModulePINVOKE.StringArray_GetBytesAt(swigCPtr, index));
+    byte[] retByteArr = new byte[byte_array.length];
+    Marshal.Copy(byte_array.value, retByteArr, 0, byte_array.length);
     return retByteArr;
   }
 }

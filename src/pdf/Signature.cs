@@ -283,11 +283,11 @@ public partial class Signature : evviria.pdf.interform.Field {
     else {
       // The native result is a length-counted buffer rather than a terminated string: a ByteArray
       // struct holding a byte count and a pointer to UTF-8 bytes.
-      PDFModulePINVOKE.ByteArray int_array = (PDFModulePINVOKE.ByteArray)System.Runtime.InteropServices.Marshal.PtrToStructure(intPtr, typeof(PDFModulePINVOKE.ByteArray));
-      byte[] utf8_array = new byte[int_array.length];
-      // Exactly int_array.length bytes are copied. For example, a length of 5 copies 5 bytes
+      PDFModulePINVOKE.ByteArray byte_array = (PDFModulePINVOKE.ByteArray)System.Runtime.InteropServices.Marshal.PtrToStructure(intPtr, typeof(PDFModulePINVOKE.ByteArray));
+      byte[] utf8_array = new byte[byte_array.length];
+      // Exactly byte_array.length bytes are copied. For example, a length of 5 copies 5 bytes
       // before decoding, and a length of 0 gives an empty string.
-      System.Runtime.InteropServices.Marshal.Copy(int_array.value, utf8_array, 0, int_array.length);
+      System.Runtime.InteropServices.Marshal.Copy(byte_array.value, utf8_array, 0, byte_array.length);
       return System.Text.Encoding.UTF8.GetString(utf8_array);
     }
   }
