@@ -129,10 +129,10 @@ public partial class TableBorderInfo : IDisposable {
     } 
     get {
       // A zero pointer maps to null, not to an empty array.
-      IntPtr tmpRet = TableGeneratorModulePINVOKE.TableBorderInfo_dashes_get(swigCPtr);
+      IntPtr cPtr = TableGeneratorModulePINVOKE.TableBorderInfo_dashes_get(swigCPtr);
       // Wrapped with ownership false, so disposing the returned array does not free the native
       // data. Keep this TableBorderInfo alive while the array is in use.
-      evviria.common.fxcrt.FloatArray ret = (tmpRet == IntPtr.Zero) ? null : new evviria.common.fxcrt.FloatArray(tmpRet, false);
+      evviria.common.fxcrt.FloatArray ret = (cPtr == IntPtr.Zero) ? null : new evviria.common.fxcrt.FloatArray(cPtr, false);
       return ret;
     } 
   }

@@ -39,19 +39,18 @@ public class TextObject : GraphicsObject {
   }
 
   public string GetText() {
-    IntPtr cPtr2 = GraphicsModulePINVOKE.TextObject_GetText(swigCPtr);
+    IntPtr cPtr = GraphicsModulePINVOKE.TextObject_GetText(swigCPtr);
     // Native errors are checked before the zero-pointer test, so a failure throws instead of
     // returning an empty string.
     if (GraphicsModulePINVOKE.SWIGPendingException.Pending) throw GraphicsModulePINVOKE.SWIGPendingException.Retrieve();
     // A missing native result reads as an empty string, never null.
-    if (cPtr2 == IntPtr.Zero) return string.Empty;
+    if (cPtr == IntPtr.Zero) return string.Empty;
     // The native bytes are copied into a managed array and decoded as UTF-8, so result.length
     // counts bytes, not characters. For example, the two bytes 0xC3 0xA9 give the single character
     // "é".
-    PDFModulePINVOKE.ByteArray result = ((PDFModulePINVOKE.ByteArray)Marshal.PtrToStructure(cPtr2, typeof(PDFModulePINVOKE.ByteArray)));
+    PDFModulePINVOKE.ByteArray result = (PDFModulePINVOKE.ByteArray)Marshal.PtrToStructure(cPtr, typeof(PDFModulePINVOKE.ByteArray));
     byte[] val = new byte[result.length]; Marshal.Copy(result.value, val, 0, result.length);
-    string temp = Encoding.UTF8.GetString(val);
-    return temp;
+    return Encoding.UTF8.GetString(val);
   }
 
   public void SetText(string text) {
