@@ -75,6 +75,10 @@ public class PDFTests {
     Assert.Equal(2, doc.GetPageCount());
     var e = Assert.Throws<PDFException>(() => doc.GetPage(5));
     Assert.Equal(ErrorCode.e_ErrParam, e.GetErrorCode());
+    var released = doc.GetPage(0);
+    released.Dispose();
+    e = Assert.Throws<PDFException>(() => released.UpdateAnnotList());
+    Assert.Equal(ErrorCode.e_ErrHandle, e.GetErrorCode());
 
     var info = new PageBasicInfo(612, 792, Rotation.e_Rotation180);
     var infos = new PageBasicInfoArray();
@@ -321,6 +325,9 @@ public class PDFTests {
     Assert.False(reflow.IsParsed());
     Assert.Equal(evviria.common.Progressive.State.e_Finished, reflow.StartParse(null).Continue());
     Assert.True(reflow.IsParsed());
+    reflow.Dispose();
+    var e = Assert.Throws<PDFException>(() => reflow.SetImageScale(2));
+    Assert.Equal(ErrorCode.e_ErrHandle, e.GetErrorCode());
   }
 
   [Fact]

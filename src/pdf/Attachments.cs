@@ -196,9 +196,8 @@ public class Attachments : evviria.common.Base {
   /// </summary>
   /// <returns>A name tree object.</returns>
   public evviria.pdf.objects.PDFNameTree GetNameTree() {
-    // Unlike the other methods, this one has no pending-exception check, so a native error here
-    // would surface on a later call.
     evviria.pdf.objects.PDFNameTree ret = new evviria.pdf.objects.PDFNameTree(PDFModulePINVOKE.Attachments_GetNameTree(swigCPtr), true);
+    if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 }

@@ -36,6 +36,7 @@ public class OutputPreview : Base {
   }
 
   public OutputPreview(PDFDoc pdf_doc) : this(PDFModulePINVOKE.new_OutputPreview__SWIG_0(PDFDoc.getCPtr(pdf_doc)), true) {
+    if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -172,6 +172,7 @@ public PDFDoc(evviria.common.fxcrt.FileReaderCallback file_read, bool is_async) 
 /// reaches the native side as a zero handle.
 /// </summary>
 public PDFDoc(PDFDoc other) : this(PDFModulePINVOKE.new_PDFDoc__SWIG_4(PDFDoc.getCPtr(other)), true) {
+    if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
 /** 

@@ -87,11 +87,8 @@ public class PDFPage : GraphicsObjects {
     e_CalcDetection
   }
 
-  /// <summary>
-  /// This constructor has no pending-exception check, so an error recorded by the native
-  /// constructor is only thrown by the next call that checks for one.
-  /// </summary>
   public PDFPage(PDFDoc document, evviria.pdf.objects.PDFDictionary page_dict) : this(PDFModulePINVOKE.new_PDFPage__SWIG_0(PDFDoc.getCPtr(document), evviria.pdf.objects.PDFDictionary.getCPtr(page_dict)), true) {
+    if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public PDFPage(GraphicsObjects other) : this(PDFModulePINVOKE.new_PDFPage__SWIG_1(GraphicsObjects.getCPtr(other)), true) {
@@ -259,9 +256,8 @@ public class PDFPage : GraphicsObjects {
   }
 
   public void UpdateAnnotList() {
-    // This call has no pending-exception check, so an error it records is thrown by the next
-    // checked call on any wrapper.
     PDFModulePINVOKE.PDFPage_UpdateAnnotList(swigCPtr);
+    if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool HasTransparency() {
@@ -515,8 +511,8 @@ public class PDFPage : GraphicsObjects {
   }
 
   public void ClearRenderCache() {
-    // Like UpdateAnnotList, this call has no pending-exception check.
     PDFModulePINVOKE.PDFPage_ClearRenderCache(swigCPtr);
+    if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public evviria.common.fxcrt.RectF GetSuggestedRect(evviria.common.Bitmap render_result, evviria.common.fxcrt.Matrix2D render_matrix, evviria.common.fxcrt.PointF point) {

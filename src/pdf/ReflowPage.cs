@@ -84,6 +84,7 @@ public class ReflowPage : evviria.common.Base {
 
   public void SetImageScale(float image_scale) {
     PDFModulePINVOKE.ReflowPage_SetImageScale(swigCPtr, image_scale);
+    if (PDFModulePINVOKE.SWIGPendingException.Pending) throw PDFModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetTopSpace(float top_space) {

@@ -233,6 +233,7 @@ public partial class Signature : evviria.pdf.interform.Field {
 
   public void EnableIncrementalSaveForFirstSigning(bool enable_incremental_save) {
     SignatureModulePINVOKE.Signature_EnableIncrementalSaveForFirstSigning(swigCPtr, enable_incremental_save);
+    if (SignatureModulePINVOKE.SWIGPendingException.Pending) throw SignatureModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -511,6 +512,7 @@ public partial class Signature : evviria.pdf.interform.Field {
 
   public void EnableEmbedFont(bool enable_embed_font) {
     SignatureModulePINVOKE.Signature_EnableEmbedFont(swigCPtr, enable_embed_font);
+    if (SignatureModulePINVOKE.SWIGPendingException.Pending) throw SignatureModulePINVOKE.SWIGPendingException.Retrieve();
   }
 
 }
